@@ -1,5 +1,3 @@
-using LAN472_Com;
-using NetworkDevice;
 using System;
 using System.Security.Cryptography;
 using System.Web.Script.Serialization;

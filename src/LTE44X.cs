@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using C5;
 using System.IO.Ports;
 using System.Threading;
 using System.CodeDom;

@@ -13,6 +13,6 @@ namespace LAN472
         /// <summary>
         /// Created once per process and shared across all NB161 instances.
         /// </summary>
-        private static LableLinkageAct_Class Socket_1_Table = new LableLinkageAct_Class();
+        private static LableLinkageAct1_Class1E Socket_1_Table = new LableLinkageAct1_Class1E();
     }
 }
