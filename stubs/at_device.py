@@ -95,7 +95,6 @@ def rest_from(text, n):
 
 class Entry:
     def __init__(self, text, hidden=False):
-        text = text.replace('\\t', '\t')
         m = LINE.match(text)
         if m:
             self.label, self.plus, self.name, self.value = m.group('label'), '+', m.group('name'), m.group('value')
@@ -121,7 +120,7 @@ class Device:
         self.aliases, self.cgmr, self.query, self.mode = {}, 'CGMR', '+{name}:{value}', 'data'
         with open(path, encoding='utf-8') as f:
             for raw in f:
-                line = raw.rstrip('\r\n')
+                line = raw.rstrip('\r\n').replace('\\t', '\t')
                 if not line.strip() or line.lstrip().startswith('#'):
                     continue
                 if line.startswith('@'):
