@@ -16,6 +16,7 @@ namespace LAN472
         public InitForm()
         {
             InitializeComponent();
+            AddProduct("LAN751", () => new LAN751());
         }
 
         private void InitializeComponent()

@@ -10,9 +10,6 @@ using System.Net;
 using System.Timers;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Web.Script.Serialization;
-using CCWin;           //CCskin的引用
-using CCWin.SkinControl;
-using C5;
 using static System.Net.WebRequestMethods;
 using System.Net.Sockets;
 using System.Security.Cryptography;
@@ -614,10 +611,6 @@ namespace LAN472
             // 
             this.uartPacketTime.DropDownStyle = System.Windows.Forms.ComboBoxStyle.Simple;
             this.uartPacketTime.FormattingEnabled = true;
-            this.uartPacketTime.Items.AddRange(new object[] {
-            "None",
-            "Odd",
-            "Even"});
             this.uartPacketTime.Location = new System.Drawing.Point(233, 64);
             this.uartPacketTime.Name = "uartPacketTime";
             this.uartPacketTime.Size = new System.Drawing.Size(38, 20);
@@ -819,10 +812,6 @@ namespace LAN472
             // 
             this.uartPacketTime2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.Simple;
             this.uartPacketTime2.FormattingEnabled = true;
-            this.uartPacketTime2.Items.AddRange(new object[] {
-            "None",
-            "Odd",
-            "Even"});
             this.uartPacketTime2.Location = new System.Drawing.Point(233, 64);
             this.uartPacketTime2.Name = "uartPacketTime2";
             this.uartPacketTime2.Size = new System.Drawing.Size(38, 20);
@@ -1024,10 +1013,6 @@ namespace LAN472
             // 
             this.uartPacketTime3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.Simple;
             this.uartPacketTime3.FormattingEnabled = true;
-            this.uartPacketTime3.Items.AddRange(new object[] {
-            "None",
-            "Odd",
-            "Even"});
             this.uartPacketTime3.Location = new System.Drawing.Point(233, 64);
             this.uartPacketTime3.Name = "uartPacketTime3";
             this.uartPacketTime3.Size = new System.Drawing.Size(38, 20);
@@ -1186,7 +1171,7 @@ namespace LAN472
             this.panel6.Controls.Add(this.label38);
             this.panel6.Location = new System.Drawing.Point(3, 440);
             this.panel6.Name = "panel6";
-            this.panel6.Size = new System.Drawing.Size(315, 42);
+            this.panel6.Size = new System.Drawing.Size(315, 74);
             this.panel6.TabIndex = 340;
             // 
             // PinReuse
@@ -1720,6 +1705,7 @@ namespace LAN472
             // 
             this.rDoubleAnalyseIp2.Location = new System.Drawing.Point(78, 167);
             this.rDoubleAnalyseIp2.Name = "rDoubleAnalyseIp2";
+            this.rDoubleAnalyseIp2.ReadOnly = true;
             this.rDoubleAnalyseIp2.Size = new System.Drawing.Size(225, 21);
             this.rDoubleAnalyseIp2.TabIndex = 339;
             // 
