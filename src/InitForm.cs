@@ -16,6 +16,7 @@ namespace LAN472
         public InitForm()
         {
             InitializeComponent();
+            AddProduct("Frm428", () => new Frm428());
         }
 
         private void InitializeComponent()

@@ -19,5 +19,39 @@ namespace LAN472
         /// Set by InitForm: a form calls it to be put away and have the chooser shown again.
         /// </summary>
         public Action<int> CloseFrom;
+
+        private delegate void ChangeComboBoxSelectedIndex(ComboBox Name, int Index);
+
+        /// 异步调用，动态改变ComboBox控件的选中项
+        private void AsynchronousChangeComboBoxSelectedIndex(ComboBox Name, int Index)
+        {
+            try
+            {
+                Name.SelectedIndex = Index;
+            }
+            catch (System.Exception)
+            {
+
+            }
+        }
+
+        public void LoadComboBoxSelectedIndex(ComboBox Name, int Index)
+        {
+            try
+            {
+                if (Name.InvokeRequired)
+                {
+                    Name.BeginInvoke(new ChangeComboBoxSelectedIndex(AsynchronousChangeComboBoxSelectedIndex), new object[] { Name, Index });//异步调用
+                }
+                else
+                {
+                    Name.SelectedIndex = Index;
+                }
+            }
+            catch (System.Exception)
+            {
+
+            }
+        }
     }
 }
