@@ -68,7 +68,8 @@ namespace LAN472
                     }
                     // Encoding.Default is the system ANSI code page, so non-ASCII bytes depend on
                     // the PC's locale.
-                    hex_str_temp = Encoding.Default.GetString(Hex);
+                    // Only the m bytes taken, not the zeros after them in the buffer.
+                    hex_str_temp = Encoding.Default.GetString(Hex, 0, m);
                     APNpassword.Text = hex_str_temp;
                     return true;
                 }
@@ -170,8 +171,8 @@ namespace LAN472
                 {
                     // HeartDataLen decides how many bytes get_HeartData_data takes, so this read
                     // must come first. Example: 0x00 0x10 gives 16.
-                    HeartDataLen = response[3] * 255 + response[4];
-                    HeartDataLenLabel.Text = "心跳包长度为" + (response[3] * 255 + response[4]).ToString();
+                    HeartDataLen = response[3] * 256 + response[4];
+                    HeartDataLenLabel.Text = "心跳包长度为" + (response[3] * 256 + response[4]).ToString();
 
                     return true;
                 }
@@ -273,7 +274,7 @@ namespace LAN472
 
                     }
                     hex_str_temp = "";
-                    hex_str_temp = Encoding.Default.GetString(Hex);
+                    hex_str_temp = Encoding.Default.GetString(Hex, 0, mm);
                     dtu_ip.Text = hex_str_temp.ToString();
                     return true;
                 }
@@ -467,7 +468,7 @@ namespace LAN472
 
                     }
                     string hex_str_temp = "";
-                    hex_str_temp = Encoding.Default.GetString(Hex);
+                    hex_str_temp = Encoding.Default.GetString(Hex, 0, m);
                     dtu_ip2.Text = hex_str_temp.ToString();
                     return  true;
                 }
@@ -647,7 +648,7 @@ namespace LAN472
                         }
                     }
                     string hex_str_temp = "";
-                    hex_str_temp = Encoding.Default.GetString(Hex);
+                    hex_str_temp = Encoding.Default.GetString(Hex, 0, m);
                     CloudID.Text = hex_str_temp;
                     return true;
                 }
@@ -688,7 +689,7 @@ namespace LAN472
                     }
                     string hex_str_temp = "";
 
-                    hex_str_temp = Encoding.Default.GetString(Hex);
+                    hex_str_temp = Encoding.Default.GetString(Hex, 0, m);
                     CloudPassword.Text = hex_str_temp;
                     return true;
                 }

@@ -23,5 +23,8 @@ for product in LTE363E WifiF1 LTE362 LAN751; do
     for i in $(seq 50); do [ -L "$link" ] && break; sleep 0.1; done
     [ -L "$link" ] && echo "$product device on $link" || echo "$product device did not start on $link" >&2
 done
+python3 stubs/modbus_device.py --defaults stubs/defaults/modbus_registers.txt --link /dev/ttyUSB5 > /dev/null &
+pids+=($!)
+echo "Frm428 Modbus device on /dev/ttyUSB5"
 run=(env LD_PRELOAD="$PWD/stubs/ptyioctl.so" mono stubs/Launcher/bin/Debug/net48/Launcher.exe src/bin/Debug/net48/LAN472.exe)
 if [ -n "$DISPLAY" ]; then "${run[@]}"; else xvfb-run -a "${run[@]}"; fi

@@ -14,9 +14,9 @@ namespace LAN472.Tests
         private InitForm chooser;
         private Frm428 form;
 
-        private void Open(bool badCrc = false)
+        private void Open(bool badCrc = false, string extra = null)
         {
-            device = ModbusDevice.Start(Port, badCrc);
+            device = ModbusDevice.Start(Port, badCrc, extra);
             form = Ui.Choose<Frm428>("Frm428", out chooser);
             Ui.Run(() =>
             {
@@ -116,6 +116,14 @@ namespace LAN472.Tests
             Assert.Contains("11 10 42 00 00 01 17 21", Text("textBox_comrev"));
             ReadAll();
             Assert.Equal(1, Index("comboNoWheel19"));
+        }
+
+        [Fact]
+        public void HeartbeatLengthHighByteCountsAs256()
+        {
+            Open(extra: "0x1501 0x0100");
+            ReadAll();
+            Assert.Equal("心跳包长度为256", Text("HeartDataLenLabel"));
         }
 
         [Fact]

@@ -23,23 +23,37 @@ namespace LAN472.Tests
             Port = port;
         }
 
-        /// <summary>Starts the device on link; badCrc sends every reply with a wrong CRC.</summary>
-        public static ModbusDevice Start(string link, bool badCrc = false)
+        /// <summary>
+        /// Starts the device on link; badCrc sends every reply with a wrong CRC; extra lines are
+        /// added to the defaults (a later line wins).
+        /// </summary>
+        public static ModbusDevice Start(string link, bool badCrc = false, string extra = null)
         {
             if (!(Environment.GetEnvironmentVariable("LD_PRELOAD") ?? "").Contains("ptyioctl"))
             {
                 throw new InvalidOperationException("run the tests with LD_PRELOAD=stubs/ptyioctl.so (see README, Build and test)");
             }
             string root = AtDevice.Root;
+            string defaults = Path.Combine(root, "stubs", "defaults", "modbus_registers.txt");
+            if (extra != null)
+            {
+                string copy = Path.Combine(Path.GetTempPath(), "modbus_registers." + Guid.NewGuid().ToString("N") + ".txt");
+                File.WriteAllText(copy, File.ReadAllText(defaults) + "\n" + extra + "\n");
+                defaults = copy;
+            }
             ProcessStartInfo info = new ProcessStartInfo("python3",
-                "\"" + Path.Combine(root, "stubs", "modbus_device.py") + "\" --defaults \"" +
-                Path.Combine(root, "stubs", "defaults", "modbus_registers.txt") + "\" --link " + link + (badCrc ? " --bad-crc" : ""))
+                "\"" + Path.Combine(root, "stubs", "modbus_device.py") + "\" --defaults \"" + defaults + "\" --link " + link + (badCrc ? " --bad-crc" : ""))
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
             };
             Process process = Process.Start(info);
-            if (process.StandardOutput.ReadLine() != "READY " + link)
+            string ready = process.StandardOutput.ReadLine();
+            if (extra != null)
+            {
+                File.Delete(defaults);
+            }
+            if (ready != "READY " + link)
             {
                 if (!process.HasExited)
                 {
