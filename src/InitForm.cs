@@ -17,6 +17,7 @@ namespace LAN472
         {
             InitializeComponent();
             AddProduct("LAN751", () => new LAN751());
+            AddProduct("Frm428", () => new Frm428());
         }
 
         private void InitializeComponent()

@@ -199,6 +199,20 @@ namespace LAN472
         /// <summary>
         /// An Index greater than Max clears the selection (-1).
         /// </summary>
+        public void LoadComboBoxSelectedIndex(ComboBox Name, int Index)
+        {
+            try
+            {
+                if (Name.InvokeRequired)
+                    Name.BeginInvoke(new Action(() => LoadComboBoxSelectedIndex(Name, Index)));
+                else
+                    Name.SelectedIndex = Index;
+            }
+            catch (Exception)
+            {
+            }
+        }
+
         public void LoadComboBoxSelectedIndex(ComboBox Name, int Index, int Max)
         {
             try
