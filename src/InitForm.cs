@@ -16,6 +16,7 @@ namespace LAN472
         public InitForm()
         {
             InitializeComponent();
+            AddProduct("LTE363E", () => new LTE363E());
         }
 
         private void InitializeComponent()

@@ -1,5 +1,3 @@
-using CSkin;
-using SocketResolve;
 using System;
 using System.Drawing;
 using System.IO.Ports;
@@ -15,7 +13,7 @@ namespace LAN472
     /// threads never touch a WinForms control directly. A control may only be changed on the thread
     /// that created its handle.
     /// </summary>
-    public class LTE363E : NormalFromClass
+    public partial class LTE363E : NormalFromClass
     {
         /// <summary>
         /// Each setter pairs the target control with its new value, so one delegate type serves

@@ -1,7 +1,6 @@
 namespace LAN472
 {
-	using C5;
-	using System;
+		using System;
 	using System.IO.Ports;
 	using System.Net.Sockets;
 	using System.Text.RegularExpressions;

@@ -24,42 +24,6 @@ namespace LAN472
 
 	{
 
-		private PublicFunctionClass1E pFunction;
-		private DataCollectClassE dataCollect;
-		private System.Windows.Forms.Label OPenPort;
-		private System.IO.Ports.SerialPort serialPort1;
-		private System.Windows.Forms.Button RefreshPortButton;
-		private System.Windows.Forms.ComboBox comboBox_comport;
-		private UserControl3E dataPoint1;
-		private System.Windows.Forms.ComboBox[] ALYServerModeBox;
-		private System.Windows.Forms.TextBox[] ALYServerIPBox;
-		private System.Windows.Forms.TextBox[] ALYServerPortBox;
-
-
-		private bool closing = false;
-
-		private bool listening = false;  // Used to determine if serialPort is in use
-
-		/// <summary>
-		/// strComRecv collects all text received on the port, and the Read methods parse it.
-		/// </summary>
-		String strComRecv;
-		String strError;
-
-		/// <summary>
-		/// Indices 0 to 3 hold channels 1 to 4, so the array needs at least four elements before
-		/// any parser runs.
-		/// </summary>
-		ChannelParameterClass1E[] chanParmArry;
-
-		int dPIndex;
-
-		/// <summary>
-		/// These flags are static, so every instance of the form shares them.
-		/// </summary>
-		private static bool waitReturn = false;  //异步时同步的参数
-		private static bool isHexDisplay;
-		private static bool needDataSource;
 
 		/// <summary>
 		/// Parses HTTP mode, URL and header for channels 1 to 4 from one accumulated reply. Each

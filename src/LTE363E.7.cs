@@ -708,6 +708,124 @@ namespace LAN472
             finally { isThreadAlive = false;}
         }
 
+        /// <summary>
+        /// Writes the pages as the device's AT+ALL? reply, the text that ConvertStringToControl
+        /// reads back: the shown page is read back first, then every line ends with CRLF.
+        /// </summary>
+        private string ConvertControlToString()
+        {
+            if (chanCtrlIndex < 4)
+            {
+                chanParmArry[chanCtrlIndex] = chanControl.GetControl();
+            }
+            else if (chanCtrlIndex == 4)
+            {
+                dataCollect = dataPoint1.GetControl();
+            }
+            else
+            {
+                pFunction = pUControl.GetControl();
+            }
+            PublicFunctionClass1E p = pFunction;
+            ChannelParameterClass1E[] c = chanParmArry;
+            StringBuilder sb = new StringBuilder();
+            Action<string> line = s => sb.Append(s + "\r\n");
+            Func<string, string> q = s => "\"" + s + "\"";
+            Func<bool, string> b = v => v ? "1" : "0";
+
+            line("Revision:" + p.Version);
+            line("+IMEI:" + p.TxtIMEI);
+            line("+ICCID:" + p.TxtICCID);
+            line("+IMSI:" + p.TxtIMSI);
+            line("+CSQ:" + p.TxtCSQ + ",99");
+            line("+DTUMODE:" + c[0].workmode1 + "," + c[1].workmode1 + "," + c[2].workmode1 + "," + c[3].workmode1);
+            line("+TCPHEX:" + b(c[0].TCPHex1) + "," + b(c[1].TCPHex1) + "," + b(c[2].TCPHex1) + "," + b(c[3].TCPHex1) + ",0");
+            line("+TCPMODBUS:" + b(c[0].TCPModbus1) + "," + b(c[1].TCPModbus1) + "," + b(c[2].TCPModbus1) + "," + b(c[3].TCPModbus1));
+            line("+UARTCFG:" + GetBaudRate(p.comboBox_baud) + "," + p.comboBox_data_len + "," + p.comboBox_parity + "," + p.comboBox_stop_bit);
+            line("+WORKMODE:" + p.MessageTransprant);
+            line("+REVNUM:" + q(p.PhoneNumber) + ",0,0");
+            line("+CSTT:" + q(p.APNpoint) + "," + q(p.APNaccount) + "," + q(p.APNPassword) + "," + p.APNEncryptionMode);
+            line("+RELINKTIME:" + p.RelinkTime);
+            line("+DSCTIME:" + p.textBox_Dsctime);
+            line("+ACKTIME:" + p.AckTime);
+            line("+PORTTIME:" + p.PortTime);
+            line("+RESTIME:" + p.RestarTime);
+            line("+SECSERVER:" + c[0].ReserveMode1 + "," + c[1].ReserveMode1 + "," + c[2].ReserveMode1 + "," + c[3].ReserveMode1);
+            line("+CACHE:" + p.CacheSaveMode);
+            line("+SENDID:" + p.ChannelProcotol);
+            line("+AUTOSTATUS:" + p.ConnectReport + "," + p.ATReadyReport);
+            line("+DTUPACKET:" + p.packetTime + "," + p.packetLen);
+            line("+UARTCONTROL:" + p.UARTCONTROL);
+            line("+RCMDCLOUDEN:" + p.CboRCmdCloudEn);
+            line("+UART2CFG:" + p.SerialPort2WorkMode + "," + GetBaudRate(p.SerialPort2BaudRate) + "," + p.SerialProt2DataLen + "," + p.SerialPort2Stopbit + "," + p.SerialPort2Parity);
+            int gps = (p.GPS0 ? 1 : 0) | (p.GPS1 ? 2 : 0) | (p.GPS2 ? 4 : 0) | (p.GPS3 ? 8 : 0) | (p.GPS4 ? 16 : 0) | (p.GPS5 ? 32 : 0);
+            line("+GPSCFG:" + gps + "," + p.GPS7 + "," + p.GPS6 + "," + p.GPS8);
+            line("+MQTTSSL:" + c[0].SSLConnect1 + "," + c[1].SSLConnect1 + "," + c[2].SSLConnect1 + "," + c[3].SSLConnect1);
+            line("+DEVICEID:" + q(p.DeviceID));
+            for (int i = 0; i < 4; i++)
+            {
+                string n = (i + 1).ToString();
+                ChannelParameterClass1E ch = c[i];
+                line("+DSCADDR:" + n + "," + q(ch.dtulinkmode1 == 0 ? "tcp" : "udp") + "," + q(ch.targetip1) + "," + ch.targetport1);
+                line("+DSC2ADDR:" + n + "," + q(ch.ReserveLinkMode1 == 0 ? "tcp" : "udp") + "," + q(ch.ReserveIP1) + "," + ch.ReservePort1);
+                line("+KEEPALIVE:" + ch.hearttime1 + "," + b(ch.heartformat1) + "," + q(ch.heart1) + "," + n);
+                line("+DTUID:" + ch.registmode1 + "," + ch.registcontent1 + "," + b(ch.registformat1) + "," + q(ch.registdata1) + "," + n);
+                line("+DTUCLOUD:" + ch.Dtucloud1 + "," + q(ch.DtuCloudaccount1) + "," + q(ch.DtuCloudPassword1) + "," + n);
+                line("+IPPORT:" + q(ch.MqttIP1) + "," + ch.MqttPort1 + "," + n);
+                line("+CLIENTID:" + q(ch.ClientID1) + "," + n);
+                line("+USERPWD:" + q(ch.mqttuserid1) + "," + q(ch.mqttpassword1) + "," + n);
+                int[] pubQos = { ch.pubSwitch1, ch.secondPubSwitch1 };
+                string[] pubTopic = { ch.pubtxt1, ch.secondePubTopic1 };
+                for (int t = 0; t < 2; t++)
+                {
+                    line("+MQTTPUB:" + (pubQos[t] == 3 ? "0" : "1") + "," + q(pubTopic[t]) + "," + (pubQos[t] == 3 ? 0 : pubQos[t]) + "," + b(ch.Keepdialog1) + "," + (t + 1) + "," + n);
+                }
+                int[] subQos = { ch.SubQos1, ch.SubQos2, ch.SubQos3, ch.SubQos4, ch.SubQos5 };
+                string[] subTopic = { ch.Subtxt1, ch.Subtxt2, ch.Subtxt3, ch.Subtxt4, ch.Subtxt5 };
+                for (int t = 0; t < 5; t++)
+                {
+                    line("+MQTTSUB:" + (subQos[t] == 3 ? "0" : "1") + "," + q(subTopic[t]) + "," + (subQos[t] == 3 ? 0 : subQos[t]) + "," + (t + 1) + "," + n);
+                }
+                line("+WILL:" + q(ch.willtopic1) + "," + q(ch.willmessage1) + "," + ch.willqos1 + "," + b(ch.KeepwillEn1) + "," + n);
+                line("+CLEANSESSION:" + b(ch.cleardialog1) + "," + n);
+                line("+MQTTKEEP:" + ch.Mqttheart1 + "," + n);
+                line("+ALYMQTT:" + ch.ALYStateModeSelected1 + "," + q(ch.ALYProductKey1) + "," + q(ch.ALYDeviceSecret1) + "," + q(ch.ALYDeviceName1) + "," + n);
+                line("+ALYREGIONID:" + q(ch.RegionID1) + "," + n);
+                line("+MQTTPUBID:" + n + ",1," + ch.sendTopicEn1 + "," + q(ch.sendTopic1Split1));
+                line("+MQTTPUBID:" + n + ",2," + ch.sendTopic2En1 + "," + q(ch.sendTopic2Split1));
+                line("+IP2PORT:" + q(ch.RMqttip1) + "," + ch.RMqttPort1 + "," + n);
+                line("+CLIENT2ID:" + q(ch.RMqttClientId1) + "," + n);
+                line("+USER2PWD:" + q(ch.RMqttAccount1) + "," + q(ch.RMqttPassword1) + "," + n);
+                line("+ONENETMQTT:0," + q(ch.ONENETProductKey1) + "," + q(ch.ONENETClientId1) + "," + q(ch.ONENETUsername1) + "," + n);
+                line("+HTTPEN:" + n + "," + ch.HTTPMode1 + "," + ch.HTTPHeadMode1 + "," + ch.HTTPReconnectMode1);
+                string url = ch.workmode1 == (int)WorkMode.WEBSOCKET ? ch.HTTPURL2 : ch.HTTPURL1;
+                line("+HTTPURL:" + n + "," + url.Length + "," + url);
+                line("+HTTPHEAD:" + n + "," + ch.HTTPHeadInformation1.Length + "," + ch.HTTPHeadInformation1);
+            }
+            line("阿里云屏蔽订阅\t\t\t+BLOCKINFO:" + c[0].ALYCloseSubtopic + "," + c[1].ALYCloseSubtopic + "," + c[2].ALYCloseSubtopic + "," + c[3].ALYCloseSubtopic);
+            line("MQTT屏蔽订阅\t\t\t\t+BLOCKINFO:" + c[0].CloseSubtopic1 + "," + c[1].CloseSubtopic1 + "," + c[2].CloseSubtopic1 + "," + c[3].CloseSubtopic1);
+            line("Onenet屏蔽订阅\t\t\t\t+BLOCKINFO:" + c[0].OnenetCloseSubtopic + "," + c[1].OnenetCloseSubtopic + "," + c[2].OnenetCloseSubtopic + "," + c[3].OnenetCloseSubtopic);
+            line("+WEBSOCKET:" + c[0].URLFormat + "," + c[1].URLFormat + "," + c[2].URLFormat + "," + c[3].URLFormat);
+            DataCollectClassE d = dataCollect;
+            line("+POLL:" + d.PollMode + "," + d.PollingTime + "," + b(p.PollStrFormat));
+            for (int k = 0; k < 20; k++)
+            {
+                line("+POLLSTR" + (k + 1) + ":" + b(d.pollEn[k]) + "," + b(d.pollCrc[k]) + "," + q(d.pollStr[k]));
+            }
+            for (int k = 0; k < 128; k++)
+            {
+                DataPointClass1E dp = d.dP[k];
+                line("+JSONCFG:" + (k + 1) + "," + dp.CboEn + "," + q(dp.TxtKeyStr) + "," + dp.CboDFrom + ",0");
+                line("+REGCFG:" + (k + 1) + "," + dp.TxtSAddr + "," + (dp.CboFNum + 1) + "," + dp.TxtRAddr + "," + (dp.CboDFormat < 3 ? "2" : "4") + "," + dp.CboDFormat + ",1,"
+                     + dp.CboDOrder + "," + (dp.CboMult - 9) + "," + q(dp.TxtUinit) + "," + dp.CboIsQuoto + "," + dp.TxtNextDelay);
+                line("+JSONCUSTOMVALUE:" + (k + 1) + "," + q(dp.uIputStr));
+            }
+            line("+JSONFORMAT:" + d.jsonPacketFormat);
+            line("+JSONPUBTIME:" + d.TxtJsonPubTime);
+            line("+JSONASKINTERVAL:" + d.jsonInterval);
+            return sb.ToString();
+        }
+
        
         #endregion
 

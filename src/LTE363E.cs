@@ -157,6 +157,10 @@ namespace LAN472
             ParmLoad();
         }
 
+        private void dataPoint1_Load(object sender, EventArgs e)
+        {
+        }
+
         /// <summary>
         /// Stored settings that come back null are replaced by fresh objects, and every channel's
         /// Modbus cache list is initialised after loading. Any exception here, including a stored

@@ -12,7 +12,7 @@ namespace LAN472
         /// <summary>
         /// Static, so every instance of this control shares the same object.
         /// </summary>
-        private static LableLinkageAct1_Class1 Socket_1_Table = new LableLinkageAct1_Class1();
+        private static LableLinkageAct1_Class1E Socket_1_Table = new LableLinkageAct1_Class1E();
         //定义通道级参数值
 
         private ChannelParameterClass1E channelParameter; //参数类
@@ -3671,7 +3671,7 @@ namespace LAN472
         /// <summary>
         /// 1 定义delegate
         /// </summary>
-        public delegate void delegate_WorkMode_Linkage(LableLinkageAct1_Class1 NewObject);
+        public delegate void delegate_WorkMode_Linkage(LableLinkageAct1_Class1E NewObject);
 
         #endregion
     }

@@ -1,5 +1,3 @@
-using C5;
-using CSkin;
 using Microsoft.Win32;
 using System;
 using System.Drawing;
@@ -7,7 +5,7 @@ using System.Runtime.CompilerServices;
 using System.Web.Script.Serialization;
 using System.Windows.Forms;
 
-namespace TALVEBEX
+namespace LAN472
 {
     public partial class LTE363E : NormalFromClass
     {
