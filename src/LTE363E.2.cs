@@ -20,7 +20,6 @@ namespace LAN472
         {
             try
             {
-                strError = "";
                 string strcmd = "AT+POLL=" + Convert.ToInt32(dataCollect.PollMode).ToString() + "," + dataCollect.PollingTime + ",1";
                 SerialPortWrite(strcmd, true);
                 if (AtCmdIsOK("OK", 1500) == false)
@@ -63,8 +62,7 @@ namespace LAN472
                             // Failed strings are counted by splitting strError on the 字串 marker.
                             // Two failures give three pieces, so headcount is 2. At that point the
                             // collected errors are discarded and no further strings are sent.
-                            // strError was cleared at the top, so only failures from this call
-                            // count.
+                            // Only this step writes 字串, so only failures from this call count.
                             strTemp = strError.Split(new string[] { "字串" }, StringSplitOptions.None);
                             int headcount = strTemp.Length - 1;
                             if (headcount == 2)
@@ -246,9 +244,9 @@ namespace LAN472
                     // dPIndex + 1, so the index box and label show point 1.
                     this.BeginInvoke(new Action<int>(delegate (int a)
                     {
-                        dataPoint1.RefreshControl(dataCollect);
                         dataCollect.TxtDPIndex = a.ToString();
                         dataCollect.LblJson = "第" + a.ToString() + "数据点";
+                        dataPoint1.RefreshControl(dataCollect);
                     }), dPIndex + 1);
                 }
             }
@@ -331,7 +329,7 @@ namespace LAN472
         {
             try
             {
-                SerialPortWrite("AT+CGMR\r\n", true);
+                SerialPortWrite("AT+CGMR", true);
                 if (WaitStr("OK", waitTime))
                 {
                     // Line breaks, spaces, OK and the "Revision:" label are stripped so that only
@@ -943,9 +941,9 @@ namespace LAN472
                     Printf("\r\n未打开串口\r\n");
                     return;
                 }
+                isThreadAlive = true;
                 myThread = new Thread(new ThreadStart(GotoTrans));
                 myThread.Start();
-                isThreadAlive = false;
             }
             catch (Exception exp)
             {

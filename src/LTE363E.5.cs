@@ -48,7 +48,7 @@ namespace LAN472
 				}
 				else
 				{
-					strError = strError + "\r\n 读取 通道" + (chanCtrlIndex + 1).ToString() + " MQTT服务器 参数 错误\r\n";
+					strError = strError + "\r\n 读取 通道1 MQTT服务器 参数 错误\r\n";
 				}
 				regex = new Regex("\\+IPPORT:\\\"([^\\\"]*)\\\",(\\d+),2\r");
 				match = regex.Match(strComRecv);
@@ -91,7 +91,7 @@ namespace LAN472
 				}
 				else
 				{
-					strError = strError + "\r\n 读取 通道" + (chanCtrlIndex + 1).ToString() + " CLIENTID 参数 错误\r\n";
+					strError = strError + "\r\n 读取 通道1 CLIENTID 参数 错误\r\n";
 				}
 				regex = new Regex("\\+CLIENTID:\\\"([^\\\"]*)\\\",2\r");
 				match = regex.Match(strComRecv);
@@ -134,7 +134,7 @@ namespace LAN472
 				}
 				else
 				{
-					strError = strError + "\r\n 读取 通道" + (chanCtrlIndex + 1).ToString() + " MQTT用户名密码  错误\r\n";
+					strError = strError + "\r\n 读取 通道1 MQTT用户名密码  错误\r\n";
 				}
 				regex = new Regex("\\+USERPWD:\\\"([^\\\"]*)\\\",\\\"([^\\\"]*)\\\",2\r");
 				match = regex.Match(strComRecv);
@@ -321,7 +321,7 @@ namespace LAN472
 				}
 				else
 				{
-					strError = strError + "\r\n 读取 通道" + (chanCtrlIndex + 1).ToString() + " 遗嘱  错误\r\n";
+					strError = strError + "\r\n 读取 通道1 遗嘱  错误\r\n";
 				}
 				regex = new Regex("\\+WILL:\\\"([^\\\"]*)\\\",\\\"([^\\\"]*)\\\",(\\d),(\\d),2\r");
 				match = regex.Match(strComRecv);
@@ -370,7 +370,7 @@ namespace LAN472
 				}
 				else
 				{
-					strError = strError + "\r\n 读取 通道" + (chanCtrlIndex + 1).ToString() + " 清除会话标志  错误\r\n";
+					strError = strError + "\r\n 读取 通道1 清除会话标志  错误\r\n";
 				}
 				regex = new Regex("\\+CLEANSESSION:(\\d),2\r");
 				match = regex.Match(strComRecv);

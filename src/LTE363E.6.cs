@@ -477,8 +477,8 @@ namespace LAN472
 
 				//读取完成后，需要刷新界面，显示dataCollect数组第dPIndex的值
 
-				dataPoint1.RefreshControl(dataCollect);
 				dataCollect.LblJson = "第" + (dPIndex + 1).ToString() + "数据点";
+				dataPoint1.RefreshControl(dataCollect);
 
 
 				return true;

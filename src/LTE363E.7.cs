@@ -392,7 +392,7 @@ namespace LAN472
             }
             catch (Exception err)
             {
-                Printf("\r\n 读取 IMEI error " + err.Message.ToString());
+                Printf("\r\n 读取 IMSI error " + err.Message.ToString());
             }
 
         }
@@ -479,7 +479,7 @@ namespace LAN472
         {
             try
             {
-                SerialPortWrite("AT+CGMR\r\n", true);
+                SerialPortWrite("AT+CGMR", true);
                 if (WaitStr("OK", waitTime))
                 {
                     // CR, LF, spaces, OK and the "Revision:" label are removed, so only the
@@ -492,9 +492,9 @@ namespace LAN472
                     strComRecv = strComRecv.Replace("Revision:", "");
                     pFunction.Version = strComRecv;
 
-                    // The pattern expects three single digits between "_" and "_D". For example,
-                    // "_1.2.3_D" gives 1*100 + 2*10 + 3 = 123.
-                    Regex re2 = new Regex(@"_(\d)\.(\d)\.(\d)_D");
+                    // The pattern expects three single digits between "_V" and "_D", as AskVersion
+                    // reads them. For example, "_V1.2.3_D" gives 1*100 + 2*10 + 3 = 123.
+                    Regex re2 = new Regex(@"_V(\d)\.(\d)\.(\d)_D");
                     Match me2 = re2.Match(strComRecv);
                     if (me2.Groups.Count == 4)
                     {
@@ -864,9 +864,8 @@ namespace LAN472
                     SaveFileDialog dialog = new SaveFileDialog();
                     if (dialog.ShowDialog() == DialogResult.OK)
                     {
-                        // ".txt" is always added to the chosen name, so a name that already ends
-                        // in .txt becomes ".txt.txt".
-                        str = dialog.FileName + ".txt";
+                        // ".txt" is added to a chosen name that does not already end in it.
+                        str = dialog.FileName.EndsWith(".txt") ? dialog.FileName : dialog.FileName + ".txt";
 
                         FileStream aFile = new FileStream(str, FileMode.Create);
                         aFile.Seek(0, System.IO.SeekOrigin.Begin);

@@ -279,8 +279,8 @@ namespace LAN472
         }
 
         /// <summary>
-        /// Writes the four channel objects, the public parameters and the PC port combo indices to
-        /// user settings. Any exception is swallowed, so a failed save shows no message.
+        /// Writes the four channel objects, the public parameters, the data-point page and the PC
+        /// port combo indices to user settings. Any exception is swallowed, so a failed save shows no message.
         /// </summary>
         private void SaveParmeter()
         {
@@ -290,6 +290,7 @@ namespace LAN472
                 Settings.Default.ChanParmSave1_363E = chanParmArry[1];
                 Settings.Default.ChanParmSave2_363E = chanParmArry[2];
                 Settings.Default.ChanParmSave3_363E = chanParmArry[3];
+                Settings.Default.dataPointSave_363E = dataCollect;
                 Settings.Default.comboBox_combaud_363_Save = comboBox_combaud.SelectedIndex;
                 Settings.Default.comboBox_comparity_363_Save = comboBox_comparity.SelectedIndex;
                 Settings.Default.comboBox_comdata_363_Save = comboBox_comdata.SelectedIndex;
@@ -308,6 +309,14 @@ namespace LAN472
         /// </summary>
         private void PortSelectedChange(int selected)
         {
+            // The data-point and public pages are read back when they are left, as the channel
+            // page is.
+            if (chanCtrlIndex == 4) {
+                dataCollect = dataPoint1.GetControl();
+            }
+            else if (chanCtrlIndex == 5) {
+                pFunction = pUControl.GetControl();
+            }
             if (selected < 4) {
                 if (chanCtrlIndex < 4) {
                     chanParmArry[chanCtrlIndex] = this.chanControl.GetControl();

@@ -133,6 +133,7 @@ namespace LAN472
 
                 cParameter.pubSwitch1 = pubSwitch1.SelectedIndex;
                 cParameter.secondPubSwitch1 = secondPubSwitch1.SelectedIndex;
+                cParameter.willqos1 = willqos1.SelectedIndex;
                 cParameter.sendTopicEn1 = sendTopicEn1.SelectedIndex;
                 cParameter.sendTopic2En1 = sendTopic2En1.SelectedIndex;
                 cParameter.ALYStateModeSelected1 = ALYStateModeSelected1.SelectedIndex;
@@ -464,7 +465,6 @@ namespace LAN472
                 secondPubSwitch1.SelectedIndex = cParameter.secondPubSwitch1;
                 sendTopicEn1.SelectedIndex = cParameter.sendTopicEn1;
                 sendTopic2En1.SelectedIndex = cParameter.sendTopic2En1;
-                // willqos1 is loaded here, but BackWardCotrolToParameter does not read it back.
                 willqos1.SelectedIndex = cParameter.willqos1;
                 ALYStateModeSelected1.SelectedIndex = cParameter.ALYStateModeSelected1;
                 HTTPMode1.SelectedIndex = cParameter.HTTPMode1;

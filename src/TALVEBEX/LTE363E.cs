@@ -74,13 +74,13 @@ namespace LAN472
                 string atCmdBuff = "", atStr = "";
 
                 //设置服务器项
-                atCmdBuff = "AT+SECSERVER=" + chanParmArry[chanCtrlIndex].ReserveMode1.ToString() + ","
-                 + chanParmArry[chanCtrlIndex].ReserveMode1.ToString() + ","
-                 + chanParmArry[chanCtrlIndex].ReserveMode1.ToString() + ","
-                 + chanParmArry[chanCtrlIndex].ReserveMode1.ToString();  //再次强调，最新的是改为4个通道的
+                atCmdBuff = "AT+SECSERVER=" + chanParmArry[0].ReserveMode1.ToString() + ","
+                 + chanParmArry[1].ReserveMode1.ToString() + ","
+                 + chanParmArry[2].ReserveMode1.ToString() + ","
+                 + chanParmArry[3].ReserveMode1.ToString();  //再次强调，最新的是改为4个通道的
                 SerialPortWrite(atCmdBuff, true);
-                // A failure of SECSERVER is not added to strError. ReserveMode1 of the current
-                // channel is repeated in all four fields.
+                // A failure of SECSERVER is not added to strError. Each field carries its own
+                // channel's ReserveMode1, as in SetSocket1_DTU_Parmeter.
                 if (!AtCmdIsOK("OK", 1000))
                 {
                 }
