@@ -18,6 +18,7 @@ namespace LAN472
             InitializeComponent();
             AddProduct("LAN751", () => new LAN751());
             AddProduct("Frm428", () => new Frm428());
+            AddProduct("LTE363E", () => new LTE363E());
         }
 
         private void InitializeComponent()
