@@ -16,6 +16,7 @@ namespace LAN472
         public InitForm()
         {
             InitializeComponent();
+            AddProduct("LTE362", () => new LTE362());
         }
 
         private void InitializeComponent()

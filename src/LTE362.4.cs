@@ -5,14 +5,11 @@ using System.Web.Script.Serialization;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using System.Collections.Concurrent;
-using _BaseClass;
-using _DesignerClass;
 using Chart = System.Windows.Forms.DataVisualization.Charting;
 using ImageSource = System.Collections.Generic.List<string>;
 using TestParaSource = System.Collections.Generic.List<string>;
-using EntryItemSource = System.Collections.Generic.List<CEntryParameter>;
 using ResultParaSource = System.Collections.Generic.List<System.Collections.Generic.List<string>>;
-using LableLinkageAct = LAN472.LableLinkageAct_Class;
+using LableLinkageAct = LAN472.LableLinkageAct1_Class1E;
 
 
 namespace LAN472
@@ -46,11 +43,11 @@ namespace LAN472
         /// These tables are static, so every LTE362 instance shares one basic table and one table
         /// per socket.
         /// </summary>
-        private static LableLinkageAct_Class BasicTable = new LableLinkageAct_Class();
-        private static LableLinkageAct_Class Socket_1_Table = new LableLinkageAct_Class();
-        private static LableLinkageAct_Class Socket_2_Table = new LableLinkageAct_Class();
-        private static LableLinkageAct_Class Socket_3_Table = new LableLinkageAct_Class();
-        private static LableLinkageAct_Class Socket_4_Table = new LableLinkageAct_Class();
+        private static LableLinkageAct1_Class1E BasicTable = new LableLinkageAct1_Class1E();
+        private static LableLinkageAct1_Class1E Socket_1_Table = new LableLinkageAct1_Class1E();
+        private static LableLinkageAct1_Class1E Socket_2_Table = new LableLinkageAct1_Class1E();
+        private static LableLinkageAct1_Class1E Socket_3_Table = new LableLinkageAct1_Class1E();
+        private static LableLinkageAct1_Class1E Socket_4_Table = new LableLinkageAct1_Class1E();
         /// <summary>
         /// Starts at zero and is shared by all instances, like the flags above.
         /// </summary>

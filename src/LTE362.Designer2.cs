@@ -515,9 +515,9 @@ namespace LAN472 {
             this.flowLayoutPanel2.Controls.Add(this.MQTTPubLabelPanel1);
             this.flowLayoutPanel2.Controls.Add(this.PubParameterPanel1);
             this.flowLayoutPanel2.Controls.Add(this.ReserveMqttLabelPanel1);
-            this.flowLayoutPanel2.Controls.Add(this.WillPanel1);
-            this.flowLayoutPanel2.Controls.Add(this.MQTTWillLablePanel1);
             this.flowLayoutPanel2.Controls.Add(this.ReserveMqttPanel1);
+            this.flowLayoutPanel2.Controls.Add(this.MQTTWillLablePanel1);
+            this.flowLayoutPanel2.Controls.Add(this.WillPanel1);
             this.flowLayoutPanel2.Controls.Add(this.ALYConnectLablePanle1);
             this.flowLayoutPanel2.Controls.Add(this.ALYParmeterPanle1);
             this.flowLayoutPanel2.Controls.Add(this.HTTPLablePanle1);

@@ -3,15 +3,12 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO.Ports;
 using System.Net.NetworkInformation;
-using LAN472.LCDModule;
 using System.Threading;
 using System.Timers;
 using System.Windows.Forms;
 
-using static LAN472.NetParameter4G;
 using Color = System.Drawing.Color;
 using Timer = System.Windows.Forms.Timer;
-using LAN472.Moudle;
 
 namespace LAN472
 {

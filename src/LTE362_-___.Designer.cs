@@ -1,6 +1,6 @@
 namespace LAN472
 {
-    public partial class LTE362 : DemoCommon.NormalFromClass
+    public partial class LTE362 : NormalFromClass
     {
         void InitializeComponentPart6()
         {
