@@ -17,6 +17,7 @@ namespace LAN472
         {
             InitializeComponent();
             AddProduct("LTE362", () => new LTE362());
+            AddProduct("LTE363E", () => new LTE363E());
         }
 
         private void InitializeComponent()

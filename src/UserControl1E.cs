@@ -12,7 +12,7 @@ namespace LAN472
         /// <summary>
         /// Static, so every instance of this control shares the same object.
         /// </summary>
-        private static LableLinkageAct1_Class1 Socket_1_Table = new LableLinkageAct1_Class1();
+        private static LableLinkageAct1_Class1E Socket_1_Table = new LableLinkageAct1_Class1E();
         //定义通道级参数值
 
         private ChannelParameterClass1E channelParameter; //参数类
@@ -133,6 +133,7 @@ namespace LAN472
 
                 cParameter.pubSwitch1 = pubSwitch1.SelectedIndex;
                 cParameter.secondPubSwitch1 = secondPubSwitch1.SelectedIndex;
+                cParameter.willqos1 = willqos1.SelectedIndex;
                 cParameter.sendTopicEn1 = sendTopicEn1.SelectedIndex;
                 cParameter.sendTopic2En1 = sendTopic2En1.SelectedIndex;
                 cParameter.ALYStateModeSelected1 = ALYStateModeSelected1.SelectedIndex;
@@ -464,7 +465,6 @@ namespace LAN472
                 secondPubSwitch1.SelectedIndex = cParameter.secondPubSwitch1;
                 sendTopicEn1.SelectedIndex = cParameter.sendTopicEn1;
                 sendTopic2En1.SelectedIndex = cParameter.sendTopic2En1;
-                // willqos1 is loaded here, but BackWardCotrolToParameter does not read it back.
                 willqos1.SelectedIndex = cParameter.willqos1;
                 ALYStateModeSelected1.SelectedIndex = cParameter.ALYStateModeSelected1;
                 HTTPMode1.SelectedIndex = cParameter.HTTPMode1;
@@ -3671,7 +3671,7 @@ namespace LAN472
         /// <summary>
         /// 1 定义delegate
         /// </summary>
-        public delegate void delegate_WorkMode_Linkage(LableLinkageAct1_Class1 NewObject);
+        public delegate void delegate_WorkMode_Linkage(LableLinkageAct1_Class1E NewObject);
 
         #endregion
     }
