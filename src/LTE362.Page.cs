@@ -132,30 +132,16 @@ namespace LAN472
         }
 
         /// <summary>
-        /// Whether a channel section belongs to the work mode (0 无, 1 TCP/UDP, 2 MQTT, 3 DTU云,
-        /// 4 IOT云, 5 HTTP, 6 阿里云直连); the backup sections also need a backup server (reserve 1).
+        /// The channel headers of a work mode (and backup choice), in table order, as
+        /// ChannelParameterClass1E's linkage (the sibling's channel page) gives them.
         /// </summary>
-        private static bool SectionInMode(int section, int mode, int reserve)
+        private static bool[] ChannelHeaders(int mode, int reserve)
         {
-            switch (section)
-            {
-                case SecWorkMode: return true;
-                case SecReserve: return mode == 1 || mode == 2;
-                case SecTarget: return mode == 1;
-                case SecReserveServer: return mode == 1 && reserve == 1;
-                case SecCloud: return mode == 3 || mode == 4;
-                case SecMqtt: return mode == 2;
-                case SecSubscribe: return mode == 2 || mode == 6;
-                case SecPublish: return mode == 2 || mode == 6;
-                case SecReserveMqtt: return mode == 2 && reserve == 1;
-                case SecWill: return mode == 2;
-                case SecAly: return mode == 6;
-                case SecHttp: return mode == 5;
-                case SecRegister: return mode == 1;
-                case SecHeart: return mode == 1;
-                case SecDataConvert: return mode == 1 || mode == 2;
-                default: return false;
-            }
+            ChannelParameterClass1E p = new ChannelParameterClass1E();
+            p.workmode1 = mode;
+            p.ReserveMode1 = reserve;
+            p.LogicLinkageFucntion(p);
+            return new bool[] { p.WorkModeLable1, p.ReserveTargetLabel1, p.TargetLabele1, p.ReserveServerLabel1, p.CloudLable1, p.MQTTLinkLable1, p.MQTTSUBPUBLable1, p.MqttPubLabel1, p.C1RL3, p.MQTTWillLable1, p.ALYConnectLable1, p.HTTPLable1, p.RegisterLeable1, p.HeartLable1, p.DataConvertLable1 };
         }
 
         /// <summary>
@@ -165,7 +151,7 @@ namespace LAN472
         private static bool HeaderShown(LableLinkageAct1_Class1E table, int section)
         {
             return table.ComboxBoxWorkMode == null
-                || SectionInMode(section, table.ComboxBoxWorkMode.SelectedIndex, table.ReserveComboBox.SelectedIndex);
+                || ChannelHeaders(table.ComboxBoxWorkMode.SelectedIndex, table.ReserveComboBox.SelectedIndex)[section];
         }
 
         /// <summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -193,6 +194,232 @@ namespace LAN472.Tests
             Assert.Equal("数据点10", Text("label248"));
             Ui.Run(() => { for (int i = 0; i < 12; i++) Click(Get<PictureBox>("pictureBox1")); });
             Assert.Equal("基本信息", Text("label248"));
+        }
+    }
+}
+
+namespace LAN472.Tests
+{
+    /// <summary>
+    /// LTE362's device jobs, chosen from InitForm, against the AT device stand-in on /dev/ttyUSB13.
+    /// </summary>
+    public class LTE362JobTests : IDisposable
+    {
+        private readonly AtDevice device;
+        private readonly InitForm chooser;
+        private readonly LTE362 form;
+
+        public LTE362JobTests()
+        {
+            device = AtDevice.Start("stubs/defaults/LTE362.txt", "/dev/ttyUSB13");
+            form = Ui.Choose<LTE362>("LTE362", out chooser);
+        }
+
+        public void Dispose()
+        {
+            Ui.Run(() =>
+            {
+                form.Close();
+                chooser.Close();
+            });
+            device.Dispose();
+        }
+
+        private T Get<T>(string name) where T : Control
+        {
+            return Ui.Get(() => Ui.Find<T>(form, name));
+        }
+
+        private void Press(string button)
+        {
+            Ui.Run(() => Get<Button>(button).PerformClick());
+        }
+
+        private bool Received(string text, int ms = 15000)
+        {
+            return Ui.WaitFor(() => Get<RichTextBox>("textBox_comrev").Text.Contains(text), ms);
+        }
+
+        private void Clear()
+        {
+            Press("ClearReceiveTextBoxButton");
+        }
+
+        private void OpenPort()
+        {
+            Ui.Run(() =>
+            {
+                Get<Button>("RefreshPortButton").PerformClick();
+                Get<ComboBox>("comboBox_comport").SelectedItem = device.Port;
+                Get<Button>("OPenPort").PerformClick();
+            });
+            Assert.False(Ui.Get(() => Get<ComboBox>("comboBox_comport").Enabled));
+        }
+
+        private void EnterConfig()
+        {
+            OpenPort();
+            Clear();
+            Press("Enter_Config");
+            Assert.True(Received("已经进入AT模式"));
+        }
+
+        [Fact]
+        public void PortOpensClosesRefreshesAndShowsItsPanel()
+        {
+            Assert.True(Ui.Get(() => Get<Panel>("panel_comport").Visible));
+            Press("button_comselect");
+            Assert.False(Ui.Get(() => Get<Panel>("panel_comport").Visible));
+            Press("button_comselect");
+            Assert.True(Ui.Get(() => Get<Panel>("panel_comport").Visible));
+
+            Press("RefreshPortButton");
+            Assert.Contains(device.Port, Ui.Get(() => Get<ComboBox>("comboBox_comport").Items.Cast<object>().Select(o => o.ToString()).ToList()));
+            OpenPort();
+            Assert.False(Ui.Get(() => Get<Panel>("panel_comport").Visible));
+            Press("OPenPort");
+            Assert.True(Ui.Get(() => Get<ComboBox>("comboBox_comport").Enabled && Get<Button>("RefreshPortButton").Enabled));
+        }
+
+        [Fact]
+        public void EntersAndExitsConfigurationRestartsAndResets()
+        {
+            EnterConfig();
+            Press("Exit_Config");
+            Assert.True(Received("退出配置状态 成功"));
+            // After ATO the device is in data mode: restart enters command mode (+++) and retries.
+            Press("Restart");
+            Assert.True(Received("设备重启 成功"));
+            Assert.True(Ui.WaitFor(() => !Get<RichTextBox>("textBox_comrev").Text.EndsWith("+++\r\n")));
+            Press("Reset_Fac");
+            Assert.True(Received("恢复出厂设置 成功"));
+        }
+
+        [Fact]
+        public void ReadAllShowsWhatTheDeviceHolds()
+        {
+            EnterConfig();
+            Press("Read_All");
+            Assert.True(Received("获取当前参数成功"));
+            Assert.Equal("DEV-362_V4.0.2_D20240108", Get<TextBox>("Version").Text);
+            Assert.Equal(5, Get<ComboBox>("comboBox_baud").SelectedIndex);
+            Assert.Equal("cmnet", Get<TextBox>("APNpoint").Text);
+            Assert.Equal("10086", Get<TextBox>("PhoneNumber").Text);
+            Assert.True(Get<CheckBox>("GPS2").Checked && !Get<CheckBox>("GPS1").Checked);
+            Assert.Equal(0, Get<ComboBox>("SerialPort2WorkMode").SelectedIndex);
+            Assert.Equal("010300000001", Get<TextBox>("str1").Text);
+            Assert.True(Get<CheckBox>("CrcEn2").Checked && !Get<CheckBox>("CrcEn3").Checked);
+            Assert.Equal(1, Get<ComboBox>("PollMode").SelectedIndex);
+            // Channel 1 TCP with a backup server, 2 MQTT, 3 DTU cloud, 4 HTTP.
+            Assert.Equal(1, Get<ComboBox>("workmode1").SelectedIndex);
+            Assert.Equal("192.168.1.1", Get<TextBox>("targetip1").Text);
+            Assert.Equal("10.0.0.1", Get<TextBox>("ReserveIP1").Text);
+            Assert.Equal("hb1", Get<TextBox>("heart1").Text);
+            Assert.Equal("sub1_3", Get<ComboBox>("Subtxt1_3").Text);
+            Assert.Equal(2, Get<ComboBox>("workmode2").SelectedIndex);
+            Assert.Equal("mqtt2.example", Get<TextBox>("MqttIP2").Text);
+            Assert.Equal("pub2", Get<TextBox>("pubtxt2").Text);
+            Assert.Equal("sub2", Get<TextBox>("Subtxt2").Text);
+            Assert.Equal("backup2.example", Get<TextBox>("RMqttip2").Text);
+            Assert.Equal("acc3", Get<TextBox>("DtuCloudaccount3").Text);
+            Assert.Equal("http://host4.example", Get<TextBox>("HTTPURL4").Text);
+        }
+
+        [Fact]
+        public void SaveAllSetsThePageAndReadingReturnsIt()
+        {
+            EnterConfig();
+            Press("Read_All");
+            Assert.True(Received("获取当前参数成功"));
+            Ui.Run(() =>
+            {
+                Get<TextBox>("DeviceID").Text = "LTE362-A";
+                Get<TextBox>("APNpoint").Text = "private.apn";
+            });
+            Clear();
+            Press("Save_Config");
+            Assert.True(Received("保存参数 成功", 30000));
+            Ui.Run(() =>
+            {
+                Get<TabControl>("TableControl").SelectedIndex = 2;
+                Get<TextBox>("MqttIP2").Text = "broker.example";
+                Get<TextBox>("pubtxt2").Text = "up/2";
+            });
+            Clear();
+            Press("Save_Config");
+            Assert.True(Received("保存参数 成功", 30000));
+            Assert.DoesNotContain("设置失败", Get<RichTextBox>("textBox_comrev").Text);
+
+            Ui.Run(() =>
+            {
+                Get<TextBox>("DeviceID").Text = "";
+                Get<TextBox>("MqttIP2").Text = "";
+            });
+            Clear();
+            Press("Read_All");
+            Assert.True(Received("获取当前参数成功"));
+            Assert.Equal("LTE362-A", Get<TextBox>("DeviceID").Text);
+            Assert.Equal("private.apn", Get<TextBox>("APNpoint").Text);
+            Assert.Equal("broker.example", Get<TextBox>("MqttIP2").Text);
+            Assert.Equal("up/2", Get<TextBox>("pubtxt2").Text);
+        }
+
+        [Fact]
+        public void SendsTextHexCrcAndCtrlEnterAndClears()
+        {
+            EnterConfig();
+            Clear();
+            Ui.Run(() =>
+            {
+                Get<CheckBox>("checkBox_newline").Checked = true;
+                Get<TextBox>("textBox_comsend").Text = "AT+WORKMODE?";
+                Get<Button>("button_send").PerformClick();
+            });
+            Assert.True(Received("+WORKMODE: 2"));
+
+            Clear();
+            Ui.Run(() =>
+            {
+                Get<CheckBox>("SendDataFormatIsHex").Checked = true;
+                Get<TextBox>("textBox_comsend").Text = "41 54 2B 43 41 43 48 45 3F 0D 0A";
+                Get<Button>("button_send").PerformClick();
+            });
+            Assert.True(Received("+CACHE: 0"));
+
+            Clear();
+            Ui.Run(() =>
+            {
+                Get<CheckBox>("CRC16Enable").Checked = true;
+                Get<TextBox>("textBox_comsend").Text = "0103\r\n";
+                Get<TextBox>("textBox_comsend").SelectionStart = 6;
+                typeof(Control).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<TextBox>("textBox_comsend"), new object[] { new KeyEventArgs(Keys.Control | Keys.Enter) });
+            });
+            Assert.True(Received("<-Tx:01 03 40 21"));
+            Assert.Equal("0103", Get<TextBox>("textBox_comsend").Text);
+
+            Press("ClearReceiveTextBoxButton");
+            Assert.Equal("", Get<RichTextBox>("textBox_comrev").Text);
+        }
+
+        [Fact]
+        public void FaeShowsItsMessage()
+        {
+            // FAE is hidden at design time (no PerformClick): its click, as the form raises it.
+            var before = ProgramTests.X11.Windows();
+            Ui.Run(() => form.BeginInvoke(new Action(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<Button>("FAE"), new object[] { EventArgs.Empty }))));
+            IntPtr box = IntPtr.Zero;
+            Assert.True(Ui.WaitFor(() => (box = ProgramTests.X11.FindWindow("提示信息", before)) != IntPtr.Zero));
+            ProgramTests.X11.Close(box);
+            Assert.True(Ui.WaitFor(() => ProgramTests.X11.FindWindow("提示信息", before) == IntPtr.Zero));
+        }
+
+        [Fact]
+        public void JobsWithThePortClosedOnlySaySo()
+        {
+            Clear();
+            Press("Read_All");
+            Assert.True(Received("未打开串口"));
+            Assert.Equal("", Get<TextBox>("Version").Text);
         }
     }
 }

@@ -42,7 +42,7 @@ namespace LAN472.Tests
         /// <summary>
         /// Finds another process's window and asks it to close, as a window manager does.
         /// </summary>
-        private static class X11
+        internal static class X11
         {
             [DllImport("libX11.so.6")] static extern IntPtr XOpenDisplay(IntPtr name);
             [DllImport("libX11.so.6")] static extern IntPtr XDefaultRootWindow(IntPtr display);
