@@ -1,5 +1,3 @@
-using C5;
-using CCWin;
 using System.IO.Ports;
 using System.Net.Sockets;
 using System.Runtime.CompilerServices;
@@ -24,6 +22,10 @@ namespace LAN472
 
 		public static string strApnData = "";
 
+		/// <summary>
+		/// One busy flag shared by the handlers that check this form's own field rather than
+		/// Frm428.isThreadAlive, so that only one of those background jobs runs at a time.
+		/// </summary>
 		public static bool isThreadAlive = false;
 
 		public static bool isBoardcast = false;

@@ -3,22 +3,12 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using LAN472;
-using LAN472.DataAnalysis;
-using LAN472.Stream;
 using System.Net.Sockets;
-using LAN472.Protocol;
 
 namespace LAN472
 {
     public partial class Frm428_UDP : NormalFromClass
     {
-        /// <summary>
-        /// One busy flag shared by the handlers that check this form's own field rather than
-        /// Frm428.isThreadAlive, so that only one of those background jobs runs at a time.
-        /// </summary>
-        public static bool isThreadAlive;
-        private static bool stopThdUdpListen;
-
         #region MCU/DTU相关函数
         
         /// <summary>
@@ -365,9 +355,7 @@ namespace LAN472
             catch(Exception)
             {
                 Printf("\r\n搜索设备 异常");
-            }
-            finally
-            {
+                // FindEquipmentHandle clears the flag when the search ends.
                 isThreadAlive = false;
             }
         }
@@ -405,6 +393,7 @@ namespace LAN472
             if(macStr.Length == 0 || macStr == "+MAC:")
             {
                 Printf("\r\n未获取到设备MAC，请选择设备");
+                return;
             }
             // "ATO" leaves configuration (AT) mode and returns the device to normal operation.
             SetCMD(macStr + "ATO");
@@ -438,6 +427,12 @@ namespace LAN472
         /// </summary>
         private void button9_Click(object sender, EventArgs e)
         {
+            // A busy job is checked before the configuration-mode exchange, which would otherwise
+            // reach the device in the middle of the running job's frames.
+            if (Frm428.isThreadAlive)//线程忙
+            {
+                return;
+            }
             if (!GetIntoAtMode())
             {
                 Printf("\r\n 进入配置状态失败");
@@ -500,6 +495,10 @@ namespace LAN472
         /// </summary>
         private void button5_Click_1(object sender, EventArgs e)
         {
+            if (Frm428.isThreadAlive)//线程忙
+            {
+                return;
+            }
             if (!GetIntoAtMode())
             {
                 Printf("\r\n 进入配置状态失败");
@@ -566,6 +565,10 @@ namespace LAN472
         //配置lora相关参数
         private void button2_Click_2(object sender, EventArgs e)
         {
+            if (Frm428.isThreadAlive)//线程忙
+            {
+                return;
+            }
             if (!GetIntoAtMode())
             {
                 Printf("\r\n 进入配置状态失败");
@@ -630,6 +633,10 @@ namespace LAN472
         //配置DI0-DI7 AT OUT0-OUT7参数
         private void button10_Click(object sender, EventArgs e)
         {
+            if (Frm428.isThreadAlive)//线程忙
+            {
+                return;
+            }
             if (!GetIntoAtMode())
             {
                 Printf("\r\n 进入配置状态失败");
@@ -748,6 +755,10 @@ namespace LAN472
         //配置网络参数
         private void button3_Click_3(object sender, EventArgs e)
         {
+            if (Frm428.isThreadAlive)//线程忙
+            {
+                return;
+            }
             if (!GetIntoAtMode())
             {
                 // On entry failure this clears the form's own busy flag. Frm428.isThreadAlive,

@@ -16,6 +16,7 @@ namespace LAN472
         public InitForm()
         {
             InitializeComponent();
+            AddProduct("Frm428_UDP", () => new Frm428_UDP());
         }
 
         private void InitializeComponent()

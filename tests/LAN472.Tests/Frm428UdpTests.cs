@@ -1,0 +1,248 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using Xunit;
+
+namespace LAN472.Tests
+{
+    /// <summary>
+    /// Frm428_UDP's jobs from InitForm against stubs/modbus_udp_device.py on 127.0.0.1 (a free port
+    /// per test). Registers are checked by reading them from the stand-in with Modbus 0x03.
+    /// </summary>
+    public class Frm428UdpTests : IDisposable
+    {
+        private const string Mac = "0C1D2E3F4A5B";
+        private readonly Process device;
+        private readonly int port;
+        private readonly InitForm chooser;
+        private readonly Frm428_UDP form;
+
+        public Frm428UdpTests()
+        {
+            string stubs = Path.GetDirectoryName(new Uri(typeof(Frm428UdpTests).Assembly.CodeBase).LocalPath);
+            while (!Directory.Exists(Path.Combine(stubs, "stubs")))
+            {
+                stubs = Path.GetDirectoryName(stubs);
+            }
+            stubs = Path.Combine(stubs, "stubs");
+            device = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(stubs, "modbus_udp_device.py") + "\" 0 \"" + Path.Combine(stubs, Table) + "\" " + Mac)
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            });
+            port = int.Parse(device.StandardOutput.ReadLine());
+            object settings = typeof(InitForm).Assembly.GetType("LAN472.Properties.Settings").GetProperty("Default").GetValue(null);
+            settings.GetType().GetProperty("Frm428_UDP_Address").SetValue(settings, "127.0.0.1");
+            settings.GetType().GetProperty("Frm428_UDP_Port").SetValue(settings, port);
+            form = Ui.Choose<Frm428_UDP>("Frm428_UDP", out chooser);
+        }
+
+        private const string Table = "TEMP_table.txt";
+
+        public void Dispose()
+        {
+            Ui.Run(() =>
+            {
+                form.Close();
+                form.Dispose();
+                chooser.Close();
+            });
+            device.Kill();
+        }
+
+        private string Log
+        {
+            get { return Ui.Get(() => Ui.Find<TextBox>(form, "textBox_comrev").Text); }
+        }
+
+        private void Click(string button)
+        {
+            Ui.Run(() => Ui.Find<Button>(form, button).PerformClick());
+        }
+
+        private void Set(string name, object value)
+        {
+            Ui.Run(() =>
+            {
+                Control control = Ui.Find<Control>(form, name);
+                if (control is ComboBox)
+                {
+                    ((ComboBox)control).SelectedIndex = (int)value;
+                }
+                else
+                {
+                    control.Text = (string)value;
+                }
+            });
+        }
+
+        private void ChooseDevice()
+        {
+            Click("button6");
+            Assert.True(Ui.WaitFor(() => !Frm428_UDP.isThreadAlive), "the search ends");
+            Ui.Run(() => Ui.Find<ListBox>(form, "cEquipList").SelectedIndex = 0);
+        }
+
+        private bool GetIntoAtMode()
+        {
+            return Ui.Get(() => (bool)typeof(Frm428_UDP).GetMethod("GetIntoAtMode", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null));
+        }
+
+        /// <summary>Clicks a job's button and waits until the job is done.</summary>
+        private void RunJob(string button)
+        {
+            Click(button);
+            Assert.True(Ui.WaitFor(() => !Frm428.isThreadAlive, 20000), "the job ends");
+        }
+
+        /// <summary>The data bytes of count registers at addr, read from the stand-in.</summary>
+        private byte[] Read(int addr, int count)
+        {
+            using (UdpClient client = new UdpClient(0))
+            {
+                byte[] frame = { 17, 3, (byte)(addr >> 8), (byte)addr, 0, (byte)count, 0, 0 };
+                int crc = MyConvert.Crc16(frame, 6);
+                frame[6] = (byte)crc;
+                frame[7] = (byte)(crc >> 8);
+                client.Client.ReceiveTimeout = 2000;
+                client.Send(frame, frame.Length, new IPEndPoint(IPAddress.Loopback, port));
+                IPEndPoint remote = null;
+                byte[] reply = client.Receive(ref remote);
+                Assert.True(CRC16.Check(reply, reply.Length));
+                return reply.Skip(3).Take(reply[2]).ToArray();
+            }
+        }
+
+        private string ReadText(int addr)
+        {
+            return Encoding.Default.GetString(Read(addr, 30)).TrimEnd('\0');
+        }
+
+        private void AssertSaved()
+        {
+            Assert.Equal(new byte[] { 0, 1 }, Read(0x5200, 1));
+        }
+
+        [Fact]
+        public void SearchListsTheDeviceAndChoosingItAddressesIt()
+        {
+            ChooseDevice();
+            Assert.Equal(new object[] { Mac }, Ui.Get(() => Ui.Find<ListBox>(form, "cEquipList").Items.Cast<object>().ToArray()));
+            Assert.Contains("Rx->:+MAC:" + Mac, Log);
+        }
+
+        [Fact]
+        public void EnterConfigurationMode()
+        {
+            ChooseDevice();
+            Assert.True(GetIntoAtMode());
+            Assert.Contains("Tx->:+MAC:" + Mac + "+++", Log);
+        }
+
+        [Fact]
+        public void ExitConfigurationMode()
+        {
+            ChooseDevice();
+            GetIntoAtMode();
+            Click("button8");
+            Assert.True(Ui.WaitFor(() => Log.Contains("Rx->:OK\r\n\r\nTx->:+MAC:" + Mac + "ATO\r\n\r\nRx->:OK")));
+            Click("button8");
+            Assert.True(Ui.WaitFor(() => Log.EndsWith("Rx->:ERROR\r\n")), "the device had left configuration mode");
+        }
+
+        [Fact]
+        public void LeaveTheToolAndComeBack()
+        {
+            ChooseDevice();
+            GetIntoAtMode();
+            Click("button7");
+            Assert.True(Ui.Get(() => chooser.Visible && !form.Visible));
+            Ui.Run(() => Ui.Find<Button>(chooser, "Frm428_UDP").PerformClick());
+            Assert.True(Ui.Get(() => form.Visible && !chooser.Visible));
+            Click("button8");
+            Assert.True(Ui.WaitFor(() => Log.EndsWith("Rx->:ERROR\r\n")), "the form listens again, and \"over\" ended configuration mode");
+        }
+
+        [Fact]
+        public void WriteWithNoDeviceChosenSendsNothing()
+        {
+            Set("UserLableText", "none");
+            RunJob("button9");
+            Assert.Contains("未获取到设备MAC，请选择设备\r\n 进入配置状态失败", Log);
+            Assert.DoesNotContain("Tx->:", Log);
+        }
+
+        [Fact]
+        public void ReportTypeAndLength()
+        {
+            ChooseDevice();
+            Set("n1", 2);
+            Set("s1", 4);
+            Set("l1", 1);
+            RunJob("button12");
+            Assert.Equal(new byte[] { 0, 2 }, Read(0x35F0, 1));
+            Assert.Equal(new byte[] { 0, 4, 0, 1 }, Read(0x2310, 2));
+            AssertSaved();
+        }
+
+        [Fact]
+        public void McuParameters()
+        {
+            ChooseDevice();
+            Set("textBox_devname2", "DTU-428");
+            Set("rs485_baud", 3);
+            Set("rs485_data", 1);
+            Set("rs485_stop", 0);
+            Set("rs485_parity", 2);
+            Set("rs485_mode", 1);
+            Set("output_status", 2);
+            Set("CboTcpModbus", 1);
+            Set("CboWorkMode", 1);
+            Set("DotimeTextbox", "500");
+            Set("modbus_addr", "17");
+            RunJob("button1");
+            Assert.Equal("DTU-428", ReadText(0x1200));
+            Assert.Equal(new byte[] { 0, 3, 0, 1, 0, 0, 0, 2, 0, 1 }, Read(0x0300, 4).Concat(Read(0x0310, 1)));
+            Assert.Equal(new byte[] { 0, 2, 0, 17 }, Read(0x0330, 1).Concat(Read(0x0320, 1)));
+            Assert.Equal(new byte[] { 0, 1, 0, 1, 0x01, 0xF4 }, Read(0x2200, 1).Concat(Read(0x3460, 1)).Concat(Read(0x9600, 1)));
+            AssertSaved();
+        }
+
+        [Fact]
+        public void JsonReport()
+        {
+            ChooseDevice();
+            Set("ReportTimetextBox", "600");
+            RunJob("button11");
+            Assert.Equal(new byte[] { 0x02, 0x58 }, Read(0x2300, 1));
+            AssertSaved();
+        }
+
+        [Fact]
+        public void ReportParametersInConfigurationMode()
+        {
+            ChooseDevice();
+            Set("UserLableText", "tank-3");
+            Set("CboSwitchOutputReportEnable", 1);
+            Set("CboSwitchInputReportEnable", 1);
+            Set("CboVoltageReportEnable", 0);
+            Set("CboVoltageModeReportEnable", 1);
+            Set("CboCurrentReportEnable", 1);
+            Set("CboCurrentModeReportEnable", 0);
+            Set("ReportTimetextBox", "30");
+            RunJob("button9");
+            Assert.Equal("tank-3", ReadText(0x8000));
+            Assert.Equal(new byte[] { 0, 1, 0, 1, 0, 0, 0, 1, 0, 1, 0, 0 },
+                new[] { 0x0500, 0x0600, 0x0800, 0x0820, 0x0900, 0x0920 }.SelectMany(addr => Read(addr, 1)));
+            Assert.Equal(new byte[] { 0, 30 }, Read(0x2300, 1));
+            AssertSaved();
+            Assert.EndsWith("ATO\r\n\r\nRx->:OK\r\n", Log);
+        }
+    }
+}
