@@ -124,6 +124,12 @@ namespace LAN472.Tests
             return Encoding.Default.GetString(Read(addr, 30)).TrimEnd('\0');
         }
 
+        /// <summary>The registers at addr hold these bytes.</summary>
+        private void Expect(int addr, params byte[] bytes)
+        {
+            Assert.Equal(bytes, Read(addr, bytes.Length / 2));
+        }
+
         private void AssertSaved()
         {
             Assert.Equal(new byte[] { 0, 1 }, Read(0x5200, 1));
@@ -243,6 +249,168 @@ namespace LAN472.Tests
             Assert.Equal(new byte[] { 0, 30 }, Read(0x2300, 1));
             AssertSaved();
             Assert.EndsWith("ATO\r\n\r\nRx->:OK\r\n", Log);
+        }
+
+        [Fact]
+        public void OtherNetworkParameters()
+        {
+            ChooseDevice();
+            Set("CboGpsEnable", 1);
+            Set("RelinkTime", "60");
+            Set("comboBox_reg", 3);
+            Set("dtu_reg", "REG01");
+            Set("TxtHttpUrl", "http://h/p");
+            Set("CboHttpMode", 1);
+            Set("HeartTime", "120");
+            Set("HeartData", "AB CD");
+            Ui.Run(() => Ui.Find<CheckBox>(form, "checkBox2").Checked = true);
+            Set("dtu_apn_name", "cmnet");
+            Set("comboAPNtype", 2);
+            Set("comboBox_cloud", 1);
+            Set("CloudID", "id7");
+            RunJob("button5");
+            Expect(0x21A0, 0, 1);
+            Expect(0x1700, 0, 60);
+            Expect(0x1400, 0, 3, 0, 5);
+            Assert.Equal("REG01", ReadText(0x1410));
+            Assert.Equal("http://h/p", ReadText(0x4003));
+            Expect(0x4000, 0, 1);
+            Expect(0x1500, 0, 120, 0, 2);
+            Expect(0x1510, 0xAB, 0xCD, 0, 0);
+            Assert.Equal("cmnet", ReadText(0x1000));
+            Expect(0x5210, 0, 2);
+            Expect(0x1600, 0, 1);
+            Assert.Equal("id7", ReadText(0x1620));
+            AssertSaved();
+        }
+
+        [Fact]
+        public void LoRaAndWifiParameters()
+        {
+            ChooseDevice();
+            Set("CboLoRaPower", 3);
+            Set("TxtLoRaTxFrequency", "433");
+            Set("TxtLoRaEncryptKey", "k1");
+            Set("TxtLoRaCounterpartsAddress", "7");
+            Set("CboLoRaAirSpeed", 5);
+            Set("TxtWifiSsid", "lab");
+            Set("CboWifiNetMode", 2);
+            Set("TxtWifiTargetPort", "8080");
+            Set("TxtWifiDns", "8.8.8.8");
+            RunJob("button2");
+            Expect(0x3000, 0, 3);
+            Expect(0x3010, 0x01, 0xB1);
+            Assert.Equal("k1", ReadText(0x3040));
+            Expect(0x3062, 0, 7);
+            Expect(0x3090, 0, 5);
+            Assert.Equal("lab", ReadText(0x3320));
+            Expect(0x3310, 0, 2);
+            Expect(0x3482, 0x1F, 0x90);
+            Assert.Equal("8.8.8.8", ReadText(0x3570));
+            AssertSaved();
+        }
+
+        [Fact]
+        public void SocketAndMqttParameters()
+        {
+            ChooseDevice();
+            Set("comboBox53", 1);
+            Set("dtu_ip", "10.0.0.8");
+            Set("dtu_port", "502");
+            Set("textBox36", "4001");
+            Set("comboNoWheel19", 1);
+            Set("dtu_ip2", "10.0.0.9");
+            Set("dtu_port2", "503");
+            Set("textBox37", "4002");
+            Set("MQTTEnable", 1);
+            Set("MqttAddress", "broker.local");
+            Set("MQTTPort", "1883");
+            Set("Push", "up");
+            Set("CboMqttSsl", 1);
+            RunJob("button3");
+            Expect(0x1190, 0, 1);
+            Assert.Equal("10.0.0.8", ReadText(0x1100));
+            Expect(0x1180, 0x01, 0xF6, 0, 0, 0x0F, 0xA1);
+            Expect(0x4200, 0, 1, 0, 0, 0x01, 0xF7, 0, 0, 0x0F, 0xA2);
+            Assert.Equal("10.0.0.9", ReadText(0x4210));
+            Expect(0x2490, 0, 1);
+            Assert.Equal("broker.local", ReadText(0x2400));
+            Expect(0x2480, 0x07, 0x5B);
+            Assert.Equal("up", ReadText(0x2500));
+            Expect(0x24A0, 0, 1);
+            AssertSaved();
+        }
+
+        [Fact]
+        public void LocalRules()
+        {
+            ChooseDevice();
+            Set("comboBox_Conditional_1", 3);
+            Set("comboBox_Conditional_1_input", 9);
+            Set("comboBox_Conditional_1_output", 1);
+            Set("comboBox_Conditional_1_act", 1);
+            Set("textBox_Conditional_1_threshold", "300");
+            RunJob("button14");
+            Expect(0x200, 0xC1, 1, 2, 3, 0x01, 0x2C, 0, 0);
+            Expect(0x270, 0, 0, 0, 0, 0, 0, 0, 0);
+            AssertSaved();
+        }
+
+        [Fact]
+        public void RemoteRules()
+        {
+            ChooseDevice();
+            byte[] rule2 = Read(0x210, 4);
+            Set("comboBox_Conditional_9", 2);
+            Set("comboBox_Conditional_9_input", 1);
+            Set("comboBox_Conditional_9_output", 2);
+            Set("comboBox_Conditional_9_act", 1);
+            Set("textBox_Conditional_9_threshold", "25");
+            Set("textBox_Conditional_9_address", "5");
+            RunJob("button15");
+            Expect(0x200, 1, 2, 1, 0x83, 0, 25, 5, 0);
+            Expect(0x210, rule2);
+            AssertSaved();
+        }
+
+        [Fact]
+        public void McuParametersAndChosenRulesInConfigurationMode()
+        {
+            ChooseDevice();
+            byte[] rule1 = Read(0x200, 4);
+            Set("textBox_devname2", "DTU-B");
+            Set("comboBox_Conditional_2", 1);
+            Set("comboBox_Conditional_2_input", 2);
+            Set("comboBox_Conditional_2_output", 1);
+            RunJob("button10");
+            Assert.Equal("DTU-B", ReadText(0x1200));
+            Expect(0x210, 0x22, 1, 0, 1, 0, 0, 0, 0);
+            Expect(0x200, rule1);
+            AssertSaved();
+            Assert.EndsWith("ATO\r\n\r\nRx->:OK\r\n", Log);
+        }
+
+        [Fact]
+        public void DiSyncTime()
+        {
+            ChooseDevice();
+            Set("DiCheckCombox1", 1);
+            Set("DiChecktimeText1", "1");
+            Set("DiChecktimeText2", "2");
+            Set("DiChecktimeText3", "3");
+            Set("DiChecktimeText4", "4");
+            RunJob("button4");
+            Expect(0x400, 0, 1, 0, 0, 0, 0, 0, 0);
+            Expect(0x410, 0, 1, 0, 2, 0, 3, 0, 4);
+            AssertSaved();
+        }
+
+        [Fact]
+        public void ReadJsonReport()
+        {
+            byte[] time = Read(0x2300, 1);
+            Click("button13");
+            Assert.True(Ui.WaitFor(() => Ui.Find<TextBox>(form, "ReportTimetextBox").Text == (time[0] * 256 + time[1]).ToString()));
         }
     }
 }
