@@ -18,6 +18,7 @@ namespace LAN472.Tests
     public class Frm428UdpTests : IDisposable
     {
         private const string Mac = "0C1D2E3F4A5B";
+        private const string Table = "defaults/modbus_registers.txt";
         private readonly Process device;
         private readonly int port;
         private readonly InitForm chooser;
@@ -42,8 +43,6 @@ namespace LAN472.Tests
             settings.GetType().GetProperty("Frm428_UDP_Port").SetValue(settings, port);
             form = Ui.Choose<Frm428_UDP>("Frm428_UDP", out chooser);
         }
-
-        private const string Table = "TEMP_table.txt";
 
         public void Dispose()
         {
@@ -114,7 +113,7 @@ namespace LAN472.Tests
                 client.Send(frame, frame.Length, new IPEndPoint(IPAddress.Loopback, port));
                 IPEndPoint remote = null;
                 byte[] reply = client.Receive(ref remote);
-                Assert.True(CRC16.Check(reply, reply.Length));
+                Assert.True(CRC16.Check(reply, reply.Length) && reply[1] == 3);
                 return reply.Skip(3).Take(reply[2]).ToArray();
             }
         }
@@ -133,6 +132,7 @@ namespace LAN472.Tests
         private void AssertSaved()
         {
             Assert.Equal(new byte[] { 0, 1 }, Read(0x5200, 1));
+            Assert.DoesNotContain(" 错误：", Log);
         }
 
         [Fact]
@@ -330,8 +330,11 @@ namespace LAN472.Tests
             RunJob("button3");
             Expect(0x1190, 0, 1);
             Assert.Equal("10.0.0.8", ReadText(0x1100));
-            Expect(0x1180, 0x01, 0xF6, 0, 0, 0x0F, 0xA1);
-            Expect(0x4200, 0, 1, 0, 0, 0x01, 0xF7, 0, 0, 0x0F, 0xA2);
+            Expect(0x1180, 0x01, 0xF6);
+            Expect(0x1182, 0x0F, 0xA1);
+            Expect(0x4200, 0, 1);
+            Expect(0x4202, 0x01, 0xF7);
+            Expect(0x4204, 0x0F, 0xA2);
             Assert.Equal("10.0.0.9", ReadText(0x4210));
             Expect(0x2490, 0, 1);
             Assert.Equal("broker.local", ReadText(0x2400));
