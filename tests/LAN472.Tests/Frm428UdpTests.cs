@@ -52,7 +52,10 @@ namespace LAN472.Tests
                 form.Dispose();
                 chooser.Close();
             });
-            device.Kill();
+            if (!device.HasExited)
+            {
+                device.Kill();
+            }
         }
 
         private string Log
@@ -414,6 +417,47 @@ namespace LAN472.Tests
             byte[] time = Read(0x2300, 1);
             Click("button13");
             Assert.True(Ui.WaitFor(() => Ui.Find<TextBox>(form, "ReportTimetextBox").Text == (time[0] * 256 + time[1]).ToString()));
+        }
+
+        [Fact]
+        public void SecondSearchClickWhileSearchingIsIgnored()
+        {
+            Click("button6");
+            Click("button6");
+            Assert.True(Ui.WaitFor(() => !Frm428_UDP.isThreadAlive), "the search ends");
+            Assert.Single(Log.Split(new[] { "Tx->:AT+MAC?" }, StringSplitOptions.None).Skip(1));
+        }
+
+        [Fact]
+        public void ConfigurationCommandsSendNothingWithoutADeviceOrWhileAJobRuns()
+        {
+            Click("button8");
+            Assert.Contains("未获取到设备MAC，请选择设备", Log);
+            Assert.DoesNotContain("Tx->:", Log);
+            ChooseDevice();
+            Ui.Run(() => Ui.Find<TextBox>(form, "textBox_comrev").Clear());
+            Frm428.isThreadAlive = true;
+            try
+            {
+                Click("button9");
+            }
+            finally
+            {
+                Frm428.isThreadAlive = false;
+            }
+            Assert.DoesNotContain("Tx->:", Log);
+        }
+
+        [Fact]
+        public void SaveWithNoAnswerIsReportedAndFreesTheForm()
+        {
+            ChooseDevice();
+            device.Kill();
+            device.WaitForExit();
+            Set("ReportTimetextBox", "600");
+            RunJob("button11");
+            Assert.Contains("设置 上报时间 错误：", Log);
+            Assert.Contains("保存Json上报参数失败", Log);
         }
     }
 }
