@@ -20,6 +20,7 @@ namespace LAN472
             AddProduct("Frm428", () => new Frm428());
             AddProduct("LTE362", () => new LTE362());
             AddProduct("LTE363E", () => new LTE363E());
+            AddProduct("Frm428_UDP", () => new Frm428_UDP());
         }
 
         private void InitializeComponent()
