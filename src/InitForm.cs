@@ -16,6 +16,7 @@ namespace LAN472
         public InitForm()
         {
             InitializeComponent();
+            AddProduct("WifiF1", () => new WifiF1());
         }
 
         private void InitializeComponent()

@@ -6,7 +6,6 @@ using System.Text.RegularExpressions;
 using System.Threading;
 using System.Web.Script.Serialization;
 using System.Windows.Forms;
-using CRC16Space;
 using LAN472.Properties;
 
 namespace LAN472
@@ -278,13 +277,13 @@ namespace LAN472
                     return;
                 }
 
-                byte[] SendData = CRC16Class.StringToHex(gbBytes, gbBytes.Length);
+                byte[] SendData = MyConvert.StringToHex(gbBytes, gbBytes.Length);
                 if (DataSource.Checked)
                 {
                     /*CRC-Wifi*/
                     if (CRC16Enable.Checked)
                     {
-                        int SendCRC16 = CRC16Class.Crc16(SendData, SendData.Length);
+                        int SendCRC16 = MyConvert.Crc16(SendData, SendData.Length);
                         int len = SendData.Length + 2;
                         byte[] CRC16Data = new byte[len];
                         SendData.CopyTo(CRC16Data, 0);
@@ -323,7 +322,7 @@ namespace LAN472
                     {
                         // Same low-byte-first CRC layout as the branch above. The only difference
                         // is that the echo has no "<-Tx:" prefix.
-                        int SendCRC16 = CRC16Class.Crc16(SendData, SendData.Length);
+                        int SendCRC16 = MyConvert.Crc16(SendData, SendData.Length);
                         int len = SendData.Length + 2;
                         byte[] CRC16Data = new byte[len];
                         SendData.CopyTo(CRC16Data, 0);

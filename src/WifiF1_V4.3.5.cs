@@ -7,7 +7,6 @@ using System.IO.Ports;
 using System.Threading;
 using System.Windows.Forms;
 using LAN472.Properties;
-using C5;
 using System.Security.Policy;
 
 namespace LAN472

@@ -1,7 +1,7 @@
 using System;
 using System.Text.RegularExpressions;
 
-namespace TALVEBEX
+namespace LAN472
 	{
 	public partial class WifiF1 : NormalFromClass
     {
