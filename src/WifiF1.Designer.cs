@@ -17,7 +17,8 @@ namespace LAN472
 
         /// <summary>
         /// The plainest view holding the controls the code uses: the port and log on the left,
-        /// the serial, STA and AP pages on the right.
+        /// the serial, STA and AP pages on the right. textBox1..19, which no code uses, are made
+        /// but not placed.
         /// </summary>
         private void InitializeComponent()
         {
@@ -287,7 +288,6 @@ namespace LAN472
             this.panel_comport.Controls.Add(this.RefreshPortButton);
             this.panel_comport.Controls.Add(this.label210);
             this.panel_comport.Controls.Add(this.label211);
-            this.panel_comport.Controls.Add(this.textBox19);
             this.panel_comport.Location = new Point(1, 58);
             this.panel_comport.Size = new Size(96, 159);
             this.panel_comport.Name = "panel_comport";
@@ -531,7 +531,6 @@ namespace LAN472
             // 
             // textBox19
             // 
-            this.textBox19.Location = new Point(0, 0);
             this.textBox19.Name = "textBox19";
             // 
             // Pubtxt1
@@ -558,7 +557,6 @@ namespace LAN472
             // 
             // textBox17
             // 
-            this.textBox17.Location = new Point(0, 0);
             this.textBox17.Name = "textBox17";
             // 
             // label52
@@ -654,7 +652,6 @@ namespace LAN472
             // 
             // textBox16
             // 
-            this.textBox16.Location = new Point(0, 0);
             this.textBox16.Name = "textBox16";
             // 
             // willmessage1
@@ -689,7 +686,6 @@ namespace LAN472
             // 
             // textBox15
             // 
-            this.textBox15.Location = new Point(0, 0);
             this.textBox15.Name = "textBox15";
             // 
             // MqttAccountToolTip
@@ -819,7 +815,6 @@ namespace LAN472
             // 
             // textBox13
             // 
-            this.textBox13.Location = new Point(0, 0);
             this.textBox13.Name = "textBox13";
             // 
             // HTTPMode
@@ -860,7 +855,7 @@ namespace LAN472
             // 
             this.button2.Text = "设置MAC";
             this.button2.Location = new Point(6, 188);
-            this.button2.Size = new Size(300, 20);
+            this.button2.Size = new Size(120, 25);
             this.button2.Name = "button2";
             this.button2.Click += new EventHandler(this.Button2_Click);
             // 
@@ -919,7 +914,6 @@ namespace LAN472
             // 
             // textBox6
             // 
-            this.textBox6.Location = new Point(0, 0);
             this.textBox6.Name = "textBox6";
             // 
             // Gateway
@@ -1049,12 +1043,10 @@ namespace LAN472
             // 
             // textBox5
             // 
-            this.textBox5.Location = new Point(0, 0);
             this.textBox5.Name = "textBox5";
             // 
             // textBox14
             // 
-            this.textBox14.Location = new Point(0, 0);
             this.textBox14.Name = "textBox14";
             // 
             // tabPage1
@@ -1117,19 +1109,12 @@ namespace LAN472
             this.panel1.Controls.Add(this.label21);
             this.panel1.Controls.Add(this.label10);
             this.panel1.Controls.Add(this.label267);
-            this.panel1.Controls.Add(this.textBox3);
             this.panel1.Controls.Add(this.label62);
             this.panel1.Controls.Add(this.label9);
-            this.panel1.Controls.Add(this.textBox2);
-            this.panel1.Controls.Add(this.textBox4);
-            this.panel1.Controls.Add(this.textBox18);
             this.panel1.Controls.Add(this.label20);
             this.panel1.Controls.Add(this.label15);
             this.panel1.Controls.Add(this.label16);
             this.panel1.Controls.Add(this.label35);
-            this.panel1.Controls.Add(this.textBox12);
-            this.panel1.Controls.Add(this.textBox7);
-            this.panel1.Controls.Add(this.textBox1);
             this.panel1.Controls.Add(this.label3);
             this.panel1.Controls.Add(this.label34);
             this.panel1.Controls.Add(this.label1);
@@ -1137,7 +1122,6 @@ namespace LAN472
             this.panel1.Controls.Add(this.label2);
             this.panel1.Controls.Add(this.label44);
             this.panel1.Controls.Add(this.label37);
-            this.panel1.Controls.Add(this.textBox8);
             this.panel1.Controls.Add(this.label4);
             this.panel1.Controls.Add(this.label36);
             this.panel1.Controls.Add(this.label61);
@@ -1234,7 +1218,6 @@ namespace LAN472
             // 
             // textBox3
             // 
-            this.textBox3.Location = new Point(0, 0);
             this.textBox3.Name = "textBox3";
             // 
             // packetLen
@@ -1355,17 +1338,14 @@ namespace LAN472
             // 
             // textBox2
             // 
-            this.textBox2.Location = new Point(0, 0);
             this.textBox2.Name = "textBox2";
             // 
             // textBox4
             // 
-            this.textBox4.Location = new Point(0, 0);
             this.textBox4.Name = "textBox4";
             // 
             // textBox18
             // 
-            this.textBox18.Location = new Point(0, 0);
             this.textBox18.Name = "textBox18";
             // 
             // DscTime
@@ -1494,7 +1474,6 @@ namespace LAN472
             // 
             // textBox12
             // 
-            this.textBox12.Location = new Point(0, 0);
             this.textBox12.Name = "textBox12";
             // 
             // S2PollStr1
@@ -1517,7 +1496,6 @@ namespace LAN472
             // 
             // textBox7
             // 
-            this.textBox7.Location = new Point(0, 0);
             this.textBox7.Name = "textBox7";
             // 
             // S2PollStr4
@@ -1528,7 +1506,6 @@ namespace LAN472
             // 
             // textBox1
             // 
-            this.textBox1.Location = new Point(0, 0);
             this.textBox1.Name = "textBox1";
             // 
             // S2PollStr2
@@ -1656,7 +1633,6 @@ namespace LAN472
             // 
             // textBox8
             // 
-            this.textBox8.Location = new Point(0, 0);
             this.textBox8.Name = "textBox8";
             // 
             // label4
@@ -1785,7 +1761,6 @@ namespace LAN472
             this.panel12.Controls.Add(this.wifimode1);
             this.panel12.Controls.Add(this.WIFISSID1);
             this.panel12.Controls.Add(this.WIFIPassword1);
-            this.panel12.Controls.Add(this.textBox9);
             this.panel12.Controls.Add(this.label14);
             this.panel12.Controls.Add(this.label7);
             this.panel12.Controls.Add(this.label12);
@@ -1804,7 +1779,6 @@ namespace LAN472
             // 
             // textBox9
             // 
-            this.textBox9.Location = new Point(0, 0);
             this.textBox9.Name = "textBox9";
             // 
             // label14
@@ -1851,7 +1825,6 @@ namespace LAN472
             this.panel13.Controls.Add(this.DNS1);
             this.panel13.Controls.Add(this.MAC1);
             this.panel13.Controls.Add(this.button3);
-            this.panel13.Controls.Add(this.textBox11);
             this.panel13.Controls.Add(this.label31);
             this.panel13.Controls.Add(this.label13);
             this.panel13.Controls.Add(this.label29);
@@ -1870,14 +1843,13 @@ namespace LAN472
             // 
             // textBox11
             // 
-            this.textBox11.Location = new Point(0, 0);
             this.textBox11.Name = "textBox11";
             // 
             // button3
             // 
             this.button3.Text = "设置MAC";
             this.button3.Location = new Point(6, 162);
-            this.button3.Size = new Size(300, 20);
+            this.button3.Size = new Size(120, 25);
             this.button3.Name = "button3";
             this.button3.Click += new EventHandler(this.Button3_Click);
             // 
@@ -1953,7 +1925,6 @@ namespace LAN472
             this.panel14.Controls.Add(this.TargetPort1);
             this.panel14.Controls.Add(this.LocalPort1);
             this.panel14.Controls.Add(this.comboBox12);
-            this.panel14.Controls.Add(this.textBox10);
             this.panel14.Controls.Add(this.label27);
             this.panel14.Controls.Add(this.label48);
             this.panel14.Controls.Add(this.label30);
@@ -1973,7 +1944,6 @@ namespace LAN472
             // 
             // textBox10
             // 
-            this.textBox10.Location = new Point(0, 0);
             this.textBox10.Name = "textBox10";
             // 
             // label27
@@ -2094,7 +2064,6 @@ namespace LAN472
             this.Panel.Controls.Add(this.label42);
             this.Panel.Controls.Add(this.label33);
             this.Panel.Controls.Add(this.label41);
-            this.Panel.Controls.Add(this.textBox6);
             this.Panel.Controls.Add(this.label40);
             this.Panel.Controls.Add(this.label32);
             this.Panel.Controls.Add(this.label39);
@@ -2116,8 +2085,6 @@ namespace LAN472
             this.panel6.Controls.Add(this.label24);
             this.panel6.Controls.Add(this.label22);
             this.panel6.Controls.Add(this.label23);
-            this.panel6.Controls.Add(this.textBox5);
-            this.panel6.Controls.Add(this.textBox14);
             this.panel6.Location = new Point(0, 0);
             this.panel6.Size = new Size(320, 165);
             this.panel6.BorderStyle = BorderStyle.FixedSingle;
@@ -2163,17 +2130,14 @@ namespace LAN472
             this.PanelMQTT.Controls.Add(this.willqos1);
             this.PanelMQTT.Controls.Add(this.KeepwillEn1);
             this.PanelMQTT.Controls.Add(this.WillInformationToolTip);
-            this.PanelMQTT.Controls.Add(this.textBox16);
             this.PanelMQTT.Controls.Add(this.MqttAddressToolTip);
             this.PanelMQTT.Controls.Add(this.WillQosToolTip);
             this.PanelMQTT.Controls.Add(this.MqttClientIDToolTip);
-            this.PanelMQTT.Controls.Add(this.textBox15);
             this.PanelMQTT.Controls.Add(this.MqttAccountToolTip);
             this.PanelMQTT.Controls.Add(this.label58);
             this.PanelMQTT.Controls.Add(this.label50);
             this.PanelMQTT.Controls.Add(this.label55);
             this.PanelMQTT.Controls.Add(this.MqttHeartToolTip);
-            this.PanelMQTT.Controls.Add(this.textBox13);
             this.PanelMQTT.Controls.Add(this.label64);
             this.PanelMQTT.Location = new Point(0, 0);
             this.PanelMQTT.Size = new Size(320, 330);
@@ -2204,7 +2168,6 @@ namespace LAN472
             this.PanelMQTTpub.Controls.Add(this.CboMqttPubEn1);
             this.PanelMQTTpub.Controls.Add(this.Keepdialog1);
             this.PanelMQTTpub.Controls.Add(this.label51);
-            this.PanelMQTTpub.Controls.Add(this.textBox17);
             this.PanelMQTTpub.Controls.Add(this.label52);
             this.PanelMQTTpub.Controls.Add(this.label54);
             this.PanelMQTTpub.Controls.Add(this.label60);
