@@ -9,7 +9,7 @@ namespace LAN472
     {
         private void NetWorkMode1_SelectedIndexChanged(object sender, EventArgs e)
         {
-
+            NetWorkMode1.BeginInvoke(new delegatevoid(APNETWorkModeChange));
         }
         /// <summary>
         /// Only acts when wifimode index 0 is selected; any other mode leaves the controls as they
@@ -81,11 +81,11 @@ namespace LAN472
 
         /// <summary>
         /// Same rule for the access-point side, where indices 0 and 2 enable entries 1 to 3 and
-        /// every other index disables them.
+        /// every other index disables them. Only in AP mode, where the AP controls are live.
         /// </summary>
         private void APNETWorkModeChange()
         {
-            if (wifimode1.SelectedIndex == 0)
+            if (wifimode1.SelectedIndex != 0)
             {
                 if (NetWorkMode1.SelectedIndex == 0 || NetWorkMode1.SelectedIndex == 2)
                 {
@@ -218,7 +218,7 @@ namespace LAN472
             }
             threadGetParam = new Thread(GotoTrans);
             threadGetParam.Start();
-            isThreadAlive = false;
+            isThreadAlive = true;
         }
 
         private void GotoTrans()
@@ -271,7 +271,7 @@ namespace LAN472
             }
             threadGetParam = new Thread(GotoFACTORY);
             threadGetParam.Start();
-            isThreadAlive = false;
+            isThreadAlive = true;
         }
         private void GotoFACTORY()
         {

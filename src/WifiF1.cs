@@ -78,6 +78,7 @@ namespace LAN472
                     // jumps to the catch, which leaves the port marked closed.
                     isSerialPortOpen = true;
                     panel_comport.Visible = false;
+                    panelComportVisible = false;
                     SerialSelecteEnabledChange(false);
                     LoadButtonImage(OPenPort, Resources.图标_39);
                 }
@@ -94,6 +95,7 @@ namespace LAN472
 
                     isSerialPortOpen = false;
                     panel_comport.Visible = true;
+                    panelComportVisible = true;
                     LoadButtonImage(OPenPort, Resources.软件图标01_16);
                     SerialSelecteEnabledChange(true);
                 }
@@ -410,7 +412,7 @@ namespace LAN472
                 }
 
                 Printf("\r\n进入配置状态失败");
-                return true;
+                return false;
             }
             catch (Exception ex)
             {
@@ -423,7 +425,7 @@ namespace LAN472
 
         /// <summary>
         /// Polls every 100 ms. Success is decided only by strComRecv: it returns true once the text
-        /// contains "OK" and false once it contains "ERROR". "OK" is checked first, so a buffer
+        /// contains cmpStr and false once it contains "ERROR". cmpStr is checked first, so a buffer
         /// holding both counts as success. The idle timer restarts whenever bytes are waiting, and
         /// the call returns false after more than 1500 ms with none. The loop stops after 600
         /// sleeps (60000 ms counted in sleep steps).
@@ -445,7 +447,7 @@ namespace LAN472
                         return false;
                     }
 
-                    if (strComRecv.Contains("OK"))
+                    if (strComRecv.Contains(cmpStr))
                     {
                         return true;
                     }
@@ -734,7 +736,7 @@ namespace LAN472
                     SerialPortWrite(strTemp, true);
                     if (!AtCmdIsOK("OK", WaitTime))
                     {
-                        strError += "\r\n IPPORT 错误\r";
+                        strError += "\r\n CLIENTID 错误\r";
                     }
 
                     //USER PWD
@@ -742,7 +744,7 @@ namespace LAN472
                     SerialPortWrite(strTemp, true);
                     if (!AtCmdIsOK("OK", WaitTime))
                     {
-                        strError += "\r\n IPPORT 错误\r";
+                        strError += "\r\n USERPWD 错误\r";
                     }
 
                     //订阅1
@@ -864,7 +866,7 @@ namespace LAN472
                     SerialPortWrite(strTemp, true);
                     if (!AtCmdIsOK("OK", WaitTime))
                     {
-                        strError += "\r\n TCPCFG1 错误\r";
+                        strError += "\r\n TCPCFG2 错误\r";
                     }
                 }
 
@@ -1017,6 +1019,9 @@ namespace LAN472
 
                 }
 
+                // The DHCP choice then keeps the address fields of the live side off.
+                DHCPEnabledChangeSTA();
+                DHCPEnabledChangeAP();
                 AnalyseIp.Enabled = false;
                 AnalyseIp1.Enabled = false;
             }

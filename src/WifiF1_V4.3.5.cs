@@ -535,6 +535,10 @@ namespace LAN472
                 Settings.Default.LocalPortSave1 = LocalPort1.Text;
                 #endregion
 
+                Settings.Default.DscTimeSave = DscTime.Text;
+                Settings.Default.AckTimeSave = AckTime.Text;
+                Settings.Default.PortTimeSave = PortTime.Text;
+
                 // Persists every value assigned above in one call. If an earlier assignment
                 // throws, the catch skips this call, so nothing from this pass is written.
                 Settings.Default.Save();
@@ -641,6 +645,8 @@ namespace LAN472
                 {
                     if (HEXDisplay.Checked == true)
                     {
+                        // The reply text is kept in hex display too, so the AT jobs still see it.
+                        strComRecv += System.Text.Encoding.Default.GetString(buf);
                         Printf("\r\n->Rx:");
                         for (int i = 0; i < n; i++)
                         {
@@ -671,6 +677,7 @@ namespace LAN472
                 {
                     if (HEXDisplay.Checked == true)
                     {
+                        strComRecv += System.Text.Encoding.Default.GetString(buf);
                         for (int i = 0; i < n; i++)
                         {
                             Printf(buf[i].ToString("X2"));

@@ -609,10 +609,11 @@ namespace LAN472
             finally
             {
                 // This runs even after an exception, so the missing-field messages gathered up to
-                // that point are still printed once, after any exception text.
+                // that point are printed once, after any exception text, and then cleared.
                 if (strError != "")
                 {
                     Printf(strError + "\r\n");
+                    strError = "";
                 }
             }
         }
@@ -1087,12 +1088,12 @@ namespace LAN472
 
         private void DHCP_SelectedIndexChanged(object sender, EventArgs e)
         {
-
+            DHCP.BeginInvoke(new delegatevoid(DHCPEnabledChangeSTA));
         }
 
         private void DHCP1_SelectedIndexChanged(object sender, EventArgs e)
         {
-
+            DHCP1.BeginInvoke(new delegatevoid(DHCPEnabledChangeAP));
         }
 
         private void DHCPEnabledChangeSTA()
@@ -1120,8 +1121,9 @@ namespace LAN472
         private void DHCPEnabledChangeAP()
         {
             int i = 0;
-            // The AP counterpart follows the same rule, using DHCP1 and wifimode1.
-            if (DHCP1.SelectedIndex == 1 || wifimode1.SelectedIndex == 1)
+            // The AP counterpart follows the same rule, using DHCP1 and wifimode1 (its fields are
+            // off in STA mode, 0).
+            if (DHCP1.SelectedIndex == 1 || wifimode1.SelectedIndex == 0)
             {
                 for (i = 1; i < 5; i++)
                 {
