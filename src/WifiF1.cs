@@ -1064,7 +1064,8 @@ namespace LAN472
         {
             try
             {
-                if (!AskVersion())
+                // Out of command mode the version goes unanswered: enter it and ask again.
+                if (!AskVersion() && (!Get_intot_ATMode() || !AskVersion()))
                 {
                     return;
                 }
