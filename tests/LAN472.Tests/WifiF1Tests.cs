@@ -71,7 +71,7 @@ namespace LAN472.Tests
             WifiF1 form = Open();
             Assert.True(Ui.Get(() => form.Visible && !chooser.Visible));
             Click(form, "button1");
-            Assert.True(Ui.WaitFor(() => !form.Visible && chooser.Visible), "step 1");
+            Assert.True(Ui.WaitFor(() => !form.Visible && chooser.Visible), "back to the chooser");
         }
 
         [Fact]
@@ -80,29 +80,29 @@ namespace LAN472.Tests
             WifiF1 form = Open();
             Func<string, bool> on = name => C<Control>(form, name).Enabled;
             Ui.Run(() => C<ComboBox>(form, "comboBox1").SelectedIndex = 1);
-            Assert.True(Ui.WaitFor(() => C<ComboBox>(form, "wifimode").SelectedIndex == 1 && C<ComboBox>(form, "wifimode1").SelectedIndex == 1), "step 2");
+            Assert.True(Ui.WaitFor(() => C<ComboBox>(form, "wifimode").SelectedIndex == 1 && C<ComboBox>(form, "wifimode1").SelectedIndex == 1), "the three mode boxes agree");
             Assert.True(Ui.Get(() => on("LocalIp1") && !on("LocalIp") && on("TargetIp1") && !on("NetWorkMode")), "AP mode");
             Ui.Run(() => C<ComboBox>(form, "DHCP1").SelectedIndex = 0);
             Assert.True(Ui.WaitFor(() => on("LocalIp1")), "static AP");
             Ui.Run(() => C<ComboBox>(form, "DHCP1").SelectedIndex = 1);
-            Assert.True(Ui.WaitFor(() => !on("LocalIp1") && on("DHCP1")), "step 3");
+            Assert.True(Ui.WaitFor(() => !on("LocalIp1") && on("DHCP1")), "AP DHCP");
             Ui.Run(() => C<ComboBox>(form, "NetWorkMode1").SelectedIndex = 1);
-            Assert.True(Ui.WaitFor(() => !on("TargetIp1")), "step 4");
+            Assert.True(Ui.WaitFor(() => !on("TargetIp1")), "AP server mode has no target");
 
             Ui.Run(() => C<ComboBox>(form, "wifimode").SelectedIndex = 0);
-            Assert.True(Ui.WaitFor(() => on("MAC") && !on("MAC1") && C<ComboBox>(form, "comboBox1").SelectedIndex == 0), "step 5");
+            Assert.True(Ui.WaitFor(() => on("MAC") && !on("MAC1") && C<ComboBox>(form, "comboBox1").SelectedIndex == 0), "STA mode");
             Ui.Run(() =>
             {
                 C<TabControl>(form, "tabControl1").SelectedIndex = 1;
                 C<ComboBox>(form, "NetWorkMode").SelectedIndex = 4;
             });
-            Assert.True(Ui.WaitFor(() => C<Panel>(form, "PanelDTU").Visible && !on("TargetIp") && on("DTUCloudID")), "step 6");
+            Assert.True(Ui.WaitFor(() => C<Panel>(form, "PanelDTU").Visible && !on("TargetIp") && on("DTUCloudID")), "DTU cloud");
             Ui.Run(() => C<ComboBox>(form, "NetWorkMode").SelectedIndex = 7);
-            Assert.True(Ui.WaitFor(() => C<Panel>(form, "PanelMQTT").Visible && !C<Panel>(form, "PanelDTU").Visible), "step 7");
+            Assert.True(Ui.WaitFor(() => C<Panel>(form, "PanelMQTT").Visible && !C<Panel>(form, "PanelDTU").Visible), "MQTT");
             Ui.Run(() => C<ComboBox>(form, "DHCP").SelectedIndex = 0);
             Assert.True(Ui.WaitFor(() => on("LocalIp")), "static STA");
             Ui.Run(() => C<ComboBox>(form, "DHCP").SelectedIndex = 1);
-            Assert.True(Ui.WaitFor(() => !on("LocalIp") && !on("DNS")), "step 8");
+            Assert.True(Ui.WaitFor(() => !on("LocalIp") && !on("DNS")), "STA DHCP");
 
             Ui.Run(() =>
             {
@@ -110,22 +110,22 @@ namespace LAN472.Tests
                 C<ComboBox>(form, "HeartEn1").SelectedIndex = 1;
                 C<ComboBox>(form, "S2PollEn").SelectedIndex = 1;
             });
-            Assert.True(Ui.WaitFor(() => on("RegistStyle1") && on("HeartTime1") && on("S2PollTime") && on("S2PollStrEn3") && !on("S2PollStr3")), "step 9");
+            Assert.True(Ui.WaitFor(() => on("RegistStyle1") && on("HeartTime1") && on("S2PollTime") && on("S2PollStrEn3") && !on("S2PollStr3")), "register, heartbeat and poll on");
             Ui.Run(() => C<CheckBox>(form, "S2PollStrEn3").Checked = true);
-            Assert.True(Ui.WaitFor(() => on("S2PollStr3")), "step 10");
+            Assert.True(Ui.WaitFor(() => on("S2PollStr3")), "poll string on");
             Ui.Run(() =>
             {
                 C<ComboBox>(form, "RegistMode1").SelectedIndex = 0;
                 C<ComboBox>(form, "HeartEn1").SelectedIndex = 0;
                 C<ComboBox>(form, "S2PollEn").SelectedIndex = 0;
             });
-            Assert.True(Ui.WaitFor(() => !on("RegistStyle1") && !on("HeartTime1") && !on("S2PollStr3") && !on("S2PollStrEn3")), "step 11");
+            Assert.True(Ui.WaitFor(() => !on("RegistStyle1") && !on("HeartTime1") && !on("S2PollStr3") && !on("S2PollStrEn3")), "register, heartbeat and poll off");
 
             Ui.Run(() => C<ComboBox>(form, "WIFISSID").Text = "home-net");
             Handler(form, "WIFISSID_Leave_1");
             Ui.Run(() => C<ComboBox>(form, "WIFIPassword1").Text = "pass1234");
             Handler(form, "WIFIPassword1_Leave_1");
-            Assert.True(Ui.WaitFor(() => C<ComboBox>(form, "WIFISSID1").Text == "home-net" && C<ComboBox>(form, "WIFIPassword").Text == "pass1234"), "step 12");
+            Assert.True(Ui.WaitFor(() => C<ComboBox>(form, "WIFISSID1").Text == "home-net" && C<ComboBox>(form, "WIFIPassword").Text == "pass1234"), "SSID and password mirrored");
             Click(form, "button1");
         }
 
@@ -143,7 +143,7 @@ namespace LAN472.Tests
             });
             // Save all saves the settings on its way out, here after finding the port closed.
             Click(form, "Save_Config");
-            Assert.True(Ui.WaitFor(() => Log(form).Contains("进入配置状态失败")), "step 13");
+            Assert.True(Ui.WaitFor(() => Log(form).Contains("进入配置状态失败")), "save all ended");
             Click(form, "button1");
 
             WifiF1 again = Open();
@@ -152,7 +152,7 @@ namespace LAN472.Tests
                 && C<ComboBox>(again, "DscTime").Text == "33" && C<ComboBox>(again, "DataBit1").SelectedIndex == 0));
             Ui.Run(() => C<ComboBox>(again, "DataBit1").SelectedIndex = 1);
             Click(again, "Save_Config");
-            Assert.True(Ui.WaitFor(() => Log(again).Contains("进入配置状态失败")), "step 14");
+            Assert.True(Ui.WaitFor(() => Log(again).Contains("进入配置状态失败")), "second save all ended");
             Click(again, "button1");
         }
 
