@@ -21,6 +21,7 @@ namespace LAN472
             AddProduct("LTE362", () => new LTE362());
             AddProduct("LTE363E", () => new LTE363E());
             AddProduct("Frm428_UDP", () => new Frm428_UDP());
+            AddProduct("WifiF1", () => new WifiF1());
         }
 
         private void InitializeComponent()

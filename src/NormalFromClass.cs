@@ -38,6 +38,37 @@ namespace LAN472
             }
         }
 
+        public void LoadButtonImage(Button name, System.Drawing.Bitmap imageName)
+        {
+            try
+            {
+                if (name.InvokeRequired)
+                    name.BeginInvoke(new Action(() => LoadButtonImage(name, imageName)));
+                else
+                    name.Image = imageName;
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Appends text; from a worker thread it waits until the text is in.
+        /// </summary>
+        public void AddTextBoxText(TextBox Name, string Data)
+        {
+            try
+            {
+                if (Name.InvokeRequired)
+                    Name.EndInvoke(Name.BeginInvoke(new Action(() => AddTextBoxText(Name, Data))));
+                else
+                    Name.AppendText(Data);
+            }
+            catch (Exception)
+            {
+            }
+        }
+
         public void LoadButtonEnabled(Button Name, bool Enabled)
         {
             try

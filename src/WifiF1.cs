@@ -6,7 +6,6 @@ using System.Text.RegularExpressions;
 using System.Threading;
 using System.Web.Script.Serialization;
 using System.Windows.Forms;
-using CRC16Space;
 using LAN472.Properties;
 
 namespace LAN472
@@ -79,6 +78,7 @@ namespace LAN472
                     // jumps to the catch, which leaves the port marked closed.
                     isSerialPortOpen = true;
                     panel_comport.Visible = false;
+                    panelComportVisible = false;
                     SerialSelecteEnabledChange(false);
                     LoadButtonImage(OPenPort, Resources.图标_39);
                 }
@@ -95,6 +95,7 @@ namespace LAN472
 
                     isSerialPortOpen = false;
                     panel_comport.Visible = true;
+                    panelComportVisible = true;
                     LoadButtonImage(OPenPort, Resources.软件图标01_16);
                     SerialSelecteEnabledChange(true);
                 }
@@ -278,13 +279,13 @@ namespace LAN472
                     return;
                 }
 
-                byte[] SendData = CRC16Class.StringToHex(gbBytes, gbBytes.Length);
+                byte[] SendData = MyConvert.StringToHex(gbBytes, gbBytes.Length);
                 if (DataSource.Checked)
                 {
                     /*CRC-Wifi*/
                     if (CRC16Enable.Checked)
                     {
-                        int SendCRC16 = CRC16Class.Crc16(SendData, SendData.Length);
+                        int SendCRC16 = MyConvert.Crc16(SendData, SendData.Length);
                         int len = SendData.Length + 2;
                         byte[] CRC16Data = new byte[len];
                         SendData.CopyTo(CRC16Data, 0);
@@ -323,7 +324,7 @@ namespace LAN472
                     {
                         // Same low-byte-first CRC layout as the branch above. The only difference
                         // is that the echo has no "<-Tx:" prefix.
-                        int SendCRC16 = CRC16Class.Crc16(SendData, SendData.Length);
+                        int SendCRC16 = MyConvert.Crc16(SendData, SendData.Length);
                         int len = SendData.Length + 2;
                         byte[] CRC16Data = new byte[len];
                         SendData.CopyTo(CRC16Data, 0);
@@ -411,7 +412,7 @@ namespace LAN472
                 }
 
                 Printf("\r\n进入配置状态失败");
-                return true;
+                return false;
             }
             catch (Exception ex)
             {
@@ -424,7 +425,7 @@ namespace LAN472
 
         /// <summary>
         /// Polls every 100 ms. Success is decided only by strComRecv: it returns true once the text
-        /// contains "OK" and false once it contains "ERROR". "OK" is checked first, so a buffer
+        /// contains cmpStr and false once it contains "ERROR". cmpStr is checked first, so a buffer
         /// holding both counts as success. The idle timer restarts whenever bytes are waiting, and
         /// the call returns false after more than 1500 ms with none. The loop stops after 600
         /// sleeps (60000 ms counted in sleep steps).
@@ -446,7 +447,7 @@ namespace LAN472
                         return false;
                     }
 
-                    if (strComRecv.Contains("OK"))
+                    if (strComRecv.Contains(cmpStr))
                     {
                         return true;
                     }
@@ -735,7 +736,7 @@ namespace LAN472
                     SerialPortWrite(strTemp, true);
                     if (!AtCmdIsOK("OK", WaitTime))
                     {
-                        strError += "\r\n IPPORT 错误\r";
+                        strError += "\r\n CLIENTID 错误\r";
                     }
 
                     //USER PWD
@@ -743,7 +744,7 @@ namespace LAN472
                     SerialPortWrite(strTemp, true);
                     if (!AtCmdIsOK("OK", WaitTime))
                     {
-                        strError += "\r\n IPPORT 错误\r";
+                        strError += "\r\n USERPWD 错误\r";
                     }
 
                     //订阅1
@@ -865,7 +866,7 @@ namespace LAN472
                     SerialPortWrite(strTemp, true);
                     if (!AtCmdIsOK("OK", WaitTime))
                     {
-                        strError += "\r\n TCPCFG1 错误\r";
+                        strError += "\r\n TCPCFG2 错误\r";
                     }
                 }
 
@@ -1018,6 +1019,9 @@ namespace LAN472
 
                 }
 
+                // The DHCP choice then keeps the address fields of the live side off.
+                DHCPEnabledChangeSTA();
+                DHCPEnabledChangeAP();
                 AnalyseIp.Enabled = false;
                 AnalyseIp1.Enabled = false;
             }
@@ -1060,7 +1064,8 @@ namespace LAN472
         {
             try
             {
-                if (!AskVersion())
+                // Out of command mode the version goes unanswered: enter it and ask again.
+                if (!AskVersion() && (!Get_intot_ATMode() || !AskVersion()))
                 {
                     return;
                 }
