@@ -611,6 +611,10 @@ namespace LAN472
             // 
             this.uartPacketTime.DropDownStyle = System.Windows.Forms.ComboBoxStyle.Simple;
             this.uartPacketTime.FormattingEnabled = true;
+            this.uartPacketTime.Items.AddRange(new object[] {
+            "None",
+            "Odd",
+            "Even"});
             this.uartPacketTime.Location = new System.Drawing.Point(233, 64);
             this.uartPacketTime.Name = "uartPacketTime";
             this.uartPacketTime.Size = new System.Drawing.Size(38, 20);
@@ -812,6 +816,10 @@ namespace LAN472
             // 
             this.uartPacketTime2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.Simple;
             this.uartPacketTime2.FormattingEnabled = true;
+            this.uartPacketTime2.Items.AddRange(new object[] {
+            "None",
+            "Odd",
+            "Even"});
             this.uartPacketTime2.Location = new System.Drawing.Point(233, 64);
             this.uartPacketTime2.Name = "uartPacketTime2";
             this.uartPacketTime2.Size = new System.Drawing.Size(38, 20);
@@ -1013,6 +1021,10 @@ namespace LAN472
             // 
             this.uartPacketTime3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.Simple;
             this.uartPacketTime3.FormattingEnabled = true;
+            this.uartPacketTime3.Items.AddRange(new object[] {
+            "None",
+            "Odd",
+            "Even"});
             this.uartPacketTime3.Location = new System.Drawing.Point(233, 64);
             this.uartPacketTime3.Name = "uartPacketTime3";
             this.uartPacketTime3.Size = new System.Drawing.Size(38, 20);
