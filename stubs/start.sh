@@ -26,5 +26,8 @@ done
 python3 stubs/modbus_device.py --defaults stubs/defaults/modbus_registers.txt --link /dev/ttyUSB5 > /dev/null &
 pids+=($!)
 echo "Frm428 Modbus device on /dev/ttyUSB5"
+python3 stubs/modbus_udp_device.py 10428 stubs/defaults/modbus_registers.txt > /dev/null &
+pids+=($!)
+echo "Frm428_UDP device on 127.0.0.1:10428"
 run=(env LD_PRELOAD="$PWD/stubs/ptyioctl.so" mono stubs/Launcher/bin/Debug/net48/Launcher.exe src/bin/Debug/net48/LAN472.exe)
 if [ -n "$DISPLAY" ]; then "${run[@]}"; else xvfb-run -a "${run[@]}"; fi
