@@ -18,6 +18,7 @@ namespace LAN472.Tests
 
         private static void Click(Form form, string name)
         {
+            Assert.True(Ui.Idle(form), "the last job still runs before " + name);
             Ui.Run(() => Click(Ui.Find<Control>(form, name)));
         }
 
@@ -28,7 +29,8 @@ namespace LAN472.Tests
 
         private static bool Shows(Form form, string text, int ms = 15000)
         {
-            return Ui.WaitFor(() => Ui.Find<RichTextBox>(form, "textBox_comrev").Text.Contains(text), ms);
+            Assert.True(Ui.WaitFor(() => Ui.Find<RichTextBox>(form, "textBox_comrev").Text.Contains(text), ms), "no \"" + text + "\" in: " + Get(form, "textBox_comrev", c => c.Text));
+            return true;
         }
 
         private static void ClearLog(Form form)
@@ -56,6 +58,7 @@ namespace LAN472.Tests
                 }
                 finally
                 {
+                    Ui.Idle(form);
                     Ui.Run(() => { form.Close(); chooser.Close(); });
                 }
             }

@@ -217,6 +217,7 @@ namespace LAN472.Tests
 
         public void Dispose()
         {
+            Ui.Idle(form);
             Ui.Run(() =>
             {
                 form.Close();
@@ -232,12 +233,14 @@ namespace LAN472.Tests
 
         private void Press(string button)
         {
+            Assert.True(Ui.Idle(form), "the last job still runs before " + button);
             Ui.Run(() => Get<Button>(button).PerformClick());
         }
 
         private bool Received(string text, int ms = 15000)
         {
-            return Ui.WaitFor(() => Get<RichTextBox>("textBox_comrev").Text.Contains(text), ms);
+            Assert.True(Ui.WaitFor(() => Get<RichTextBox>("textBox_comrev").Text.Contains(text), ms), "no \"" + text + "\" in: " + Get<RichTextBox>("textBox_comrev").Text);
+            return true;
         }
 
         private void Clear()

@@ -25,6 +25,7 @@ namespace LAN472.Tests
 
         public void Dispose()
         {
+            Ui.Idle(form);
             Ui.Run(() => { form.Close(); chooser.Close(); });
             device?.Dispose();
         }
@@ -63,6 +64,7 @@ namespace LAN472.Tests
         /// <summary>Clicks and waits for the text to show in the receive box.</summary>
         private void ClickAndWait(string control, string text, int ms = 15000)
         {
+            Assert.True(Ui.Idle(form), "the last job still runs before " + control);
             Click(Find<Control>(control));
             Assert.True(Ui.WaitFor(() => Ui.Find<RichTextBox>(form, "textBox_comrev").Text.Contains(text), ms), "no \"" + text + "\" in: " + Received);
         }
@@ -188,6 +190,7 @@ namespace LAN472.Tests
             })
             {
                 Ui.Run(() => Ui.Find<TextBox>(form, read[1]).Text = "");
+                Assert.True(Ui.Idle(form), "the last job still runs before " + read[0]);
                 Ui.Run(() => Ui.Find<Button>(form, read[0]).PerformClick());
                 Assert.True(Ui.WaitFor(() => Ui.Find<TextBox>(form, read[1]).Text == read[2]), read[0] + ": " + Received);
             }

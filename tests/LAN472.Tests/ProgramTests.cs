@@ -53,10 +53,11 @@ namespace LAN472.Tests
             [DllImport("libX11.so.6")] static extern int XFlush(IntPtr display);
             [DllImport("libX11.so.6")] static extern int XFree(IntPtr data);
 
-            [StructLayout(LayoutKind.Sequential)]
+            // An XClientMessageEvent in a whole XEvent (192 bytes on 64-bit): XSendEvent reads an XEvent.
+            [StructLayout(LayoutKind.Sequential, Size = 192)]
             struct ClientMessage
             {
-                public int type; public IntPtr serial; public bool sendEvent; public IntPtr display; public IntPtr window;
+                public int type; public IntPtr serial; public int sendEvent; public IntPtr display; public IntPtr window;
                 public IntPtr messageType; public int format; public IntPtr l0, l1, l2, l3, l4;
             }
 
@@ -82,6 +83,7 @@ namespace LAN472.Tests
                 {
                     windows.Add(Marshal.ReadIntPtr(children, i * IntPtr.Size));
                 }
+                if (children != IntPtr.Zero) XFree(children);
                 return windows;
             }
 
@@ -101,7 +103,7 @@ namespace LAN472.Tests
             {
                 ClientMessage message = new ClientMessage
                 {
-                    type = 33, sendEvent = true, display = display, window = window, format = 32,
+                    type = 33, sendEvent = 1, display = display, window = window, format = 32,
                     messageType = XInternAtom(display, "WM_PROTOCOLS", false),
                     l0 = XInternAtom(display, "WM_DELETE_WINDOW", false)
                 };

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -91,6 +92,34 @@ namespace LAN472.Tests
             });
             chooser = init;
             return form;
+        }
+
+        /// <summary>
+        /// Waits until the form's job flag (isThreadAlive, of the form or of its class) is clear:
+        /// a job's button does nothing while the last job's thread still runs, and that thread
+        /// prints its result just before it clears the flag.
+        /// </summary>
+        public static bool Idle(Form form, int timeoutMs = 30000)
+        {
+            FieldInfo busy = null;
+            for (Type type = form.GetType(); type != null && busy == null; type = type.BaseType)
+            {
+                busy = type.GetField("isThreadAlive", BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+            }
+            if (busy == null)
+            {
+                return true;
+            }
+            DateTime end = DateTime.Now.AddMilliseconds(timeoutMs);
+            while ((bool)busy.GetValue(busy.IsStatic ? null : form))
+            {
+                if (DateTime.Now > end)
+                {
+                    return false;
+                }
+                Thread.Sleep(20);
+            }
+            return true;
         }
 
         public static T Find<T>(Control parent, string name) where T : Control
