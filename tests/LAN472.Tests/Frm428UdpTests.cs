@@ -251,7 +251,8 @@ namespace LAN472.Tests
                 new[] { 0x0500, 0x0600, 0x0800, 0x0820, 0x0900, 0x0920 }.SelectMany(addr => Read(addr, 1)));
             Assert.Equal(new byte[] { 0, 30 }, Read(0x2300, 1));
             AssertSaved();
-            Assert.EndsWith("ATO\r\n\r\nRx->:OK\r\n", Log);
+            // ATO is sent and the job ends; the device's OK reaches the log through the listener.
+            Assert.True(Ui.WaitFor(() => Log.EndsWith("ATO\r\n\r\nRx->:OK\r\n")), Log);
         }
 
         [Fact]
@@ -393,7 +394,8 @@ namespace LAN472.Tests
             Expect(0x210, 0x22, 1, 0, 1, 0, 0, 0, 0);
             Expect(0x200, rule1);
             AssertSaved();
-            Assert.EndsWith("ATO\r\n\r\nRx->:OK\r\n", Log);
+            // ATO is sent and the job ends; the device's OK reaches the log through the listener.
+            Assert.True(Ui.WaitFor(() => Log.EndsWith("ATO\r\n\r\nRx->:OK\r\n")), Log);
         }
 
         [Fact]
