@@ -132,6 +132,16 @@ namespace LAN472.Tests
             Assert.Equal(bytes, Read(addr, bytes.Length / 2));
         }
 
+        /// <summary>
+        /// After the save the job sent ATO, and the device answered OK. The job logs what it sent
+        /// after sending and the listener logs the replies, so the two may show in either order.
+        /// </summary>
+        private void AssertLeftConfigurationMode()
+        {
+            Func<string> afterSave = () => Log.Substring(Log.LastIndexOf("Tx->:11 10 52 00 00 01"));
+            Assert.True(Ui.WaitFor(() => afterSave().Contains("Tx->:+MAC:" + Mac + "ATO\r\n") && afterSave().Contains("Rx->:OK\r\n")), Log);
+        }
+
         private void AssertSaved()
         {
             Assert.Equal(new byte[] { 0, 1 }, Read(0x5200, 1));
@@ -251,8 +261,7 @@ namespace LAN472.Tests
                 new[] { 0x0500, 0x0600, 0x0800, 0x0820, 0x0900, 0x0920 }.SelectMany(addr => Read(addr, 1)));
             Assert.Equal(new byte[] { 0, 30 }, Read(0x2300, 1));
             AssertSaved();
-            // ATO is sent and the job ends; the device's OK reaches the log through the listener.
-            Assert.True(Ui.WaitFor(() => Log.EndsWith("ATO\r\n\r\nRx->:OK\r\n")), Log);
+            AssertLeftConfigurationMode();
         }
 
         [Fact]
@@ -394,8 +403,7 @@ namespace LAN472.Tests
             Expect(0x210, 0x22, 1, 0, 1, 0, 0, 0, 0);
             Expect(0x200, rule1);
             AssertSaved();
-            // ATO is sent and the job ends; the device's OK reaches the log through the listener.
-            Assert.True(Ui.WaitFor(() => Log.EndsWith("ATO\r\n\r\nRx->:OK\r\n")), Log);
+            AssertLeftConfigurationMode();
         }
 
         [Fact]
