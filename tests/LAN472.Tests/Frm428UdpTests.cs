@@ -170,7 +170,8 @@ namespace LAN472.Tests
             ChooseDevice();
             GetIntoAtMode();
             Click("button8");
-            Assert.True(Ui.WaitFor(() => Log.Contains("Rx->:OK\r\n\r\nTx->:+MAC:" + Mac + "ATO\r\n\r\nRx->:OK")));
+            // The OKs to +++ and ATO; a reply may show before the command (logged after sending).
+            Assert.True(Ui.WaitFor(() => Log.Contains("Tx->:+MAC:" + Mac + "ATO\r\n") && Log.Split(new[] { "Rx->:OK\r\n" }, StringSplitOptions.None).Length == 3), Log);
             Click("button8");
             Assert.True(Ui.WaitFor(() => Log.EndsWith("Rx->:ERROR\r\n")), "the device had left configuration mode");
         }
