@@ -173,7 +173,7 @@ namespace LAN472.Tests
             // The OKs to +++ and ATO; a reply may show before the command (logged after sending).
             Assert.True(Ui.WaitFor(() => Log.Contains("Tx->:+MAC:" + Mac + "ATO\r\n") && Log.Split(new[] { "Rx->:OK\r\n" }, StringSplitOptions.None).Length == 3), Log);
             Click("button8");
-            Assert.True(Ui.WaitFor(() => Log.EndsWith("Rx->:ERROR\r\n")), "the device had left configuration mode");
+            Assert.True(Ui.WaitFor(() => Log.Contains("Rx->:ERROR\r\n")), "the device had left configuration mode: " + Log);
         }
 
         [Fact]
@@ -186,7 +186,7 @@ namespace LAN472.Tests
             Ui.Run(() => Ui.Find<Button>(chooser, "Frm428_UDP").PerformClick());
             Assert.True(Ui.Get(() => form.Visible && !chooser.Visible));
             Click("button8");
-            Assert.True(Ui.WaitFor(() => Log.EndsWith("Rx->:ERROR\r\n")), "the form listens again, and \"over\" ended configuration mode");
+            Assert.True(Ui.WaitFor(() => Log.Contains("Rx->:ERROR\r\n")), "the form listens again, and \"over\" ended configuration mode: " + Log);
         }
 
         [Fact]
