@@ -405,7 +405,7 @@ namespace LAN472.Tests
         }
 
         [Fact]
-        public void FaeShowsItsMessage()
+        public void FaeShowsItsMessageAndTaobaoFollowsTheShopLink()
         {
             // FAE is hidden at design time (no PerformClick): its click, as the form raises it.
             var before = ProgramTests.X11.Windows();
@@ -414,6 +414,9 @@ namespace LAN472.Tests
             Assert.True(Ui.WaitFor(() => (box = ProgramTests.X11.FindWindow("提示信息", before)) != IntPtr.Zero));
             ProgramTests.X11.Close(box);
             Assert.True(Ui.WaitFor(() => ProgramTests.X11.FindWindow("提示信息", before) == IntPtr.Zero));
+            // No browser is installed here: Process.Start of the shop page fails and the handler prints why.
+            Ui.Run(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<Button>("Taobao"), new object[] { EventArgs.Empty }));
+            Assert.True(Received("Taobao_Click"));
         }
 
         [Fact]
