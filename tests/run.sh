@@ -10,9 +10,16 @@ gcc -shared -fPIC -o stubs/ptyioctl.so stubs/ptyioctl.c -ldl || exit 1
 dotnet build tests/LAN472.Tests || exit 1
 runner=~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
 dll=tests/LAN472.Tests/bin/Debug/net48/LAN472.Tests.dll
+# Mono keeps the file dialog's last folder (~/.mono/mwf_config) and the forms' settings under
+# $HOME; a folder left there by another checkout makes the dialog refuse a file name. Each run
+# starts from an empty home.
+HOME=$(mktemp -d) || exit 1
+export HOME
+trap 'rm -rf "$HOME"' EXIT
 
 run() {
-    xvfb-run -a env LD_PRELOAD="$PWD/stubs/ptyioctl.so" mono "$runner" "$dll" "$@"
+    # A class that hangs is stopped after 15 minutes and counts as failed.
+    timeout -k 10 900 xvfb-run -a env LD_PRELOAD="$PWD/stubs/ptyioctl.so" mono "$runner" "$dll" "$@"
 }
 
 if [[ " $* " == *" -class "* || " $* " == *" -method "* ]]; then
