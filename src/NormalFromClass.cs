@@ -244,19 +244,12 @@ namespace LAN472
             }
         }
 
+        /// <summary>
+        /// As above; an index past Max clears the selection.
+        /// </summary>
         public void LoadComboBoxSelectedIndex(ComboBox Name, int Index, int Max)
         {
-            try
-            {
-                int value = (Index <= Max) ? Index : -1;
-                if (Name.InvokeRequired)
-                    Name.BeginInvoke(new Action(() => LoadComboBoxSelectedIndex(Name, value, Max)));
-                else
-                    Name.SelectedIndex = value;
-            }
-            catch (Exception)
-            {
-            }
+            LoadComboBoxSelectedIndex(Name, (Index <= Max) ? Index : -1);
         }
 
         public void LoadCheckBoxChecked(CheckBox Name, bool State)
