@@ -611,17 +611,7 @@ namespace LAN472
                 int input = LocalConditionInputArry[rule - 1].SelectedIndex;
                 string threshold = LocalConditionThresholdArry[rule - 1].Text;
                 byte[] value = ValueRegisters(0, 0, threshold.Length == 0 ? 0 : int.Parse(threshold), 0);
-                if (input > 0)
-                {
-                    if (condition == 3 || condition == 4)
-                    {
-                        value[0] = (byte)(input >= 8 ? 0xC0 + input - 8 : 0x80 + input);
-                    }
-                    else
-                    {
-                        value[0] = (byte)(input + (condition == 5 ? 0x40 : condition == 7 ? 0x80 : condition == 8 ? 0xC0 : 0x20));
-                    }
-                }
+                value[0] = ConditionInput(condition, input);
                 value[1] = (byte)Math.Max(LocalConditionOutputArry[rule - 1].SelectedIndex, 0);
                 value[2] = (byte)(LocalConditionOutputActionArry[rule - 1].SelectedIndex + 1);
                 value[3] = (byte)(condition == 5 ? 0xFF : condition);
@@ -630,9 +620,27 @@ namespace LAN472
         }
 
         /// <summary>
+        /// The input byte of a rule: the input index on its condition's base (0x20 DI, 0x40 key,
+        /// 0x80 / 0xC0 temperature and humidity, 0x80 voltage, 0xC0 current), 0 for none.
+        /// </summary>
+        private static byte ConditionInput(int condition, int input)
+        {
+            if (input <= 0)
+            {
+                return 0;
+            }
+            if (condition == 3 || condition == 4)
+            {
+                return (byte)(input >= 8 ? 0xC0 + input - 8 : 0x80 + input);
+            }
+            return (byte)(input + (condition == 5 ? 0x40 : condition == 7 ? 0x80 : condition == 8 ? 0xC0 : 0x20));
+        }
+
+        /// <summary>
         /// Remote rule row n (comboBox_Conditional_(8+n)) shares CONDITION_CTLn with local rule n:
-        /// input, output, action, 0x81 + condition, threshold, device address, 0. A row with no
-        /// condition chosen is not sent.
+        /// input, output, action, 0x81 + condition, threshold, device address, 0, with input and
+        /// action coded as the local rows code them (remote condition k is local condition k + 1).
+        /// A row with no condition chosen is not sent.
         /// </summary>
         private void RemoteConditionSet(int rule, int addr)
         {
@@ -645,9 +653,9 @@ namespace LAN472
                 string threshold = RemoteConditionThresholdArry[rule - 1].Text;
                 string device = RemoteConditionDeviceAddressArry[rule - 1].Text;
                 byte[] value = ValueRegisters(0, 0x80 + RemoteConditionArry[rule - 1].SelectedIndex + 1, threshold.Length == 0 ? 0 : int.Parse(threshold), (device.Length == 0 ? 0 : int.Parse(device)) << 8);
-                value[0] = (byte)Math.Max(RemoteConditionInputArry[rule - 1].SelectedIndex, 0);
+                value[0] = ConditionInput(RemoteConditionArry[rule - 1].SelectedIndex + 1, RemoteConditionInputArry[rule - 1].SelectedIndex);
                 value[1] = (byte)Math.Max(RemoteConditionOutputArry[rule - 1].SelectedIndex, 0);
-                value[2] = (byte)Math.Max(RemoteConditionOutputActionArry[rule - 1].SelectedIndex, 0);
+                value[2] = (byte)(RemoteConditionOutputActionArry[rule - 1].SelectedIndex + 1);
                 return value;
             });
         }

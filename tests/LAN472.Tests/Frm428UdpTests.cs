@@ -385,7 +385,7 @@ namespace LAN472.Tests
             Set("textBox_Conditional_9_threshold", "25");
             Set("textBox_Conditional_9_address", "5");
             RunJob("button15");
-            Expect(0x200, 1, 2, 1, 0x83, 0, 25, 5, 0);
+            Expect(0x200, 0x81, 2, 2, 0x83, 0, 25, 5, 0);
             Expect(0x210, rule2);
             AssertSaved();
         }
