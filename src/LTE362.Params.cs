@@ -17,6 +17,7 @@ namespace LAN472
         private PublicFunctionClass1E pFunction = new PublicFunctionClass1E();
         private ChannelParameterClass1E[] chanParmArry = { new ChannelParameterClass1E(), new ChannelParameterClass1E(), new ChannelParameterClass1E(), new ChannelParameterClass1E() };
         private Dictionary<string, string> extra = new Dictionary<string, string>();
+        private DataPointClass1E[] points = new DataPointClass1E[10];
         private int versionNumber = 999;
         private bool isEc600 = false;
 
@@ -95,13 +96,42 @@ namespace LAN472
             else
             {
                 foreach (string key in new List<string>(extra.Keys)) extra.Remove(key);
-                foreach (string name in new[] { "PubQos1", "PubQos2", "PubQos3", "PubQos4", "PollMode", "jsonPacketFormat" }) extra["#" + name] = FindControl(name) is ComboBox ? ((ComboBox)FindControl(name)).SelectedIndex.ToString() : "0";
-                foreach (string name in new[] { "Subtxt1_1", "Subtxt1_2", "Subtxt1_3", "Subtxt1_4", "PollingTime", "jsonInterval" }) extra[name] = FindControl(name).Text;
+                foreach (string name in new[] { "PubQos1", "PubQos2", "PubQos3", "PubQos4", "PollMode", "jsonPacketFormat", "jsonSpeedEn", "jsonSpeedFormat", "jsonTimeEn", "jsonTimeFormat", "jsonLocationEn", "jsonLocationFormat" }) extra["#" + name] = FindControl(name) is ComboBox ? ((ComboBox)FindControl(name)).SelectedIndex.ToString() : "0";
+                foreach (string name in new[] { "Subtxt1_1", "Subtxt1_2", "Subtxt1_3", "Subtxt1_4", "PollingTime", "jsonInterval", "jsonSpeedKey", "jsonTimeKey", "jsonLocationKey1", "jsonLocationKey2" }) extra[name] = FindControl(name).Text;
                 for (int i = 1; i <= 10; i++)
                 {
                     extra["?CrcEn" + i] = ((CheckBox)FindControl("CrcEn" + i)).Checked ? "1" : "0";
                     extra["?crc" + i] = ((CheckBox)FindControl("crc" + i)).Checked ? "1" : "0";
                     extra["str" + i] = FindControl("str" + i).Text;
+                }
+            }
+            CopyDataPoints(toControl);
+        }
+
+        /// <summary>
+        /// Data point rows 1-10 and points[0-9], field by field as LTE363E's DataPointClass1E names
+        /// them (the ticked title is CboEn 1; DataLen follows DataType in the row).
+        /// </summary>
+        private void CopyDataPoints(bool toControl)
+        {
+            UserControl1_362[] rows = DataPoints();
+            for (int i = 0; i < 10; i++)
+            {
+                DataPointClass1E p = points[i] = points[i] ?? new DataPointClass1E();
+                UserControl1_362 row = rows[i];
+                if (toControl)
+                {
+                    row.TitleChecked = p.CboEn == 1; row.KeyStr = p.TxtKeyStr; row.DataFrom = p.CboDFrom;
+                    row.SlaveAddr = p.TxtSAddr; row.FunctionNumber = p.CboFNum; row.RegisAddr = p.TxtRAddr;
+                    row.DataType = p.CboDFormat; row.DataSequence = p.CboDOrder; row.DataMult = p.CboMult;
+                    row.DataUnit = p.TxtUinit; row.DataFormat = p.CboIsQuoto; row.DelayTime = p.TxtNextDelay; row.CustoumValue = p.uIputStr;
+                }
+                else
+                {
+                    p.CboEn = row.TitleChecked ? 1 : 0; p.TxtKeyStr = row.KeyStr; p.CboDFrom = row.DataFrom;
+                    p.TxtSAddr = row.SlaveAddr; p.CboFNum = row.FunctionNumber; p.TxtRAddr = row.RegisAddr;
+                    p.CboDFormat = row.DataType; p.CboDOrder = row.DataSequence; p.CboMult = row.DataMult;
+                    p.TxtUinit = row.DataUnit; p.CboIsQuoto = row.DataFormat; p.TxtNextDelay = row.DelayTime; p.uIputStr = row.CustoumValue;
                 }
             }
         }
@@ -174,6 +204,11 @@ namespace LAN472
         private void ReadAllLines(string reply)
         {
             bool sawDtuMode = false;
+            // A point the reply has no line for gets LTE363E's defaults (key KeyStrN, register 100 + N).
+            for (int i = 0; i < 10; i++)
+            {
+                points[i] = new DataPointClass1E { TxtKeyStr = "KeyStr" + (i + 1), TxtRAddr = (101 + i).ToString() };
+            }
             foreach (string raw in reply.Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries))
             {
                 if (raw.StartsWith("Revision:"))
@@ -254,6 +289,20 @@ namespace LAN472
                     case "POLL": extra["#PollMode"] = f[0]; extra["PollingTime"] = f[1]; break;
                     case "JSONFORMAT": extra["#jsonPacketFormat"] = f[0]; break;
                     case "JSONASKINTERVAL": extra["jsonInterval"] = f[0]; break;
+                    case "JSONCFG":
+                    case "REGCFG":
+                    case "JSONCUSTOMVALUE":
+                        if (Int(f[0]) < 1 || Int(f[0]) > 10) break;
+                        DataPointClass1E p = points[Int(f[0]) - 1];
+                        if (name == "JSONCFG") { p.CboEn = Int(f[1]); p.TxtKeyStr = f[2]; p.CboDFrom = Int(f[3]); }
+                        else if (name == "JSONCUSTOMVALUE") p.uIputStr = f[1];
+                        else
+                        {
+                            // slot, slave, function + 1, register, length, format, 1, order, multiplier exponent, unit, quotes, delay
+                            p.TxtSAddr = f[1]; p.CboFNum = Int(f[2]) - 1; p.TxtRAddr = f[3]; p.CboDFormat = Int(f[5]);
+                            p.CboDOrder = Int(f[7]); p.CboMult = Int(f[8]) + 9; p.TxtUinit = f[9]; p.CboIsQuoto = Int(f[10]); p.TxtNextDelay = f[11];
+                        }
+                        break;
                     default:
                         Match poll = Regex.Match(name, @"^POLLSTR(\d+)$");
                         if (poll.Success && Int(poll.Groups[1].Value) <= 10)
@@ -385,6 +434,7 @@ namespace LAN472
             Set("AT+UART2CFG=" + p.SerialPort2WorkMode + "," + GetBaudRate(p.SerialPort2BaudRate) + "," + p.SerialProt2DataLen + "," + p.SerialPort2Stopbit + "," + p.SerialPort2Parity, "UART2CFG");
             int mask = B(p.GPS0) | B(p.GPS1) << 1 | B(p.GPS2) << 2 | B(p.GPS3) << 3 | B(p.GPS4) << 4 | B(p.GPS5) << 5;
             Set("AT+GPSCFG=" + mask + "," + p.GPS7 + "," + p.GPS6 + "," + p.GPS8, "GPSCFG");
+            SetPollStrings();
         }
 
         private void SetChannel(int k)
@@ -475,7 +525,10 @@ namespace LAN472
             }
         }
 
-        private void SetPollPage()
+        /// <summary>
+        /// Page 1's poll settings: AT+POLL with the poll interval, and in mode 1 the ten poll strings.
+        /// </summary>
+        private void SetPollStrings()
         {
             Set("AT+POLL=" + extra["#PollMode"] + "," + extra["PollingTime"] + ",1", "POLL");
             if (extra["#PollMode"] == "1")
@@ -485,10 +538,42 @@ namespace LAN472
                     Set("AT+POLLSTR=" + i + "," + extra["?CrcEn" + i] + "," + extra["?crc" + i] + "," + Q(extra["str" + i].Replace(" ", "")), "POLLSTR" + i);
                 }
             }
-            else if (extra["#PollMode"] == "2")
+        }
+
+        /// <summary>
+        /// In JSON mode (2), LTE363E's sequence: AT+POLL with the group interval, the JSON settings
+        /// of the device's version, then the ticked data points, numbered from 1 in row order.
+        /// </summary>
+        private void SetPollPage()
+        {
+            if (extra["#PollMode"] != "2")
             {
-                Set("AT+JSONFORMAT=" + extra["#jsonPacketFormat"], "JSONFORMAT");
+                SetPollStrings();
+                return;
+            }
+            bool askInterval = !isEc600 && versionNumber >= 402;
+            Set("AT+POLL=2," + extra["jsonInterval"] + ",1", "POLL");
+            Set("AT+JSONFORMAT=" + extra["#jsonPacketFormat"], "JSONFORMAT");
+            if (askInterval)
+            {
                 Set("AT+JSONASKINTERVAL=" + extra["jsonInterval"], "JSONASKINTERVAL");
+                Set("AT+JSONCFG=\"CLEAR\"", "初始化数据点");
+            }
+            else if (!isEc600)
+            {
+                Set("AT+JSONSPEED=" + extra["#jsonSpeedEn"] + "," + extra["#jsonSpeedFormat"] + "," + Q(extra["jsonSpeedKey"]), "JSONSPEED");
+                Set("AT+JSONTIME=" + extra["#jsonTimeEn"] + "," + extra["#jsonTimeFormat"] + "," + Q(extra["jsonTimeKey"]), "JSONTIME");
+                Set("AT+JSONLOCATION=" + extra["#jsonLocationEn"] + "," + extra["#jsonLocationFormat"] + "," + Q(extra["jsonLocationKey1"]) + "," + Q(extra["jsonLocationKey2"]), "JSONLOCATION");
+            }
+            int slot = 0;
+            foreach (DataPointClass1E p in points)
+            {
+                if (p.CboEn != 1) continue;
+                slot++;
+                Set("AT+JSONCFG=" + slot + ",1," + Q(p.TxtKeyStr) + "," + p.CboDFrom + ",0", "第" + slot + "路Json");
+                Set("AT+REGCFG=" + slot + "," + p.TxtSAddr + "," + (p.CboFNum + 1) + "," + p.TxtRAddr + "," + (p.CboDFormat < 3 ? 2 : 4) + "," + p.CboDFormat + ",1,"
+                    + p.CboDOrder + "," + (p.CboMult - 9) + "," + Q(p.TxtUinit) + "," + p.CboIsQuoto + "," + p.TxtNextDelay, "第" + slot + "路REGCFG");
+                if (p.CboDFrom == 1) Set("AT+JSONCUSTOMVALUE=" + slot + "," + Q(p.uIputStr), "第" + slot + "路JSONCUSTOMVALUE");
             }
         }
 

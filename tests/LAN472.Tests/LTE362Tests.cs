@@ -338,6 +338,9 @@ namespace LAN472.Tests
             {
                 Get<TextBox>("DeviceID").Text = "LTE362-A";
                 Get<TextBox>("APNpoint").Text = "private.apn";
+                // Page 1's poll strings go with page 1.
+                Get<CheckBox>("CrcEn3").Checked = true;
+                Get<TextBox>("str3").Text = "01 03 00 00 00 0C";
             });
             Clear();
             Press("Save_Config");
@@ -357,6 +360,7 @@ namespace LAN472.Tests
             {
                 Get<TextBox>("DeviceID").Text = "";
                 Get<TextBox>("MqttIP2").Text = "";
+                Get<TextBox>("str3").Text = "";
             });
             Clear();
             Press("Read_All");
@@ -365,6 +369,40 @@ namespace LAN472.Tests
             Assert.Equal("private.apn", Get<TextBox>("APNpoint").Text);
             Assert.Equal("broker.example", Get<TextBox>("MqttIP2").Text);
             Assert.Equal("up/2", Get<TextBox>("pubtxt2").Text);
+            Assert.Equal("01030000000C", Get<TextBox>("str3").Text);
+            Assert.True(Get<CheckBox>("CrcEn3").Checked);
+        }
+
+        [Fact]
+        public void SavedDataPointsComeBackInOrder()
+        {
+            EnterConfig();
+            Press("Read_All");
+            Assert.True(Received("获取当前参数成功"));
+            UserControl1_362 row1 = Get<UserControl1_362>("userControl11"), row2 = Get<UserControl1_362>("userControl12"), row3 = Get<UserControl1_362>("userControl13");
+            Ui.Run(() =>
+            {
+                Get<TabControl>("TableControl").SelectedIndex = 5;
+                Get<ComboBox>("jsonPollEn").SelectedIndex = 2;
+                row1.TitleChecked = true; row1.KeyStr = "flow"; row1.SlaveAddr = "7"; row1.FunctionNumber = 3; row1.RegisAddr = "300";
+                row1.DataType = 5; row1.DataSequence = 1; row1.DataMult = 7; row1.DataUnit = "m3"; row1.DataFormat = 1; row1.DelayTime = "500";
+                row2.TitleChecked = false;
+                row3.TitleChecked = true; row3.KeyStr = "state"; row3.DataFrom = 1; row3.CustoumValue = "on";
+            });
+            Clear();
+            Press("Save_Config");
+            Assert.True(Received("保存参数 成功", 30000));
+            Assert.DoesNotContain("设置失败", Get<RichTextBox>("textBox_comrev").Text);
+            Assert.Contains("AT+POLL=2,60,1", Get<RichTextBox>("textBox_comrev").Text);
+
+            Ui.Run(() => { row1.TitleChecked = row3.TitleChecked = false; row1.KeyStr = row3.KeyStr = ""; });
+            Clear();
+            Press("Read_All");
+            Assert.True(Received("获取当前参数成功"));
+            // Ticked rows take the slots from 1 in row order: row 3's point comes back in row 2.
+            Assert.Equal(new object[] { true, "flow", 0, "7", 3, "300", 1, 5, 1, 7, "m3", 1, "500" }, Ui.Get(() => new object[] { row1.TitleChecked, row1.KeyStr, row1.DataFrom,
+                row1.SlaveAddr, row1.FunctionNumber, row1.RegisAddr, row1.DataLen, row1.DataType, row1.DataSequence, row1.DataMult, row1.DataUnit, row1.DataFormat, row1.DelayTime }));
+            Assert.Equal(new object[] { true, "state", 1, "on", false, "KeyStr3" }, Ui.Get(() => new object[] { row2.TitleChecked, row2.KeyStr, row2.DataFrom, row2.CustoumValue, row3.TitleChecked, row3.KeyStr }));
         }
 
         [Fact]
