@@ -134,19 +134,19 @@ namespace LAN472
             // button_open
             this.button_open.Location = new System.Drawing.Point(8, 34);
             this.button_open.Name = "button_open";
-            this.button_open.Size = new System.Drawing.Size(300, 22);
+            this.button_open.Size = new System.Drawing.Size(300, 26);
             this.button_open.Text = "打开串口";
             this.button_open.Click += new System.EventHandler(this.button_open_Click);
             // button_read
             this.button_read.Location = new System.Drawing.Point(8, 60);
             this.button_read.Name = "button_read";
-            this.button_read.Size = new System.Drawing.Size(300, 22);
+            this.button_read.Size = new System.Drawing.Size(300, 26);
             this.button_read.Text = "读取参数";
             this.button_read.Click += new System.EventHandler(this.button_read_Click);
             // button_choose
             this.button_choose.Location = new System.Drawing.Point(8, 86);
             this.button_choose.Name = "button_choose";
-            this.button_choose.Size = new System.Drawing.Size(300, 22);
+            this.button_choose.Size = new System.Drawing.Size(300, 26);
             this.button_choose.Text = "选择产品";
             this.button_choose.Click += new System.EventHandler(this.button_choose_Click);
             // label4

@@ -17,8 +17,8 @@ namespace LAN472
 
         /// <summary>
         /// The plainest view holding the controls the code uses: the port and log on the left,
-        /// the serial, STA and AP pages on the right. textBox1..19, which no code uses, are made
-        /// but not placed.
+        /// the serial, STA and AP pages on the right. textBox1..19 and comboBox12, which no code uses,
+        /// are made but not placed.
         /// </summary>
         private void InitializeComponent()
         {
@@ -275,6 +275,12 @@ namespace LAN472
             this.PanelMQTT = new Panel();
             this.PanelMQTTsub = new Panel();
             this.PanelMQTTpub = new Panel();
+            this.label268 = new Label();
+            this.label269 = new Label();
+            this.label270 = new Label();
+            this.label271 = new Label();
+            this.label272 = new Label();
+            this.label273 = new Label();
             this.tabControl1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -288,15 +294,18 @@ namespace LAN472
             this.panel_comport.Controls.Add(this.RefreshPortButton);
             this.panel_comport.Controls.Add(this.label210);
             this.panel_comport.Controls.Add(this.label211);
+            this.panel_comport.Controls.Add(this.label268);
+            this.panel_comport.Controls.Add(this.label269);
+            this.panel_comport.Controls.Add(this.label270);
             this.panel_comport.Location = new Point(1, 58);
-            this.panel_comport.Size = new Size(96, 159);
+            this.panel_comport.Size = new Size(130, 159);
             this.panel_comport.Name = "panel_comport";
             // 
             // RefreshPortButton
             // 
             this.RefreshPortButton.Text = "刷新串口";
             this.RefreshPortButton.Location = new Point(8, 133);
-            this.RefreshPortButton.Size = new Size(80, 20);
+            this.RefreshPortButton.Size = new Size(80, 26);
             this.RefreshPortButton.Name = "RefreshPortButton";
             this.RefreshPortButton.Click += new EventHandler(this.RefreshPortButton_Click);
             // 
@@ -305,7 +314,7 @@ namespace LAN472
             this.comboBox_comstop.Items.AddRange(new object[] {
             "1",
             "2"});
-            this.comboBox_comstop.Location = new Point(8, 107);
+            this.comboBox_comstop.Location = new Point(46, 107);
             this.comboBox_comstop.Size = new Size(80, 20);
             this.comboBox_comstop.Name = "comboBox_comstop";
             // 
@@ -314,7 +323,7 @@ namespace LAN472
             this.comboBox_comdata.Items.AddRange(new object[] {
             "7",
             "8"});
-            this.comboBox_comdata.Location = new Point(8, 55);
+            this.comboBox_comdata.Location = new Point(46, 55);
             this.comboBox_comdata.Size = new Size(80, 20);
             this.comboBox_comdata.Name = "comboBox_comdata";
             // 
@@ -324,7 +333,7 @@ namespace LAN472
             "None",
             "Odd",
             "Even"});
-            this.comboBox_comparity.Location = new Point(8, 81);
+            this.comboBox_comparity.Location = new Point(46, 81);
             this.comboBox_comparity.Size = new Size(80, 20);
             this.comboBox_comparity.Name = "comboBox_comparity";
             // 
@@ -343,13 +352,13 @@ namespace LAN472
             "4800",
             "2400",
             "1200"});
-            this.comboBox_combaud.Location = new Point(8, 29);
+            this.comboBox_combaud.Location = new Point(46, 29);
             this.comboBox_combaud.Size = new Size(80, 20);
             this.comboBox_combaud.Name = "comboBox_combaud";
             // 
             // comboBox_comport
             // 
-            this.comboBox_comport.Location = new Point(8, 3);
+            this.comboBox_comport.Location = new Point(46, 3);
             this.comboBox_comport.Size = new Size(80, 20);
             this.comboBox_comport.Name = "comboBox_comport";
             // 
@@ -519,13 +528,15 @@ namespace LAN472
             // 
             // label210
             // 
-            this.label210.Location = new Point(0, 0);
+            this.label210.Text = "串口";
+            this.label210.Location = new Point(4, 7);
             this.label210.AutoSize = true;
             this.label210.Name = "label210";
             // 
             // label211
             // 
-            this.label211.Location = new Point(0, 0);
+            this.label211.Text = "波特率";
+            this.label211.Location = new Point(4, 33);
             this.label211.AutoSize = true;
             this.label211.Name = "label211";
             // 
@@ -535,13 +546,14 @@ namespace LAN472
             // 
             // Pubtxt1
             // 
-            this.Pubtxt1.Location = new Point(6, 32);
+            this.Pubtxt1.Location = new Point(100, 32);
             this.Pubtxt1.Size = new Size(300, 20);
             this.Pubtxt1.Name = "Pubtxt1";
             // 
             // label51
             // 
-            this.label51.Location = new Point(0, 0);
+            this.label51.Text = "推送主题";
+            this.label51.Location = new Point(6, 36);
             this.label51.AutoSize = true;
             this.label51.Name = "label51";
             // 
@@ -551,7 +563,7 @@ namespace LAN472
             "0",
             "1",
             "2"});
-            this.CboMqttPubEn1.Location = new Point(6, 58);
+            this.CboMqttPubEn1.Location = new Point(100, 58);
             this.CboMqttPubEn1.Size = new Size(300, 20);
             this.CboMqttPubEn1.Name = "CboMqttPubEn1";
             // 
@@ -561,7 +573,8 @@ namespace LAN472
             // 
             // label52
             // 
-            this.label52.Location = new Point(0, 0);
+            this.label52.Text = "推送质量";
+            this.label52.Location = new Point(6, 62);
             this.label52.AutoSize = true;
             this.label52.Name = "label52";
             // 
@@ -571,7 +584,7 @@ namespace LAN472
             "0",
             "1",
             "2"});
-            this.willqos1.Location = new Point(6, 266);
+            this.willqos1.Location = new Point(100, 266);
             this.willqos1.Size = new Size(300, 20);
             this.willqos1.Name = "willqos1";
             // 
@@ -581,31 +594,34 @@ namespace LAN472
             "0",
             "1",
             "2"});
-            this.SubQos2.Location = new Point(6, 136);
+            this.SubQos2.Location = new Point(100, 136);
             this.SubQos2.Size = new Size(300, 20);
             this.SubQos2.Name = "SubQos2";
             // 
             // Subtxt2
             // 
-            this.Subtxt2.Location = new Point(6, 110);
+            this.Subtxt2.Location = new Point(100, 110);
             this.Subtxt2.Size = new Size(300, 20);
             this.Subtxt2.Name = "Subtxt2";
             // 
             // WillTopicToolTip
             // 
-            this.WillTopicToolTip.Location = new Point(0, 0);
+            this.WillTopicToolTip.Text = "遗嘱主题";
+            this.WillTopicToolTip.Location = new Point(6, 218);
             this.WillTopicToolTip.AutoSize = true;
             this.WillTopicToolTip.Name = "WillTopicToolTip";
             // 
             // label208
             // 
-            this.label208.Location = new Point(0, 0);
+            this.label208.Text = "订阅1开关";
+            this.label208.Location = new Point(6, 10);
             this.label208.AutoSize = true;
             this.label208.Name = "label208";
             // 
             // label207
             // 
-            this.label207.Location = new Point(0, 0);
+            this.label207.Text = "订阅1主题";
+            this.label207.Location = new Point(6, 36);
             this.label207.AutoSize = true;
             this.label207.Name = "label207";
             // 
@@ -622,31 +638,32 @@ namespace LAN472
             "0",
             "1",
             "2"});
-            this.SubQos1.Location = new Point(6, 58);
+            this.SubQos1.Location = new Point(100, 58);
             this.SubQos1.Size = new Size(300, 20);
             this.SubQos1.Name = "SubQos1";
             // 
             // HTTPHeadInformation
             // 
-            this.HTTPHeadInformation.Location = new Point(6, 110);
+            this.HTTPHeadInformation.Location = new Point(100, 110);
             this.HTTPHeadInformation.Size = new Size(300, 20);
             this.HTTPHeadInformation.Name = "HTTPHeadInformation";
             // 
             // Subtxt1
             // 
-            this.Subtxt1.Location = new Point(6, 32);
+            this.Subtxt1.Location = new Point(100, 32);
             this.Subtxt1.Size = new Size(300, 20);
             this.Subtxt1.Name = "Subtxt1";
             // 
             // willtopic1
             // 
-            this.willtopic1.Location = new Point(6, 214);
+            this.willtopic1.Location = new Point(100, 214);
             this.willtopic1.Size = new Size(300, 20);
             this.willtopic1.Name = "willtopic1";
             // 
             // WillInformationToolTip
             // 
-            this.WillInformationToolTip.Location = new Point(0, 0);
+            this.WillInformationToolTip.Text = "遗嘱信息";
+            this.WillInformationToolTip.Location = new Point(6, 244);
             this.WillInformationToolTip.AutoSize = true;
             this.WillInformationToolTip.Name = "WillInformationToolTip";
             // 
@@ -656,31 +673,34 @@ namespace LAN472
             // 
             // willmessage1
             // 
-            this.willmessage1.Location = new Point(6, 240);
+            this.willmessage1.Location = new Point(100, 240);
             this.willmessage1.Size = new Size(300, 20);
             this.willmessage1.Name = "willmessage1";
             // 
             // MqttAddressToolTip
             // 
-            this.MqttAddressToolTip.Location = new Point(0, 0);
+            this.MqttAddressToolTip.Text = "MQTT地址";
+            this.MqttAddressToolTip.Location = new Point(6, 36);
             this.MqttAddressToolTip.AutoSize = true;
             this.MqttAddressToolTip.Name = "MqttAddressToolTip";
             // 
             // WillQosToolTip
             // 
-            this.WillQosToolTip.Location = new Point(0, 0);
+            this.WillQosToolTip.Text = "遗嘱Qos";
+            this.WillQosToolTip.Location = new Point(6, 270);
             this.WillQosToolTip.AutoSize = true;
             this.WillQosToolTip.Name = "WillQosToolTip";
             // 
             // mqttuserid1
             // 
-            this.mqttuserid1.Location = new Point(6, 110);
+            this.mqttuserid1.Location = new Point(100, 110);
             this.mqttuserid1.Size = new Size(300, 20);
             this.mqttuserid1.Name = "mqttuserid1";
             // 
             // MqttClientIDToolTip
             // 
-            this.MqttClientIDToolTip.Location = new Point(0, 0);
+            this.MqttClientIDToolTip.Text = "ClientID";
+            this.MqttClientIDToolTip.Location = new Point(6, 88);
             this.MqttClientIDToolTip.AutoSize = true;
             this.MqttClientIDToolTip.Name = "MqttClientIDToolTip";
             // 
@@ -690,13 +710,15 @@ namespace LAN472
             // 
             // MqttAccountToolTip
             // 
-            this.MqttAccountToolTip.Location = new Point(0, 0);
+            this.MqttAccountToolTip.Text = "设备账户";
+            this.MqttAccountToolTip.Location = new Point(6, 114);
             this.MqttAccountToolTip.AutoSize = true;
             this.MqttAccountToolTip.Name = "MqttAccountToolTip";
             // 
             // label58
             // 
-            this.label58.Location = new Point(0, 0);
+            this.label58.Text = "HTTP包头模式";
+            this.label58.Location = new Point(6, 62);
             this.label58.AutoSize = true;
             this.label58.Name = "label58";
             // 
@@ -709,37 +731,39 @@ namespace LAN472
             // 
             // DTUCloudPassword
             // 
-            this.DTUCloudPassword.Location = new Point(6, 32);
+            this.DTUCloudPassword.Location = new Point(100, 32);
             this.DTUCloudPassword.Size = new Size(300, 20);
             this.DTUCloudPassword.Name = "DTUCloudPassword";
             // 
             // ClientID1
             // 
-            this.ClientID1.Location = new Point(6, 84);
+            this.ClientID1.Location = new Point(100, 84);
             this.ClientID1.Size = new Size(300, 20);
             this.ClientID1.Name = "ClientID1";
             // 
             // HTTPURL
             // 
-            this.HTTPURL.Location = new Point(6, 84);
+            this.HTTPURL.Location = new Point(100, 84);
             this.HTTPURL.Size = new Size(300, 20);
             this.HTTPURL.Name = "HTTPURL";
             // 
             // MqttPasswordToolTip
             // 
-            this.MqttPasswordToolTip.Location = new Point(0, 0);
+            this.MqttPasswordToolTip.Text = "设备密码";
+            this.MqttPasswordToolTip.Location = new Point(6, 140);
             this.MqttPasswordToolTip.AutoSize = true;
             this.MqttPasswordToolTip.Name = "MqttPasswordToolTip";
             // 
             // label49
             // 
-            this.label49.Location = new Point(0, 0);
+            this.label49.Text = "HTTP传输模式";
+            this.label49.Location = new Point(6, 36);
             this.label49.AutoSize = true;
             this.label49.Name = "label49";
             // 
             // mqttpassword1
             // 
-            this.mqttpassword1.Location = new Point(6, 136);
+            this.mqttpassword1.Location = new Point(100, 136);
             this.mqttpassword1.Size = new Size(300, 20);
             this.mqttpassword1.Name = "mqttpassword1";
             // 
@@ -752,25 +776,27 @@ namespace LAN472
             // 
             // label54
             // 
-            this.label54.Location = new Point(0, 0);
+            this.label54.Text = "订阅2开关";
+            this.label54.Location = new Point(6, 88);
             this.label54.AutoSize = true;
             this.label54.Name = "label54";
             // 
             // MqttIP1
             // 
-            this.MqttIP1.Location = new Point(6, 32);
+            this.MqttIP1.Location = new Point(100, 32);
             this.MqttIP1.Size = new Size(300, 20);
             this.MqttIP1.Name = "MqttIP1";
             // 
             // DTUCloudID
             // 
-            this.DTUCloudID.Location = new Point(6, 6);
+            this.DTUCloudID.Location = new Point(100, 6);
             this.DTUCloudID.Size = new Size(300, 20);
             this.DTUCloudID.Name = "DTUCloudID";
             // 
             // mqttPortToolTip
             // 
-            this.mqttPortToolTip.Location = new Point(0, 0);
+            this.mqttPortToolTip.Text = "MQTT端口";
+            this.mqttPortToolTip.Location = new Point(6, 62);
             this.mqttPortToolTip.AutoSize = true;
             this.mqttPortToolTip.Name = "mqttPortToolTip";
             // 
@@ -779,37 +805,40 @@ namespace LAN472
             this.HTTPHeadMode.Items.AddRange(new object[] {
             "默认包头",
             "自定义包头"});
-            this.HTTPHeadMode.Location = new Point(6, 58);
+            this.HTTPHeadMode.Location = new Point(100, 58);
             this.HTTPHeadMode.Size = new Size(300, 20);
             this.HTTPHeadMode.Name = "HTTPHeadMode";
             // 
             // MqttPort1
             // 
-            this.MqttPort1.Location = new Point(6, 58);
+            this.MqttPort1.Location = new Point(100, 58);
             this.MqttPort1.Size = new Size(300, 20);
             this.MqttPort1.Name = "MqttPort1";
             // 
             // label50
             // 
-            this.label50.Location = new Point(0, 0);
+            this.label50.Text = "HTTP URL内容";
+            this.label50.Location = new Point(6, 88);
             this.label50.AutoSize = true;
             this.label50.Name = "label50";
             // 
             // Mqttheart1
             // 
-            this.Mqttheart1.Location = new Point(6, 162);
+            this.Mqttheart1.Location = new Point(100, 162);
             this.Mqttheart1.Size = new Size(300, 20);
             this.Mqttheart1.Name = "Mqttheart1";
             // 
             // label55
             // 
-            this.label55.Location = new Point(0, 0);
+            this.label55.Text = "HTTP包头内容";
+            this.label55.Location = new Point(6, 114);
             this.label55.AutoSize = true;
             this.label55.Name = "label55";
             // 
             // MqttHeartToolTip
             // 
-            this.MqttHeartToolTip.Location = new Point(0, 0);
+            this.MqttHeartToolTip.Text = "心跳(S)";
+            this.MqttHeartToolTip.Location = new Point(6, 166);
             this.MqttHeartToolTip.AutoSize = true;
             this.MqttHeartToolTip.Name = "MqttHeartToolTip";
             // 
@@ -822,32 +851,34 @@ namespace LAN472
             this.HTTPMode.Items.AddRange(new object[] {
             "GET",
             "POST"});
-            this.HTTPMode.Location = new Point(6, 32);
+            this.HTTPMode.Location = new Point(100, 32);
             this.HTTPMode.Size = new Size(300, 20);
             this.HTTPMode.Name = "HTTPMode";
             // 
             // WIFIPassword
             // 
-            this.WIFIPassword.Location = new Point(6, 84);
+            this.WIFIPassword.Location = new Point(100, 84);
             this.WIFIPassword.Size = new Size(300, 20);
             this.WIFIPassword.Name = "WIFIPassword";
             this.WIFIPassword.Leave += new EventHandler(this.WIFIPassword_Leave_1);
             // 
             // label56
             // 
-            this.label56.Location = new Point(0, 0);
+            this.label56.Text = "设备模式";
+            this.label56.Location = new Point(6, 10);
             this.label56.AutoSize = true;
             this.label56.Name = "label56";
             // 
             // MAC
             // 
-            this.MAC.Location = new Point(6, 136);
+            this.MAC.Location = new Point(100, 136);
             this.MAC.Size = new Size(300, 20);
             this.MAC.Name = "MAC";
             // 
             // label6
             // 
-            this.label6.Location = new Point(0, 0);
+            this.label6.Text = "DHCP";
+            this.label6.Location = new Point(6, 10);
             this.label6.AutoSize = true;
             this.label6.Name = "label6";
             // 
@@ -861,26 +892,28 @@ namespace LAN472
             // 
             // WIFISSID
             // 
-            this.WIFISSID.Location = new Point(6, 58);
+            this.WIFISSID.Location = new Point(100, 58);
             this.WIFISSID.Size = new Size(300, 20);
             this.WIFISSID.Name = "WIFISSID";
             this.WIFISSID.Leave += new EventHandler(this.WIFISSID_Leave_1);
             // 
             // DNS
             // 
-            this.DNS.Location = new Point(6, 110);
+            this.DNS.Location = new Point(100, 110);
             this.DNS.Size = new Size(300, 20);
             this.DNS.Name = "DNS";
             // 
             // label8
             // 
-            this.label8.Location = new Point(0, 0);
+            this.label8.Text = "设备IP";
+            this.label8.Location = new Point(6, 36);
             this.label8.AutoSize = true;
             this.label8.Name = "label8";
             // 
             // label42
             // 
-            this.label42.Location = new Point(0, 0);
+            this.label42.Text = "设备网关";
+            this.label42.Location = new Point(6, 62);
             this.label42.AutoSize = true;
             this.label42.Name = "label42";
             // 
@@ -889,26 +922,28 @@ namespace LAN472
             this.wifimode.Items.AddRange(new object[] {
             "STA",
             "AP"});
-            this.wifimode.Location = new Point(6, 32);
+            this.wifimode.Location = new Point(100, 32);
             this.wifimode.Size = new Size(300, 20);
             this.wifimode.Name = "wifimode";
             this.wifimode.SelectedIndexChanged += new EventHandler(this.Wifimode_SelectedIndexChanged);
             // 
             // SubMask
             // 
-            this.SubMask.Location = new Point(6, 84);
+            this.SubMask.Location = new Point(100, 84);
             this.SubMask.Size = new Size(300, 20);
             this.SubMask.Name = "SubMask";
             // 
             // label33
             // 
-            this.label33.Location = new Point(0, 0);
+            this.label33.Text = "子网掩码";
+            this.label33.Location = new Point(6, 88);
             this.label33.AutoSize = true;
             this.label33.Name = "label33";
             // 
             // label41
             // 
-            this.label41.Location = new Point(0, 0);
+            this.label41.Text = "设备DNS";
+            this.label41.Location = new Point(6, 114);
             this.label41.AutoSize = true;
             this.label41.Name = "label41";
             // 
@@ -918,13 +953,14 @@ namespace LAN472
             // 
             // Gateway
             // 
-            this.Gateway.Location = new Point(6, 58);
+            this.Gateway.Location = new Point(100, 58);
             this.Gateway.Size = new Size(300, 20);
             this.Gateway.Name = "Gateway";
             // 
             // label40
             // 
-            this.label40.Location = new Point(0, 0);
+            this.label40.Text = "MAC地址";
+            this.label40.Location = new Point(6, 140);
             this.label40.AutoSize = true;
             this.label40.Name = "label40";
             // 
@@ -933,31 +969,33 @@ namespace LAN472
             this.KeepServe1.Items.AddRange(new object[] {
             "0",
             "1"});
-            this.KeepServe1.Location = new Point(6, 162);
+            this.KeepServe1.Location = new Point(100, 162);
             this.KeepServe1.Size = new Size(300, 20);
             this.KeepServe1.Name = "KeepServe1";
             // 
             // LocalIp
             // 
-            this.LocalIp.Location = new Point(6, 32);
+            this.LocalIp.Location = new Point(100, 32);
             this.LocalIp.Size = new Size(300, 20);
             this.LocalIp.Name = "LocalIp";
             // 
             // label32
             // 
-            this.label32.Location = new Point(0, 0);
+            this.label32.Text = "本地端口";
+            this.label32.Location = new Point(6, 114);
             this.label32.AutoSize = true;
             this.label32.Name = "label32";
             // 
             // label39
             // 
-            this.label39.Location = new Point(0, 0);
+            this.label39.Text = "设备 ID";
+            this.label39.Location = new Point(6, 10);
             this.label39.AutoSize = true;
             this.label39.Name = "label39";
             // 
             // LocalPort
             // 
-            this.LocalPort.Location = new Point(6, 110);
+            this.LocalPort.Location = new Point(100, 110);
             this.LocalPort.Size = new Size(300, 20);
             this.LocalPort.Name = "LocalPort";
             // 
@@ -966,56 +1004,61 @@ namespace LAN472
             this.DHCP.Items.AddRange(new object[] {
             "静态IP地址",
             "动态IP地址"});
-            this.DHCP.Location = new Point(6, 6);
+            this.DHCP.Location = new Point(100, 6);
             this.DHCP.Size = new Size(300, 20);
             this.DHCP.Name = "DHCP";
             this.DHCP.SelectedIndexChanged += new EventHandler(this.DHCP_SelectedIndexChanged);
             // 
             // label25
             // 
-            this.label25.Location = new Point(0, 0);
+            this.label25.Text = "设备密码";
+            this.label25.Location = new Point(6, 36);
             this.label25.AutoSize = true;
             this.label25.Name = "label25";
             // 
             // label38
             // 
-            this.label38.Location = new Point(0, 0);
+            this.label38.Text = "连接保活";
+            this.label38.Location = new Point(6, 166);
             this.label38.AutoSize = true;
             this.label38.Name = "label38";
             // 
             // TargetPort
             // 
-            this.TargetPort.Location = new Point(6, 84);
+            this.TargetPort.Location = new Point(100, 84);
             this.TargetPort.Size = new Size(300, 20);
             this.TargetPort.Name = "TargetPort";
             // 
             // label28
             // 
-            this.label28.Location = new Point(0, 0);
+            this.label28.Text = "工作模式";
+            this.label28.Location = new Point(6, 10);
             this.label28.AutoSize = true;
             this.label28.Name = "label28";
             // 
             // AnalyseIp
             // 
-            this.AnalyseIp.Location = new Point(6, 58);
+            this.AnalyseIp.Location = new Point(100, 58);
             this.AnalyseIp.Size = new Size(300, 20);
             this.AnalyseIp.Name = "AnalyseIp";
             // 
             // label24
             // 
-            this.label24.Location = new Point(0, 0);
+            this.label24.Text = "目标地址";
+            this.label24.Location = new Point(6, 36);
             this.label24.AutoSize = true;
             this.label24.Name = "label24";
             // 
             // TargetIp
             // 
-            this.TargetIp.Location = new Point(6, 32);
+            this.TargetIp.Location = new Point(100, 32);
             this.TargetIp.Size = new Size(300, 20);
             this.TargetIp.Name = "TargetIp";
             // 
             // label22
             // 
-            this.label22.Location = new Point(0, 0);
+            this.label22.Text = "已解析IP";
+            this.label22.Location = new Point(6, 62);
             this.label22.AutoSize = true;
             this.label22.Name = "label22";
             // 
@@ -1030,14 +1073,15 @@ namespace LAN472
             "IOT 云传输",
             "HTTP 客户端",
             "MQTT客户端"});
-            this.NetWorkMode.Location = new Point(6, 6);
+            this.NetWorkMode.Location = new Point(100, 6);
             this.NetWorkMode.Size = new Size(300, 20);
             this.NetWorkMode.Name = "NetWorkMode";
             this.NetWorkMode.SelectedIndexChanged += new EventHandler(this.NetWorkMode_SelectedIndexChanged);
             // 
             // label23
             // 
-            this.label23.Location = new Point(0, 0);
+            this.label23.Text = "目标端口";
+            this.label23.Location = new Point(6, 88);
             this.label23.AutoSize = true;
             this.label23.Name = "label23";
             // 
@@ -1125,6 +1169,8 @@ namespace LAN472
             this.panel1.Controls.Add(this.label4);
             this.panel1.Controls.Add(this.label36);
             this.panel1.Controls.Add(this.label61);
+            this.panel1.Controls.Add(this.label264);
+            this.panel1.Controls.Add(this.label273);
             this.panel1.Location = new Point(3, 3);
             this.panel1.Size = new Size(660, 640);
             this.panel1.BorderStyle = BorderStyle.FixedSingle;
@@ -1132,8 +1178,8 @@ namespace LAN472
             // 
             // S2PollTime
             // 
-            this.S2PollTime.Location = new Point(6, 318);
-            this.S2PollTime.Size = new Size(310, 20);
+            this.S2PollTime.Location = new Point(100, 318);
+            this.S2PollTime.Size = new Size(216, 20);
             this.S2PollTime.Name = "S2PollTime";
             // 
             // ConnectReport
@@ -1143,26 +1189,27 @@ namespace LAN472
             "仅上报网络连接、重启日志",
             "仅上报WiFi连接变化",
             "上报WiFi连接、网络连接、重启日志"});
-            this.ConnectReport.Location = new Point(6, 110);
-            this.ConnectReport.Size = new Size(310, 20);
+            this.ConnectReport.Location = new Point(100, 110);
+            this.ConnectReport.Size = new Size(216, 20);
             this.ConnectReport.Name = "ConnectReport";
             // 
             // RestarTime
             // 
-            this.RestarTime.Location = new Point(331, 84);
-            this.RestarTime.Size = new Size(310, 20);
+            this.RestarTime.Location = new Point(425, 84);
+            this.RestarTime.Size = new Size(216, 20);
             this.RestarTime.Name = "RestarTime";
             // 
             // label26
             // 
-            this.label26.Location = new Point(0, 0);
+            this.label26.Text = "校验";
+            this.label26.Location = new Point(6, 36);
             this.label26.AutoSize = true;
             this.label26.Name = "label26";
             // 
             // RelinkTime
             // 
-            this.RelinkTime.Location = new Point(6, 84);
-            this.RelinkTime.Size = new Size(310, 20);
+            this.RelinkTime.Location = new Point(100, 84);
+            this.RelinkTime.Size = new Size(216, 20);
             this.RelinkTime.Name = "RelinkTime";
             // 
             // S2PollStr9
@@ -1173,31 +1220,36 @@ namespace LAN472
             // 
             // label63
             // 
-            this.label63.Location = new Point(0, 0);
+            this.label63.Text = "心跳内容";
+            this.label63.Location = new Point(331, 270);
             this.label63.AutoSize = true;
             this.label63.Name = "label63";
             // 
             // label5
             // 
-            this.label5.Location = new Point(0, 0);
+            this.label5.Text = "心跳时间(s)";
+            this.label5.Location = new Point(6, 296);
             this.label5.AutoSize = true;
             this.label5.Name = "label5";
             // 
             // label266
             // 
-            this.label266.Location = new Point(0, 0);
+            this.label266.Text = "停止位";
+            this.label266.Location = new Point(331, 36);
             this.label266.AutoSize = true;
             this.label266.Name = "label266";
             // 
             // label21
             // 
-            this.label21.Location = new Point(0, 0);
+            this.label21.Text = "开机状态";
+            this.label21.Location = new Point(331, 114);
             this.label21.AutoSize = true;
             this.label21.Name = "label21";
             // 
             // label10
             // 
-            this.label10.Location = new Point(0, 0);
+            this.label10.Text = "重连间隔(秒)";
+            this.label10.Location = new Point(6, 88);
             this.label10.AutoSize = true;
             this.label10.Name = "label10";
             // 
@@ -1206,13 +1258,14 @@ namespace LAN472
             this.ATReadyReport.Items.AddRange(new object[] {
             "串口不上报AT Ready",
             "串口上报AT Ready"});
-            this.ATReadyReport.Location = new Point(331, 110);
-            this.ATReadyReport.Size = new Size(310, 20);
+            this.ATReadyReport.Location = new Point(425, 110);
+            this.ATReadyReport.Size = new Size(216, 20);
             this.ATReadyReport.Name = "ATReadyReport";
             // 
             // label267
             // 
-            this.label267.Location = new Point(0, 0);
+            this.label267.Text = "打包长度";
+            this.label267.Location = new Point(331, 62);
             this.label267.AutoSize = true;
             this.label267.Name = "label267";
             // 
@@ -1222,8 +1275,8 @@ namespace LAN472
             // 
             // packetLen
             // 
-            this.packetLen.Location = new Point(331, 58);
-            this.packetLen.Size = new Size(310, 20);
+            this.packetLen.Location = new Point(425, 58);
+            this.packetLen.Size = new Size(216, 20);
             this.packetLen.Name = "packetLen";
             // 
             // S2PollStr10
@@ -1234,7 +1287,8 @@ namespace LAN472
             // 
             // label62
             // 
-            this.label62.Location = new Point(0, 0);
+            this.label62.Text = "心跳使能";
+            this.label62.Location = new Point(331, 244);
             this.label62.AutoSize = true;
             this.label62.Name = "label62";
             // 
@@ -1243,39 +1297,43 @@ namespace LAN472
             this.comboBox1.Items.AddRange(new object[] {
             "STA",
             "AP"});
-            this.comboBox1.Location = new Point(6, 6);
+            this.comboBox1.Location = new Point(100, 6);
             this.comboBox1.Size = new Size(300, 20);
             this.comboBox1.Name = "comboBox1";
             this.comboBox1.SelectedIndexChanged += new EventHandler(this.ComboBox1_SelectedIndexChanged);
             // 
             // label265
             // 
-            this.label265.Location = new Point(0, 0);
+            this.label265.Text = "WiFi模式";
+            this.label265.Location = new Point(6, 36);
             this.label265.AutoSize = true;
             this.label265.Name = "label265";
             // 
             // label11
             // 
-            this.label11.Location = new Point(0, 0);
+            this.label11.Text = "WiFi名称";
+            this.label11.Location = new Point(6, 62);
             this.label11.AutoSize = true;
             this.label11.Name = "label11";
             // 
             // label19
             // 
-            this.label19.Location = new Point(0, 0);
+            this.label19.Text = "WiFi密码";
+            this.label19.Location = new Point(6, 88);
             this.label19.AutoSize = true;
             this.label19.Name = "label19";
             // 
             // label264
             // 
-            this.label264.Location = new Point(0, 0);
+            this.label264.Text = "分包时间(ms)";
+            this.label264.Location = new Point(6, 62);
             this.label264.AutoSize = true;
             this.label264.Name = "label264";
             // 
             // packetTime
             // 
-            this.packetTime.Location = new Point(6, 58);
-            this.packetTime.Size = new Size(310, 20);
+            this.packetTime.Location = new Point(100, 58);
+            this.packetTime.Size = new Size(216, 20);
             this.packetTime.Name = "packetTime";
             // 
             // DataBit1
@@ -1283,20 +1341,20 @@ namespace LAN472
             this.DataBit1.Items.AddRange(new object[] {
             "7",
             "8"});
-            this.DataBit1.Location = new Point(331, 6);
-            this.DataBit1.Size = new Size(310, 20);
+            this.DataBit1.Location = new Point(425, 6);
+            this.DataBit1.Size = new Size(216, 20);
             this.DataBit1.Name = "DataBit1";
             // 
             // BaudRate1
             // 
-            this.BaudRate1.Location = new Point(6, 6);
-            this.BaudRate1.Size = new Size(310, 20);
+            this.BaudRate1.Location = new Point(100, 6);
+            this.BaudRate1.Size = new Size(216, 20);
             this.BaudRate1.Name = "BaudRate1";
             // 
             // S2PollStrEn10
             // 
             this.S2PollStrEn10.Text = "轮询10";
-            this.S2PollStrEn10.Location = new Point(331, 552);
+            this.S2PollStrEn10.Location = new Point(331, 578);
             this.S2PollStrEn10.Size = new Size(310, 20);
             this.S2PollStrEn10.Name = "S2PollStrEn10";
             this.S2PollStrEn10.CheckedChanged += new EventHandler(this.S2PollStrEn10_CheckedChanged);
@@ -1306,8 +1364,8 @@ namespace LAN472
             this.StopBit1.Items.AddRange(new object[] {
             "1",
             "2"});
-            this.StopBit1.Location = new Point(331, 32);
-            this.StopBit1.Size = new Size(310, 20);
+            this.StopBit1.Location = new Point(425, 32);
+            this.StopBit1.Size = new Size(216, 20);
             this.StopBit1.Name = "StopBit1";
             // 
             // Parity1
@@ -1316,13 +1374,14 @@ namespace LAN472
             "None",
             "Odd",
             "Even"});
-            this.Parity1.Location = new Point(6, 32);
-            this.Parity1.Size = new Size(310, 20);
+            this.Parity1.Location = new Point(100, 32);
+            this.Parity1.Size = new Size(216, 20);
             this.Parity1.Name = "Parity1";
             // 
             // label9
             // 
-            this.label9.Location = new Point(0, 0);
+            this.label9.Text = "波特率";
+            this.label9.Location = new Point(6, 10);
             this.label9.AutoSize = true;
             this.label9.Name = "label9";
             // 
@@ -1331,8 +1390,8 @@ namespace LAN472
             this.S2PollEn.Items.AddRange(new object[] {
             "不使用轮询",
             "自定义轮询"});
-            this.S2PollEn.Location = new Point(331, 292);
-            this.S2PollEn.Size = new Size(310, 20);
+            this.S2PollEn.Location = new Point(425, 292);
+            this.S2PollEn.Size = new Size(216, 20);
             this.S2PollEn.Name = "S2PollEn";
             this.S2PollEn.SelectedIndexChanged += new EventHandler(this.S2PollEn_SelectedIndexChanged);
             // 
@@ -1350,14 +1409,14 @@ namespace LAN472
             // 
             // DscTime
             // 
-            this.DscTime.Location = new Point(331, 136);
-            this.DscTime.Size = new Size(310, 20);
+            this.DscTime.Location = new Point(425, 136);
+            this.DscTime.Size = new Size(216, 20);
             this.DscTime.Name = "DscTime";
             // 
             // S2PollStrEn9
             // 
             this.S2PollStrEn9.Text = "轮询9";
-            this.S2PollStrEn9.Location = new Point(331, 526);
+            this.S2PollStrEn9.Location = new Point(331, 552);
             this.S2PollStrEn9.Size = new Size(310, 20);
             this.S2PollStrEn9.Name = "S2PollStrEn9";
             this.S2PollStrEn9.CheckedChanged += new EventHandler(this.S2PollStrEn9_CheckedChanged);
@@ -1368,33 +1427,35 @@ namespace LAN472
             "连接成功时上传",
             "连同数据一起上传",
             "连接成功时上传和连同数据一起上传"});
-            this.RegistStyle1.Location = new Point(6, 214);
-            this.RegistStyle1.Size = new Size(310, 20);
+            this.RegistStyle1.Location = new Point(100, 214);
+            this.RegistStyle1.Size = new Size(216, 20);
             this.RegistStyle1.Name = "RegistStyle1";
             // 
             // label20
             // 
-            this.label20.Location = new Point(0, 0);
+            this.label20.Text = "轮询使能";
+            this.label20.Location = new Point(331, 296);
             this.label20.AutoSize = true;
             this.label20.Name = "label20";
             // 
             // AckTime
             // 
-            this.AckTime.Location = new Point(6, 162);
-            this.AckTime.Size = new Size(310, 20);
+            this.AckTime.Location = new Point(100, 162);
+            this.AckTime.Size = new Size(216, 20);
             this.AckTime.Name = "AckTime";
             // 
             // S2PollStrEn2
             // 
             this.S2PollStrEn2.Text = "轮询2";
-            this.S2PollStrEn2.Location = new Point(331, 344);
+            this.S2PollStrEn2.Location = new Point(331, 370);
             this.S2PollStrEn2.Size = new Size(310, 20);
             this.S2PollStrEn2.Name = "S2PollStrEn2";
             this.S2PollStrEn2.CheckedChanged += new EventHandler(this.S2PollStrEn2_CheckedChanged);
             // 
             // label15
             // 
-            this.label15.Location = new Point(0, 0);
+            this.label15.Text = "运行状态";
+            this.label15.Location = new Point(6, 114);
             this.label15.AutoSize = true;
             this.label15.Name = "label15";
             // 
@@ -1406,28 +1467,29 @@ namespace LAN472
             // 
             // label16
             // 
-            this.label16.Location = new Point(0, 0);
+            this.label16.Text = "TCP Modbus";
+            this.label16.Location = new Point(6, 140);
             this.label16.AutoSize = true;
             this.label16.Name = "label16";
             // 
             // S2PollStrEn3
             // 
             this.S2PollStrEn3.Text = "轮询3";
-            this.S2PollStrEn3.Location = new Point(331, 370);
+            this.S2PollStrEn3.Location = new Point(331, 396);
             this.S2PollStrEn3.Size = new Size(310, 20);
             this.S2PollStrEn3.Name = "S2PollStrEn3";
             this.S2PollStrEn3.CheckedChanged += new EventHandler(this.S2PollStrEn3_CheckedChanged);
             // 
             // PortTime
             // 
-            this.PortTime.Location = new Point(331, 162);
-            this.PortTime.Size = new Size(310, 20);
+            this.PortTime.Location = new Point(425, 162);
+            this.PortTime.Size = new Size(216, 20);
             this.PortTime.Name = "PortTime";
             // 
             // S2PollStrEn4
             // 
             this.S2PollStrEn4.Text = "轮询4";
-            this.S2PollStrEn4.Location = new Point(331, 396);
+            this.S2PollStrEn4.Location = new Point(331, 422);
             this.S2PollStrEn4.Size = new Size(310, 20);
             this.S2PollStrEn4.Name = "S2PollStrEn4";
             this.S2PollStrEn4.CheckedChanged += new EventHandler(this.S2PollStrEn4_CheckedChanged);
@@ -1438,15 +1500,15 @@ namespace LAN472
             "不启用注册包包功能",
             "使用MAC注册包",
             "使用自定义注册包"});
-            this.RegistMode1.Location = new Point(331, 188);
-            this.RegistMode1.Size = new Size(310, 20);
+            this.RegistMode1.Location = new Point(425, 188);
+            this.RegistMode1.Size = new Size(216, 20);
             this.RegistMode1.Name = "RegistMode1";
             this.RegistMode1.SelectedIndexChanged += new EventHandler(this.RegistMode1_SelectedIndexChanged);
             // 
             // S2PollStrEn1
             // 
             this.S2PollStrEn1.Text = "轮询1";
-            this.S2PollStrEn1.Location = new Point(331, 318);
+            this.S2PollStrEn1.Location = new Point(331, 344);
             this.S2PollStrEn1.Size = new Size(310, 20);
             this.S2PollStrEn1.Name = "S2PollStrEn1";
             this.S2PollStrEn1.CheckedChanged += new EventHandler(this.S2PollStrEn1_CheckedChanged);
@@ -1456,8 +1518,8 @@ namespace LAN472
             this.RegistFormat1.Items.AddRange(new object[] {
             "ASCII格式",
             "HEX格式"});
-            this.RegistFormat1.Location = new Point(331, 214);
-            this.RegistFormat1.Size = new Size(310, 20);
+            this.RegistFormat1.Location = new Point(425, 214);
+            this.RegistFormat1.Size = new Size(216, 20);
             this.RegistFormat1.Name = "RegistFormat1";
             // 
             // S2PollStr6
@@ -1468,7 +1530,8 @@ namespace LAN472
             // 
             // label35
             // 
-            this.label35.Location = new Point(0, 0);
+            this.label35.Text = "下行超时(秒)";
+            this.label35.Location = new Point(6, 166);
             this.label35.AutoSize = true;
             this.label35.Name = "label35";
             // 
@@ -1484,8 +1547,8 @@ namespace LAN472
             // 
             // RegistInformation1
             // 
-            this.RegistInformation1.Location = new Point(6, 240);
-            this.RegistInformation1.Size = new Size(310, 20);
+            this.RegistInformation1.Location = new Point(100, 240);
+            this.RegistInformation1.Size = new Size(216, 20);
             this.RegistInformation1.Name = "RegistInformation1";
             // 
             // S2PollStr8
@@ -1516,7 +1579,8 @@ namespace LAN472
             // 
             // label3
             // 
-            this.label3.Location = new Point(0, 0);
+            this.label3.Text = "注册类型";
+            this.label3.Location = new Point(331, 192);
             this.label3.AutoSize = true;
             this.label3.Name = "label3";
             // 
@@ -1528,7 +1592,8 @@ namespace LAN472
             // 
             // label34
             // 
-            this.label34.Location = new Point(0, 0);
+            this.label34.Text = "软件版本";
+            this.label34.Location = new Point(6, 192);
             this.label34.AutoSize = true;
             this.label34.Name = "label34";
             // 
@@ -1540,14 +1605,15 @@ namespace LAN472
             // 
             // label1
             // 
-            this.label1.Location = new Point(0, 0);
+            this.label1.Text = "发送方式";
+            this.label1.Location = new Point(6, 218);
             this.label1.AutoSize = true;
             this.label1.Name = "label1";
             // 
             // S2PollStrEn5
             // 
             this.S2PollStrEn5.Text = "轮询5";
-            this.S2PollStrEn5.Location = new Point(331, 422);
+            this.S2PollStrEn5.Location = new Point(331, 448);
             this.S2PollStrEn5.Size = new Size(310, 20);
             this.S2PollStrEn5.Name = "S2PollStrEn5";
             this.S2PollStrEn5.CheckedChanged += new EventHandler(this.S2PollStrEn5_CheckedChanged);
@@ -1557,50 +1623,53 @@ namespace LAN472
             this.HeartEn1.Items.AddRange(new object[] {
             "不使用心跳包",
             "网口心跳包"});
-            this.HeartEn1.Location = new Point(331, 240);
-            this.HeartEn1.Size = new Size(310, 20);
+            this.HeartEn1.Location = new Point(425, 240);
+            this.HeartEn1.Size = new Size(216, 20);
             this.HeartEn1.Name = "HeartEn1";
             this.HeartEn1.SelectedIndexChanged += new EventHandler(this.HeartEn1_SelectedIndexChanged);
             // 
             // S2PollStrEn6
             // 
             this.S2PollStrEn6.Text = "轮询6";
-            this.S2PollStrEn6.Location = new Point(331, 448);
+            this.S2PollStrEn6.Location = new Point(331, 474);
             this.S2PollStrEn6.Size = new Size(310, 20);
             this.S2PollStrEn6.Name = "S2PollStrEn6";
             this.S2PollStrEn6.CheckedChanged += new EventHandler(this.S2PollStrEn6_CheckedChanged);
             // 
             // label45
             // 
-            this.label45.Location = new Point(0, 0);
+            this.label45.Text = "注册内容";
+            this.label45.Location = new Point(6, 244);
             this.label45.AutoSize = true;
             this.label45.Name = "label45";
             // 
             // S2PollStrEn8
             // 
             this.S2PollStrEn8.Text = "轮询8";
-            this.S2PollStrEn8.Location = new Point(331, 500);
+            this.S2PollStrEn8.Location = new Point(331, 526);
             this.S2PollStrEn8.Size = new Size(310, 20);
             this.S2PollStrEn8.Name = "S2PollStrEn8";
             this.S2PollStrEn8.CheckedChanged += new EventHandler(this.S2PollStrEn8_CheckedChanged);
             // 
             // label2
             // 
-            this.label2.Location = new Point(0, 0);
+            this.label2.Text = "注册数据格式";
+            this.label2.Location = new Point(331, 218);
             this.label2.AutoSize = true;
             this.label2.Name = "label2";
             // 
             // S2PollStrEn7
             // 
             this.S2PollStrEn7.Text = "轮询7";
-            this.S2PollStrEn7.Location = new Point(331, 474);
+            this.S2PollStrEn7.Location = new Point(331, 500);
             this.S2PollStrEn7.Size = new Size(310, 20);
             this.S2PollStrEn7.Name = "S2PollStrEn7";
             this.S2PollStrEn7.CheckedChanged += new EventHandler(this.S2PollStrEn7_CheckedChanged);
             // 
             // label44
             // 
-            this.label44.Location = new Point(0, 0);
+            this.label44.Text = "连接超时(秒)";
+            this.label44.Location = new Point(331, 140);
             this.label44.AutoSize = true;
             this.label44.Name = "label44";
             // 
@@ -1609,26 +1678,27 @@ namespace LAN472
             this.TcpModbus1.Items.AddRange(new object[] {
             "透明传输",
             "ModbusRTU转ModbusTCP"});
-            this.TcpModbus1.Location = new Point(6, 136);
-            this.TcpModbus1.Size = new Size(310, 20);
+            this.TcpModbus1.Location = new Point(100, 136);
+            this.TcpModbus1.Size = new Size(216, 20);
             this.TcpModbus1.Name = "TcpModbus1";
             // 
             // label37
             // 
-            this.label37.Location = new Point(0, 0);
+            this.label37.Text = "数据位";
+            this.label37.Location = new Point(331, 10);
             this.label37.AutoSize = true;
             this.label37.Name = "label37";
             // 
             // SoftVersion
             // 
-            this.SoftVersion.Location = new Point(6, 188);
-            this.SoftVersion.Size = new Size(310, 20);
+            this.SoftVersion.Location = new Point(100, 188);
+            this.SoftVersion.Size = new Size(216, 20);
             this.SoftVersion.Name = "SoftVersion";
             // 
             // HeartTime1
             // 
-            this.HeartTime1.Location = new Point(6, 292);
-            this.HeartTime1.Size = new Size(310, 20);
+            this.HeartTime1.Location = new Point(100, 292);
+            this.HeartTime1.Size = new Size(216, 20);
             this.HeartTime1.Name = "HeartTime1";
             // 
             // textBox8
@@ -1637,7 +1707,8 @@ namespace LAN472
             // 
             // label4
             // 
-            this.label4.Location = new Point(0, 0);
+            this.label4.Text = "心跳数据格式";
+            this.label4.Location = new Point(6, 270);
             this.label4.AutoSize = true;
             this.label4.Name = "label4";
             // 
@@ -1646,20 +1717,21 @@ namespace LAN472
             this.HeartFormat1.Items.AddRange(new object[] {
             "ASCII格式",
             "HEX格式"});
-            this.HeartFormat1.Location = new Point(6, 266);
-            this.HeartFormat1.Size = new Size(310, 20);
+            this.HeartFormat1.Location = new Point(100, 266);
+            this.HeartFormat1.Size = new Size(216, 20);
             this.HeartFormat1.Name = "HeartFormat1";
             // 
             // label36
             // 
-            this.label36.Location = new Point(0, 0);
+            this.label36.Text = "上行超时(秒)";
+            this.label36.Location = new Point(331, 166);
             this.label36.AutoSize = true;
             this.label36.Name = "label36";
             // 
             // HeartInformation1
             // 
-            this.HeartInformation1.Location = new Point(331, 266);
-            this.HeartInformation1.Size = new Size(310, 20);
+            this.HeartInformation1.Location = new Point(425, 266);
+            this.HeartInformation1.Size = new Size(216, 20);
             this.HeartInformation1.Name = "HeartInformation1";
             // 
             // tabControl1
@@ -1673,7 +1745,8 @@ namespace LAN472
             // 
             // label61
             // 
-            this.label61.Location = new Point(0, 0);
+            this.label61.Text = "定时重启(秒)";
+            this.label61.Location = new Point(331, 88);
             this.label61.AutoSize = true;
             this.label61.Name = "label61";
             // 
@@ -1682,13 +1755,14 @@ namespace LAN472
             this.PubEn1.Items.AddRange(new object[] {
             "关闭",
             "开启"});
-            this.PubEn1.Location = new Point(6, 6);
+            this.PubEn1.Location = new Point(100, 6);
             this.PubEn1.Size = new Size(300, 20);
             this.PubEn1.Name = "PubEn1";
             // 
             // label60
             // 
-            this.label60.Location = new Point(0, 0);
+            this.label60.Text = "推送开关";
+            this.label60.Location = new Point(6, 10);
             this.label60.AutoSize = true;
             this.label60.Name = "label60";
             // 
@@ -1697,13 +1771,14 @@ namespace LAN472
             this.SubEn2.Items.AddRange(new object[] {
             "关闭",
             "开启"});
-            this.SubEn2.Location = new Point(6, 84);
+            this.SubEn2.Location = new Point(100, 84);
             this.SubEn2.Size = new Size(300, 20);
             this.SubEn2.Name = "SubEn2";
             // 
             // label59
             // 
-            this.label59.Location = new Point(0, 0);
+            this.label59.Text = "订阅1质量";
+            this.label59.Location = new Point(6, 62);
             this.label59.AutoSize = true;
             this.label59.Name = "label59";
             // 
@@ -1712,7 +1787,7 @@ namespace LAN472
             this.SubEn1.Items.AddRange(new object[] {
             "关闭",
             "开启"});
-            this.SubEn1.Location = new Point(6, 6);
+            this.SubEn1.Location = new Point(100, 6);
             this.SubEn1.Size = new Size(300, 20);
             this.SubEn1.Name = "SubEn1";
             // 
@@ -1721,13 +1796,14 @@ namespace LAN472
             this.MQTTEn.Items.AddRange(new object[] {
             "关闭",
             "开启"});
-            this.MQTTEn.Location = new Point(6, 6);
+            this.MQTTEn.Location = new Point(100, 6);
             this.MQTTEn.Size = new Size(300, 20);
             this.MQTTEn.Name = "MQTTEn";
             // 
             // label64
             // 
-            this.label64.Location = new Point(0, 0);
+            this.label64.Text = "MQTT开关";
+            this.label64.Location = new Point(6, 10);
             this.label64.AutoSize = true;
             this.label64.Name = "label64";
             // 
@@ -1736,13 +1812,14 @@ namespace LAN472
             this.HTTPEn.Items.AddRange(new object[] {
             "关闭",
             "开启"});
-            this.HTTPEn.Location = new Point(6, 6);
+            this.HTTPEn.Location = new Point(100, 6);
             this.HTTPEn.Size = new Size(300, 20);
             this.HTTPEn.Name = "HTTPEn";
             // 
             // label57
             // 
-            this.label57.Location = new Point(0, 0);
+            this.label57.Text = "HTTP开关";
+            this.label57.Location = new Point(6, 10);
             this.label57.AutoSize = true;
             this.label57.Name = "label57";
             // 
@@ -1765,14 +1842,14 @@ namespace LAN472
             this.panel12.Controls.Add(this.label7);
             this.panel12.Controls.Add(this.label12);
             this.panel12.Location = new Point(0, 0);
-            this.panel12.Size = new Size(320, 110);
+            this.panel12.Size = new Size(410, 110);
             this.panel12.BorderStyle = BorderStyle.FixedSingle;
             this.panel12.Name = "panel12";
             this.panel12.Paint += new PaintEventHandler(this.panel12_Paint);
             // 
             // WIFIPassword1
             // 
-            this.WIFIPassword1.Location = new Point(6, 58);
+            this.WIFIPassword1.Location = new Point(100, 58);
             this.WIFIPassword1.Size = new Size(300, 20);
             this.WIFIPassword1.Name = "WIFIPassword1";
             this.WIFIPassword1.Leave += new EventHandler(this.WIFIPassword1_Leave_1);
@@ -1783,13 +1860,15 @@ namespace LAN472
             // 
             // label14
             // 
-            this.label14.Location = new Point(0, 0);
+            this.label14.Text = "WiFi模式";
+            this.label14.Location = new Point(6, 10);
             this.label14.AutoSize = true;
             this.label14.Name = "label14";
             // 
             // label7
             // 
-            this.label7.Location = new Point(0, 0);
+            this.label7.Text = "WiFi名称";
+            this.label7.Location = new Point(6, 36);
             this.label7.AutoSize = true;
             this.label7.Name = "label7";
             // 
@@ -1798,20 +1877,21 @@ namespace LAN472
             this.wifimode1.Items.AddRange(new object[] {
             "STA",
             "AP"});
-            this.wifimode1.Location = new Point(6, 6);
+            this.wifimode1.Location = new Point(100, 6);
             this.wifimode1.Size = new Size(300, 20);
             this.wifimode1.Name = "wifimode1";
             this.wifimode1.SelectedIndexChanged += new EventHandler(this.Wifimode1_SelectedIndexChanged);
             // 
             // label12
             // 
-            this.label12.Location = new Point(0, 0);
+            this.label12.Text = "WiFi密码";
+            this.label12.Location = new Point(6, 62);
             this.label12.AutoSize = true;
             this.label12.Name = "label12";
             // 
             // WIFISSID1
             // 
-            this.WIFISSID1.Location = new Point(6, 32);
+            this.WIFISSID1.Location = new Point(100, 32);
             this.WIFISSID1.Size = new Size(300, 20);
             this.WIFISSID1.Name = "WIFISSID1";
             this.WIFISSID1.Leave += new EventHandler(this.WIFISSID1_Leave_1);
@@ -1830,14 +1910,15 @@ namespace LAN472
             this.panel13.Controls.Add(this.label29);
             this.panel13.Controls.Add(this.label17);
             this.panel13.Controls.Add(this.label18);
+            this.panel13.Controls.Add(this.label46);
             this.panel13.Location = new Point(0, 0);
-            this.panel13.Size = new Size(320, 190);
+            this.panel13.Size = new Size(410, 190);
             this.panel13.BorderStyle = BorderStyle.FixedSingle;
             this.panel13.Name = "panel13";
             // 
             // MAC1
             // 
-            this.MAC1.Location = new Point(6, 136);
+            this.MAC1.Location = new Point(100, 136);
             this.MAC1.Size = new Size(300, 20);
             this.MAC1.Name = "MAC1";
             // 
@@ -1855,13 +1936,14 @@ namespace LAN472
             // 
             // label31
             // 
-            this.label31.Location = new Point(0, 0);
+            this.label31.Text = "DHCP";
+            this.label31.Location = new Point(6, 10);
             this.label31.AutoSize = true;
             this.label31.Name = "label31";
             // 
             // DNS1
             // 
-            this.DNS1.Location = new Point(6, 110);
+            this.DNS1.Location = new Point(100, 110);
             this.DNS1.Size = new Size(300, 20);
             this.DNS1.Name = "DNS1";
             // 
@@ -1870,50 +1952,54 @@ namespace LAN472
             this.DHCP1.Items.AddRange(new object[] {
             "静态IP地址",
             "动态IP地址"});
-            this.DHCP1.Location = new Point(6, 6);
+            this.DHCP1.Location = new Point(100, 6);
             this.DHCP1.Size = new Size(300, 20);
             this.DHCP1.Name = "DHCP1";
             this.DHCP1.SelectedIndexChanged += new EventHandler(this.DHCP1_SelectedIndexChanged);
             // 
             // label13
             // 
-            this.label13.Location = new Point(0, 0);
+            this.label13.Text = "设备IP";
+            this.label13.Location = new Point(6, 36);
             this.label13.AutoSize = true;
             this.label13.Name = "label13";
             // 
             // label29
             // 
-            this.label29.Location = new Point(0, 0);
+            this.label29.Text = "设备网关";
+            this.label29.Location = new Point(6, 62);
             this.label29.AutoSize = true;
             this.label29.Name = "label29";
             // 
             // SubMask1
             // 
-            this.SubMask1.Location = new Point(6, 84);
+            this.SubMask1.Location = new Point(100, 84);
             this.SubMask1.Size = new Size(300, 20);
             this.SubMask1.Name = "SubMask1";
             // 
             // LocalIp1
             // 
-            this.LocalIp1.Location = new Point(6, 32);
+            this.LocalIp1.Location = new Point(100, 32);
             this.LocalIp1.Size = new Size(300, 20);
             this.LocalIp1.Name = "LocalIp1";
             // 
             // label17
             // 
-            this.label17.Location = new Point(0, 0);
+            this.label17.Text = "子网掩码";
+            this.label17.Location = new Point(6, 88);
             this.label17.AutoSize = true;
             this.label17.Name = "label17";
             // 
             // label18
             // 
-            this.label18.Location = new Point(0, 0);
+            this.label18.Text = "设备DNS";
+            this.label18.Location = new Point(6, 114);
             this.label18.AutoSize = true;
             this.label18.Name = "label18";
             // 
             // Gateway1
             // 
-            this.Gateway1.Location = new Point(6, 58);
+            this.Gateway1.Location = new Point(100, 58);
             this.Gateway1.Size = new Size(300, 20);
             this.Gateway1.Name = "Gateway1";
             // 
@@ -1924,15 +2010,13 @@ namespace LAN472
             this.panel14.Controls.Add(this.AnalyseIp1);
             this.panel14.Controls.Add(this.TargetPort1);
             this.panel14.Controls.Add(this.LocalPort1);
-            this.panel14.Controls.Add(this.comboBox12);
             this.panel14.Controls.Add(this.label27);
             this.panel14.Controls.Add(this.label48);
             this.panel14.Controls.Add(this.label30);
             this.panel14.Controls.Add(this.label47);
             this.panel14.Controls.Add(this.label43);
-            this.panel14.Controls.Add(this.label46);
             this.panel14.Location = new Point(0, 0);
-            this.panel14.Size = new Size(320, 165);
+            this.panel14.Size = new Size(410, 165);
             this.panel14.BorderStyle = BorderStyle.FixedSingle;
             this.panel14.Name = "panel14";
             // 
@@ -1948,19 +2032,21 @@ namespace LAN472
             // 
             // label27
             // 
-            this.label27.Location = new Point(0, 0);
+            this.label27.Text = "工作模式";
+            this.label27.Location = new Point(6, 10);
             this.label27.AutoSize = true;
             this.label27.Name = "label27";
             // 
             // label48
             // 
-            this.label48.Location = new Point(0, 0);
+            this.label48.Text = "已解析IP";
+            this.label48.Location = new Point(6, 62);
             this.label48.AutoSize = true;
             this.label48.Name = "label48";
             // 
             // LocalPort1
             // 
-            this.LocalPort1.Location = new Point(6, 110);
+            this.LocalPort1.Location = new Point(100, 110);
             this.LocalPort1.Size = new Size(300, 20);
             this.LocalPort1.Name = "LocalPort1";
             // 
@@ -1971,50 +2057,54 @@ namespace LAN472
             "TCP 服务器",
             "UDP 客户端",
             "UDP 服务器"});
-            this.NetWorkMode1.Location = new Point(6, 6);
+            this.NetWorkMode1.Location = new Point(100, 6);
             this.NetWorkMode1.Size = new Size(300, 20);
             this.NetWorkMode1.Name = "NetWorkMode1";
             this.NetWorkMode1.SelectedIndexChanged += new EventHandler(this.NetWorkMode1_SelectedIndexChanged);
             // 
             // label30
             // 
-            this.label30.Location = new Point(0, 0);
+            this.label30.Text = "目标地址";
+            this.label30.Location = new Point(6, 36);
             this.label30.AutoSize = true;
             this.label30.Name = "label30";
             // 
             // label47
             // 
-            this.label47.Location = new Point(0, 0);
+            this.label47.Text = "本地端口";
+            this.label47.Location = new Point(6, 114);
             this.label47.AutoSize = true;
             this.label47.Name = "label47";
             // 
             // TargetPort1
             // 
-            this.TargetPort1.Location = new Point(6, 84);
+            this.TargetPort1.Location = new Point(100, 84);
             this.TargetPort1.Size = new Size(300, 20);
             this.TargetPort1.Name = "TargetPort1";
             // 
             // TargetIp1
             // 
-            this.TargetIp1.Location = new Point(6, 32);
+            this.TargetIp1.Location = new Point(100, 32);
             this.TargetIp1.Size = new Size(300, 20);
             this.TargetIp1.Name = "TargetIp1";
             // 
             // label43
             // 
-            this.label43.Location = new Point(0, 0);
+            this.label43.Text = "目标端口";
+            this.label43.Location = new Point(6, 88);
             this.label43.AutoSize = true;
             this.label43.Name = "label43";
             // 
             // label46
             // 
-            this.label46.Location = new Point(0, 0);
+            this.label46.Text = "MAC地址";
+            this.label46.Location = new Point(6, 140);
             this.label46.AutoSize = true;
             this.label46.Name = "label46";
             // 
             // AnalyseIp1
             // 
-            this.AnalyseIp1.Location = new Point(6, 58);
+            this.AnalyseIp1.Location = new Point(100, 58);
             this.AnalyseIp1.Size = new Size(300, 20);
             this.AnalyseIp1.Name = "AnalyseIp1";
             // 
@@ -2043,9 +2133,8 @@ namespace LAN472
             this.PanelWifi.Controls.Add(this.label265);
             this.PanelWifi.Controls.Add(this.label11);
             this.PanelWifi.Controls.Add(this.label19);
-            this.PanelWifi.Controls.Add(this.label264);
             this.PanelWifi.Location = new Point(0, 0);
-            this.PanelWifi.Size = new Size(320, 110);
+            this.PanelWifi.Size = new Size(410, 110);
             this.PanelWifi.BorderStyle = BorderStyle.FixedSingle;
             this.PanelWifi.Name = "PanelWifi";
             // 
@@ -2065,12 +2154,9 @@ namespace LAN472
             this.Panel.Controls.Add(this.label33);
             this.Panel.Controls.Add(this.label41);
             this.Panel.Controls.Add(this.label40);
-            this.Panel.Controls.Add(this.label32);
-            this.Panel.Controls.Add(this.label39);
-            this.Panel.Controls.Add(this.label25);
             this.Panel.Controls.Add(this.label38);
             this.Panel.Location = new Point(0, 0);
-            this.Panel.Size = new Size(320, 190);
+            this.Panel.Size = new Size(410, 220);
             this.Panel.BorderStyle = BorderStyle.FixedSingle;
             this.Panel.Name = "Panel";
             // 
@@ -2085,8 +2171,9 @@ namespace LAN472
             this.panel6.Controls.Add(this.label24);
             this.panel6.Controls.Add(this.label22);
             this.panel6.Controls.Add(this.label23);
+            this.panel6.Controls.Add(this.label32);
             this.panel6.Location = new Point(0, 0);
-            this.panel6.Size = new Size(320, 165);
+            this.panel6.Size = new Size(410, 165);
             this.panel6.BorderStyle = BorderStyle.FixedSingle;
             this.panel6.Name = "panel6";
             // 
@@ -2094,9 +2181,10 @@ namespace LAN472
             // 
             this.PanelDTU.Controls.Add(this.DTUCloudID);
             this.PanelDTU.Controls.Add(this.DTUCloudPassword);
-            this.PanelDTU.Controls.Add(this.mqttPortToolTip);
+            this.PanelDTU.Controls.Add(this.label39);
+            this.PanelDTU.Controls.Add(this.label25);
             this.PanelDTU.Location = new Point(0, 0);
-            this.PanelDTU.Size = new Size(320, 80);
+            this.PanelDTU.Size = new Size(410, 80);
             this.PanelDTU.BorderStyle = BorderStyle.FixedSingle;
             this.PanelDTU.Name = "PanelDTU";
             // 
@@ -2107,11 +2195,13 @@ namespace LAN472
             this.Panelhttp.Controls.Add(this.HTTPHeadMode);
             this.Panelhttp.Controls.Add(this.HTTPURL);
             this.Panelhttp.Controls.Add(this.HTTPHeadInformation);
-            this.Panelhttp.Controls.Add(this.MqttPasswordToolTip);
             this.Panelhttp.Controls.Add(this.label49);
             this.Panelhttp.Controls.Add(this.label57);
+            this.Panelhttp.Controls.Add(this.label58);
+            this.Panelhttp.Controls.Add(this.label50);
+            this.Panelhttp.Controls.Add(this.label55);
             this.Panelhttp.Location = new Point(0, 0);
-            this.Panelhttp.Size = new Size(320, 160);
+            this.Panelhttp.Size = new Size(410, 160);
             this.Panelhttp.BorderStyle = BorderStyle.FixedSingle;
             this.Panelhttp.Name = "Panelhttp";
             // 
@@ -2134,13 +2224,13 @@ namespace LAN472
             this.PanelMQTT.Controls.Add(this.WillQosToolTip);
             this.PanelMQTT.Controls.Add(this.MqttClientIDToolTip);
             this.PanelMQTT.Controls.Add(this.MqttAccountToolTip);
-            this.PanelMQTT.Controls.Add(this.label58);
-            this.PanelMQTT.Controls.Add(this.label50);
-            this.PanelMQTT.Controls.Add(this.label55);
             this.PanelMQTT.Controls.Add(this.MqttHeartToolTip);
             this.PanelMQTT.Controls.Add(this.label64);
+            this.PanelMQTT.Controls.Add(this.mqttPortToolTip);
+            this.PanelMQTT.Controls.Add(this.MqttPasswordToolTip);
+            this.PanelMQTT.Controls.Add(this.WillTopicToolTip);
             this.PanelMQTT.Location = new Point(0, 0);
-            this.PanelMQTT.Size = new Size(320, 330);
+            this.PanelMQTT.Size = new Size(410, 330);
             this.PanelMQTT.BorderStyle = BorderStyle.FixedSingle;
             this.PanelMQTT.Name = "PanelMQTT";
             // 
@@ -2152,12 +2242,14 @@ namespace LAN472
             this.PanelMQTTsub.Controls.Add(this.SubEn2);
             this.PanelMQTTsub.Controls.Add(this.Subtxt2);
             this.PanelMQTTsub.Controls.Add(this.SubQos2);
-            this.PanelMQTTsub.Controls.Add(this.WillTopicToolTip);
             this.PanelMQTTsub.Controls.Add(this.label208);
             this.PanelMQTTsub.Controls.Add(this.label207);
             this.PanelMQTTsub.Controls.Add(this.label59);
+            this.PanelMQTTsub.Controls.Add(this.label54);
+            this.PanelMQTTsub.Controls.Add(this.label271);
+            this.PanelMQTTsub.Controls.Add(this.label272);
             this.PanelMQTTsub.Location = new Point(0, 0);
-            this.PanelMQTTsub.Size = new Size(320, 190);
+            this.PanelMQTTsub.Size = new Size(410, 190);
             this.PanelMQTTsub.BorderStyle = BorderStyle.FixedSingle;
             this.PanelMQTTsub.Name = "PanelMQTTsub";
             // 
@@ -2169,12 +2261,53 @@ namespace LAN472
             this.PanelMQTTpub.Controls.Add(this.Keepdialog1);
             this.PanelMQTTpub.Controls.Add(this.label51);
             this.PanelMQTTpub.Controls.Add(this.label52);
-            this.PanelMQTTpub.Controls.Add(this.label54);
             this.PanelMQTTpub.Controls.Add(this.label60);
             this.PanelMQTTpub.Location = new Point(0, 0);
-            this.PanelMQTTpub.Size = new Size(320, 130);
+            this.PanelMQTTpub.Size = new Size(410, 130);
             this.PanelMQTTpub.BorderStyle = BorderStyle.FixedSingle;
             this.PanelMQTTpub.Name = "PanelMQTTpub";
+            // 
+            // label268
+            // 
+            this.label268.Text = "数据位";
+            this.label268.Location = new Point(4, 59);
+            this.label268.AutoSize = true;
+            this.label268.Name = "label268";
+            // 
+            // label269
+            // 
+            this.label269.Text = "校验";
+            this.label269.Location = new Point(4, 85);
+            this.label269.AutoSize = true;
+            this.label269.Name = "label269";
+            // 
+            // label270
+            // 
+            this.label270.Text = "停止位";
+            this.label270.Location = new Point(4, 111);
+            this.label270.AutoSize = true;
+            this.label270.Name = "label270";
+            // 
+            // label271
+            // 
+            this.label271.Text = "订阅2主题";
+            this.label271.Location = new Point(6, 114);
+            this.label271.AutoSize = true;
+            this.label271.Name = "label271";
+            // 
+            // label272
+            // 
+            this.label272.Text = "订阅2质量";
+            this.label272.Location = new Point(6, 140);
+            this.label272.AutoSize = true;
+            this.label272.Name = "label272";
+            // 
+            // label273
+            // 
+            this.label273.Text = "轮询间隔(秒)";
+            this.label273.Location = new Point(6, 322);
+            this.label273.AutoSize = true;
+            this.label273.Name = "label273";
             // 
             // serialPort1
             // 
@@ -2212,5 +2345,12 @@ namespace LAN472
             this.ResumeLayout(false);
             this.PerformLayout();
         }
+
+        private Label label268;
+        private Label label269;
+        private Label label270;
+        private Label label271;
+        private Label label272;
+        private Label label273;
     }
 }
