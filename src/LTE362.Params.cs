@@ -551,10 +551,9 @@ namespace LAN472
                 SetPollStrings();
                 return;
             }
-            bool askInterval = !isEc600 && versionNumber >= 402;
             Set("AT+POLL=2," + extra["jsonInterval"] + ",1", "POLL");
             Set("AT+JSONFORMAT=" + extra["#jsonPacketFormat"], "JSONFORMAT");
-            if (askInterval)
+            if (!isEc600 && versionNumber >= 402)
             {
                 Set("AT+JSONASKINTERVAL=" + extra["jsonInterval"], "JSONASKINTERVAL");
                 Set("AT+JSONCFG=\"CLEAR\"", "初始化数据点");
