@@ -67,14 +67,6 @@ namespace LAN472
             return editor;
         }
 
-        /// <summary>
-        /// A value the combo does not list leaves it unselected.
-        /// </summary>
-        private static void SetIndex(ComboBox box, int index)
-        {
-            box.SelectedIndex = index >= 0 && index < box.Items.Count ? index : -1;
-        }
-
         public string TitleText
         {
             get { return title.Text; }
@@ -88,16 +80,16 @@ namespace LAN472
         }
 
         public string KeyStr { get { return keyStr.Text; } set { keyStr.Text = value; } }
-        public int DataFrom { get { return dataFrom.SelectedIndex; } set { SetIndex(dataFrom, value); } }
+        public int DataFrom { get { return dataFrom.SelectedIndex; } set { UserControl3E.SetIndex(dataFrom, value); } }
         public string SlaveAddr { get { return slaveAddr.Text; } set { slaveAddr.Text = value; } }
-        public int FunctionNumber { get { return functionNumber.SelectedIndex; } set { SetIndex(functionNumber, value); } }
+        public int FunctionNumber { get { return functionNumber.SelectedIndex; } set { UserControl3E.SetIndex(functionNumber, value); } }
         public string RegisAddr { get { return regisAddr.Text; } set { regisAddr.Text = value; } }
-        public int DataLen { get { return dataLen.SelectedIndex; } set { SetIndex(dataLen, value); } }
-        public int DataType { get { return dataType.SelectedIndex; } set { SetIndex(dataType, value); } }
-        public int DataSequence { get { return dataSequence.SelectedIndex; } set { SetIndex(dataSequence, value); } }
-        public int DataMult { get { return dataMult.SelectedIndex; } set { SetIndex(dataMult, value); } }
+        public int DataLen { get { return dataLen.SelectedIndex; } set { UserControl3E.SetIndex(dataLen, value); } }
+        public int DataType { get { return dataType.SelectedIndex; } set { UserControl3E.SetIndex(dataType, value); } }
+        public int DataSequence { get { return dataSequence.SelectedIndex; } set { UserControl3E.SetIndex(dataSequence, value); } }
+        public int DataMult { get { return dataMult.SelectedIndex; } set { UserControl3E.SetIndex(dataMult, value); } }
         public string DataUnit { get { return dataUnit.Text; } set { dataUnit.Text = value; } }
-        public int DataFormat { get { return dataFormat.SelectedIndex; } set { SetIndex(dataFormat, value); } }
+        public int DataFormat { get { return dataFormat.SelectedIndex; } set { UserControl3E.SetIndex(dataFormat, value); } }
         public string DelayTime { get { return delayTime.Text; } set { delayTime.Text = value; } }
         public string CustoumValue { get { return custoumValue.Text; } set { custoumValue.Text = value; } }
     }

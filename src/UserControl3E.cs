@@ -193,7 +193,7 @@ namespace LAN472
         /// <summary>
         /// A value the combo does not list leaves it unselected.
         /// </summary>
-        private static void SetIndex(ComboBox box, int index)
+        internal static void SetIndex(ComboBox box, int index)
         {
             box.SelectedIndex = index >= 0 && index < box.Items.Count ? index : -1;
         }
