@@ -37,9 +37,15 @@ classes=$(awk '
 passed=0 failed=0 bad=""
 for class in $classes; do
     log=$(mktemp)
-    run -class "$class" "$@" 2>&1 | tee "$log"
-    rc=${PIPESTATUS[0]}
-    totals=$(grep -E '^ +[^ ]+ +Total: [0-9]+' "$log" | tail -1)
+    for try in 1 2; do
+        run -class "$class" "$@" 2>&1 | tee "$log"
+        rc=${PIPESTATUS[0]}
+        totals=$(grep -E '^ +[^ ]+ +Total: [0-9]+' "$log" | tail -1)
+        # Mono's runtime itself may abort (134) or fault (139) in its garbage collector (seen on
+        # arm64 with the large LTE362 form); such a run has no results and is run once more.
+        [ -z "$totals" ] && { [ "$rc" -eq 134 ] || [ "$rc" -eq 139 ]; } && [ $try -eq 1 ] || break
+        echo "$class: mono crashed (exit $rc); running the class once more"
+    done
     rm -f "$log"
     if [ -z "$totals" ]; then
         echo "$class: the run ended without results (exit $rc)"
