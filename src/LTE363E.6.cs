@@ -34,14 +34,14 @@ namespace LAN472
 		{
 			Regex r;
 			Match m;
-			// All spaces are removed first, so none of the patterns below need to allow for
+			// All spaces are removed for the mode patterns, so they need not allow for
 			// whitespace.
-			strComRecv = strComRecv.Replace(" ", "");
+			String strNoSpace = strComRecv.Replace(" ", "");
 			// Each line has the form "+HTTPEN:<channel>,<mode>,<head>,<reconnect>" and ends at CR,
 			// with each value a single digit. For example, "+HTTPEN:1,0,1,2\r" gives mode 0, head
 			// mode 1 and reconnect mode 2.
 			r = new Regex("\\+HTTPEN:1,(\\d),(\\d),(\\d)\r");
-			m = r.Match(strComRecv);
+			m = r.Match(strNoSpace);
 			if (m.Groups.Count == 4)
 			{
 				chanParmArry[0].HTTPMode1 = Convert.ToInt32(m.Groups[1].ToString());
@@ -53,7 +53,7 @@ namespace LAN472
 				strError += "\r\n 读取 通道1 HTTP参数   错误\r\n";
 			}
 			r = new Regex("\\+HTTPEN:2,(\\d),(\\d),(\\d)\r");
-			m = r.Match(strComRecv);
+			m = r.Match(strNoSpace);
 			if (m.Groups.Count == 4)
 			{
 				chanParmArry[1].HTTPMode1 = Convert.ToInt32(m.Groups[1].ToString());
@@ -65,7 +65,7 @@ namespace LAN472
 				strError += "\r\n 读取 通道2 HTTP参数   错误\r\n";
 			}
 			r = new Regex("\\+HTTPEN:3,(\\d),(\\d),(\\d)\r");
-			m = r.Match(strComRecv);
+			m = r.Match(strNoSpace);
 			if (m.Groups.Count == 4)
 			{
 				chanParmArry[2].HTTPMode1 = Convert.ToInt32(m.Groups[1].ToString());
@@ -77,7 +77,7 @@ namespace LAN472
 				strError += "\r\n 读取 通道3 HTTP参数   错误\r\n";
 			}
 			r = new Regex("\\+HTTPEN:4,(\\d),(\\d),(\\d)\r");
-			m = r.Match(strComRecv);
+			m = r.Match(strNoSpace);
 			if (m.Groups.Count == 4)
 			{
 				chanParmArry[3].HTTPMode1 = Convert.ToInt32(m.Groups[1].ToString());
@@ -93,6 +93,8 @@ namespace LAN472
 
 			// Reading a URL takes two steps. The first pattern reads only the length prefix, so
 			// the second pattern can be built with that exact character count.
+			// Spaces are kept in URL and header text, since their length prefix counts them.
+			strComRecv = Regex.Replace(strComRecv, "\\+(HTTPURL|HTTPHEAD): *(\\d) *, *(\\d+) *,", "+$1:$2,$3,");
 			r = new Regex("\\+HTTPURL:1,(\\d+),");
 			m = r.Match(strComRecv);
 			if (m.Groups.Count == 2)
