@@ -638,7 +638,7 @@ namespace LAN472
                     if (dialog.ShowDialog() == DialogResult.OK)
                     {
                         str = dialog.FileName;
-                        FileStream aFile = new FileStream(str, FileMode.Open);
+                        FileStream aFile = new FileStream(str, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                         aFile.Seek(0, System.IO.SeekOrigin.Begin);
                         // At most 50000 bytes are read. For a shorter file, the rest of the buffer
                         // stays zero and decodes as trailing NUL characters.
