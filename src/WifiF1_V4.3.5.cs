@@ -653,14 +653,13 @@ namespace LAN472
                             Printf(buf[i].ToString("X2"));
                             Printf(" ");
                         }
-                        // The copy starts at strComRecvHexIndex, and the index is then set to n
-                        // rather than advanced by n. The next chunk is therefore written at the
-                        // previous chunk's length, not after all stored bytes. The destination
-                        // holds 1024 bytes; a chunk that does not fit makes CopyTo throw, and the
-                        // catch below reports the exception through Printf.
+                        // The copy starts at strComRecvHexIndex, and the index is then advanced
+                        // by n, so the next chunk is written after all stored bytes. The
+                        // destination holds 1024 bytes; a chunk that does not fit makes CopyTo
+                        // throw, and the catch below reports the exception through Printf.
                         buf.CopyTo(strComRecvHex, strComRecvHexIndex);
                         Printf("\r\n");
-                        strComRecvHexIndex = n;
+                        strComRecvHexIndex += n;
                     }
                     else
                     {
@@ -684,7 +683,7 @@ namespace LAN472
                             Printf(" ");
                         }
                         buf.CopyTo(strComRecvHex, strComRecvHexIndex);
-                        strComRecvHexIndex = n;
+                        strComRecvHexIndex += n;
                     }
                     else
                     {
