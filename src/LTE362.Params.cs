@@ -163,7 +163,7 @@ namespace LAN472
                     return;
                 }
                 OnUi(() => CopyParameters(false));
-                ReadAllLines(strComRecv.Replace(" ", ""));
+                ReadAllLines(strComRecv);
                 OnUi(() => CopyParameters(true));
             }
             catch (Exception ex)
@@ -209,8 +209,10 @@ namespace LAN472
             {
                 points[i] = new DataPointClass1E { TxtKeyStr = "KeyStr" + (i + 1), TxtRAddr = (101 + i).ToString() };
             }
-            foreach (string raw in reply.Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries))
+            foreach (string spaced in reply.Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries))
             {
+                // Spaces are dropped, but HTTP URL and header text keep theirs, since its length prefix counts them.
+                string raw = spaced.Replace(" ", "");
                 if (raw.StartsWith("Revision:"))
                 {
                     pFunction.Version = raw.Substring(9);
@@ -279,8 +281,8 @@ namespace LAN472
                     case "CLIENT2ID": c.RMqttClientId1 = f[0]; break;
                     case "USER2PWD": c.RMqttAccount1 = f[0]; c.RMqttPassword1 = f[1]; break;
                     case "HTTPEN": c = chanParmArry[Int(f[0]) - 1]; c.HTTPMode1 = Int(f[1]); c.HTTPHeadMode1 = Int(f[2]); c.HTTPReconnectMode1 = Int(f[3]); break;
-                    case "HTTPURL": chanParmArry[Int(f[0]) - 1].HTTPURL1 = TextAfterLength(line.Groups[2].Value); break;
-                    case "HTTPHEAD": chanParmArry[Int(f[0]) - 1].HTTPHeadInformation1 = TextAfterLength(line.Groups[2].Value); break;
+                    case "HTTPURL": chanParmArry[Int(f[0]) - 1].HTTPURL1 = TextAfterLength(spaced); break;
+                    case "HTTPHEAD": chanParmArry[Int(f[0]) - 1].HTTPHeadInformation1 = TextAfterLength(spaced); break;
                     case "MQTTPUBID":
                         c = chanParmArry[Int(f[0]) - 1];
                         if (f[1] == "1") { c.sendTopicEn1 = Int(f[2]); c.sendTopic1Split1 = f[3]; }
@@ -321,11 +323,11 @@ namespace LAN472
         }
 
         /// <summary>
-        /// "k,len,text" gives the len characters of text.
+        /// "+NAME:k,len,text" gives the len characters of text.
         /// </summary>
         private static string TextAfterLength(string value)
         {
-            Match m = Regex.Match(value, @"^\d+,(\d+),(.*)$");
+            Match m = Regex.Match(value, @": *\d+ *, *(\d+) *,(.*)$");
             return m.Success ? m.Groups[2].Value.Substring(0, Math.Min(Int(m.Groups[1].Value), m.Groups[2].Value.Length)) : "";
         }
 

@@ -577,12 +577,12 @@ OK
         {
             try
             {
-                strComRecv = strComRecv.Replace(" ", "");
+                String strNoSpace = strComRecv.Replace(" ", "");
                 // All four channels come from the same line, so each block below runs the same
                 // pattern and takes the group for its own channel. One missing line produces four
                 // error messages.
                 Regex regex = new Regex("\\+WEBSOCKET:(\\d),(\\d),(\\d),(\\d)\r");
-                Match match = regex.Match(strComRecv);
+                Match match = regex.Match(strNoSpace);
                 if (match.Groups.Count == 5)
                 {
                     chanParmArry[0].URLFormat = Convert.ToInt32(match.Groups[1].ToString());
@@ -592,7 +592,7 @@ OK
                     strError += "\r\n 读取通道1 WEBSOCKET 参数 错误\r\n";
                 }
                 regex = new Regex("\\+WEBSOCKET:(\\d),(\\d),(\\d),(\\d)\r");
-                match = regex.Match(strComRecv);
+                match = regex.Match(strNoSpace);
                 if (match.Groups.Count == 5)
                 {
                     chanParmArry[1].URLFormat = Convert.ToInt32(match.Groups[2].ToString());
@@ -602,7 +602,7 @@ OK
                     strError += "\r\n 读取通道2 WEBSOCKET 参数 错误\r\n";
                 }
                 regex = new Regex("\\+WEBSOCKET:(\\d),(\\d),(\\d),(\\d)\r");
-                match = regex.Match(strComRecv);
+                match = regex.Match(strNoSpace);
                 if (match.Groups.Count == 5)
                 {
                     chanParmArry[2].URLFormat = Convert.ToInt32(match.Groups[3].ToString());
@@ -612,7 +612,7 @@ OK
                     strError += "\r\n 读取通道3 WEBSOCKET 参数 错误\r\n";
                 }
                 regex = new Regex("\\+WEBSOCKET:(\\d),(\\d),(\\d),(\\d)\r");
-                match = regex.Match(strComRecv);
+                match = regex.Match(strNoSpace);
                 if (match.Groups.Count == 5)
                 {
                     chanParmArry[3].URLFormat = Convert.ToInt32(match.Groups[4].ToString());
@@ -624,6 +624,8 @@ OK
                 //HTTPURL-URL
                 //+HTTPURL:1,11,test1.json
                 //OK
+                // Spaces are kept in the URL text, since its length prefix counts them.
+                strComRecv = Regex.Replace(strComRecv, "\\+HTTPURL: *(\\d) *, *(\\d+) *,", "+HTTPURL:$1,$2,");
                 regex = new Regex(@"\+HTTPURL:1,(\d+),");
                 match = regex.Match(strComRecv);
                 if (match.Groups.Count == 2)

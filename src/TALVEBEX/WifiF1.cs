@@ -20,8 +20,9 @@ namespace LAN472
 
             strError = "";
             // All spaces are stripped from the whole reply before any field is read, so every
-            // value below, including SSIDs, passwords, URLs, MQTT topics and quoted strings,
-            // reaches the screen without spaces.
+            // value below, including SSIDs, passwords, MQTT topics and quoted strings, reaches
+            // the screen without spaces. The HTTP URL and header keep theirs.
+            string strWithSpaces = Regex.Replace(strComRecv, "\\+(HTTPURL|HTTPHEAD): *(\\d+) *,", "+$1:$2,");
             strComRecv = strComRecv.Replace(" ", "");
 
             try
@@ -259,7 +260,7 @@ namespace LAN472
                     // (.*) cannot cross a \n, so the URL runs to the last \r on the HTTPURL line.
                     // The leading number is matched but not used.
                     regex = new Regex(@"\+HTTPURL:(\d+),(.*)\r");
-                    match = regex.Match(strComRecv);
+                    match = regex.Match(strWithSpaces);
                     if (match.Groups.Count == 3)
                     {
                         LoadComboBoxText(HTTPURL, match.Groups[2].ToString());
@@ -272,7 +273,7 @@ namespace LAN472
                     // The header is taken between the double quotes, so it cannot itself contain a
                     // quote. The leading number is not used.
                     regex = new Regex("\\+HTTPHEAD:(\\d+),\\\"([^\\\"]*)\\\"\r");
-                    match = regex.Match(strComRecv);
+                    match = regex.Match(strWithSpaces);
                     if (match.Groups.Count == 3)
                     {
                         LoadTextBoxText(HTTPHeadInformation, match.Groups[2].ToString());

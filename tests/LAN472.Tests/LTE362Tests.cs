@@ -355,12 +355,21 @@ namespace LAN472.Tests
             Press("Save_Config");
             Assert.True(Received("保存参数 成功", 30000));
             Assert.DoesNotContain("设置失败", Get<RichTextBox>("textBox_comrev").Text);
+            Ui.Run(() =>
+            {
+                Get<TabControl>("TableControl").SelectedIndex = 4;
+                Get<TextBox>("HTTPHeadInformation4").Text = "Content-Type: text";
+            });
+            Clear();
+            Press("Save_Config");
+            Assert.True(Received("保存参数 成功", 30000));
 
             Ui.Run(() =>
             {
                 Get<TextBox>("DeviceID").Text = "";
                 Get<TextBox>("MqttIP2").Text = "";
                 Get<TextBox>("str3").Text = "";
+                Get<TextBox>("HTTPHeadInformation4").Text = "";
             });
             Clear();
             Press("Read_All");
@@ -371,6 +380,8 @@ namespace LAN472.Tests
             Assert.Equal("up/2", Get<TextBox>("pubtxt2").Text);
             Assert.Equal("01030000000C", Get<TextBox>("str3").Text);
             Assert.True(Get<CheckBox>("CrcEn3").Checked);
+            // The header's spaces count in its length prefix and come back.
+            Assert.Equal("Content-Type: text", Get<TextBox>("HTTPHeadInformation4").Text);
         }
 
         [Fact]

@@ -286,6 +286,17 @@ namespace LAN472.Tests
                     Assert.Equal(new[] { 0, 7, 1, 0 }, new[] { "DHCP", "NetWorkMode", "S2PollEn", "DataBit1" }.Select(n => C<ComboBox>(form, n).SelectedIndex).ToArray());
                     Assert.True(C<CheckBox>(form, "S2PollStrEn2").Checked);
                 });
+
+                // In HTTP mode the header goes out, and its spaces come back.
+                Ui.Run(() =>
+                {
+                    C<ComboBox>(form, "NetWorkMode").SelectedIndex = 6;
+                    C<TextBox>(form, "HTTPHeadInformation").Text = "Accept: text";
+                });
+                Job(form, "Save_Config", "AT+CFUN=1,1", 30000);
+                Ui.Run(() => C<TextBox>(form, "HTTPHeadInformation").Text = "");
+                Job(form, "Read_All", "+DTUCLOUD:");
+                Assert.True(Ui.WaitFor(() => C<TextBox>(form, "HTTPHeadInformation").Text == "Accept: text"), Log(form));
                 Click(form, "button1");
             }
         }
