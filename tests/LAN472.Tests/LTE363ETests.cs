@@ -175,6 +175,19 @@ namespace LAN472.Tests
             Ui.Run(() => Ui.Find<TextBox>(form, "targetip1").Text = "");
             ReadAll();
             Assert.Equal("10.1.2.3", Ui.Get(() => Find<TextBox>("targetip1").Text));
+
+            // The header's spaces count in its length prefix and come back.
+            Click(Find<Control>("labelchannel3"));
+            Ui.Run(() =>
+            {
+                Ui.Find<ComboBox>(form, "workmode1").SelectedIndex = (int)WorkMode.HttpDnType;
+                Ui.Find<TextBox>(form, "HTTPHeadInformation1").Text = "Content-Type: text";
+            });
+            ClearReceived();
+            ClickAndWait("Save_Config", "保存参数 成功", 60000);
+            Ui.Run(() => Ui.Find<TextBox>(form, "HTTPHeadInformation1").Text = "");
+            ReadAll();
+            Assert.Equal("Content-Type: text", Ui.Get(() => Find<TextBox>("HTTPHeadInformation1").Text));
         }
 
         [Fact]
@@ -219,6 +232,15 @@ namespace LAN472.Tests
                 Click(Find<Control>("button2"));
                 AnswerFileDialog(file);
                 Assert.Equal("导入成功！", CloseMessageBox());
+                Assert.Equal("cmnet", Ui.Get(() => Find<TextBox>("APNpoint").Text));
+                // A file another program has open for reading imports too.
+                Ui.Run(() => Ui.Find<TextBox>(form, "APNpoint").Text = "changed");
+                using (new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.Read))
+                {
+                    Click(Find<Control>("button2"));
+                    AnswerFileDialog(file);
+                    Assert.Equal("导入成功！", CloseMessageBox());
+                }
                 Assert.Equal("cmnet", Ui.Get(() => Find<TextBox>("APNpoint").Text));
             }
             finally
