@@ -7,7 +7,7 @@ namespace LAN472
 {
     /// <summary>
     /// The 428 device over the serial port (Modbus RTU). Its readers and the server-2 writer are in
-    /// Form404-DTU500L.Modbus.cs; here are the register map, the frames and the view's handlers.
+    /// Frm428.Modbus.cs; here are the register map, the frames and the view's handlers.
     /// </summary>
     public partial class Frm428 : NormalFromClass
     {

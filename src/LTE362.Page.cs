@@ -72,7 +72,7 @@ namespace LAN472
         }
 
         /// <summary>
-        /// Fills the static tables of LTE362.4.cs with this form's headers and panels.
+        /// Fills the static tables of LTE362.State.cs with this form's headers and panels.
         /// </summary>
         private void BuildLinkageTables()
         {

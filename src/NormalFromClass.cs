@@ -20,9 +20,9 @@ namespace LAN472
         /// </summary>
         public Action<int> CloseFrom;
 
-        // Thread-safe control access for the forms' worker threads (the shape of LTE363E.3.cs and
-        // LTE363E.6.cs): on another thread the change is queued with BeginInvoke
-        // and runs the same method on the UI thread, a read waits.
+        // Thread-safe control access for the forms' worker threads (the shape of
+        // LTE363E.ReadAll.cs and LTE363E.HttpJsonReaders.cs): on another thread the change is
+        // queued with BeginInvoke and runs the same method on the UI thread, a read waits.
 
         public void LoadLabelImage(Label name, System.Drawing.Bitmap imageName)
         {
