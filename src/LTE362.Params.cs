@@ -199,7 +199,7 @@ namespace LAN472
         private static int Int(string s) { return Convert.ToInt32(s); }
 
         /// <summary>
-        /// Reads each line of the AT+ALL? reply into the parameters (line formats of gaps §3).
+        /// Reads each line of the AT+ALL? reply into the parameters.
         /// </summary>
         private void ReadAllLines(string reply)
         {
