@@ -18,23 +18,23 @@ namespace LAN472
             // is zero-based, and the device channel is chanCtrlIndex + 1, so index 0 is sent as
             // ",1". A failed command is only appended to strError; the next command is still sent.
             string atCmdBuff = "";
-            string rxCmdchr = "", rxCmdchr1 = "";
+            string heartData = "", registData = "";
 
             if (chanParmArry[chanCtrlIndex].heartformat1 == true)
             {
                 // When the format flag is set, every space is stripped before sending. For
                 // example, "AA 01 FF" becomes "AA01FF". Otherwise the text is sent exactly as
                 // typed.
-                rxCmdchr = chanParmArry[chanCtrlIndex].heart1.Replace(" ", "");
+                heartData = chanParmArry[chanCtrlIndex].heart1.Replace(" ", "");
             }
             else
             {
-                rxCmdchr = chanParmArry[chanCtrlIndex].heart1;
+                heartData = chanParmArry[chanCtrlIndex].heart1;
             }
 
             // The bool format flag is sent as 0 or 1 through Convert.ToInt32. The content is
             // placed between quotes as it stands, so it must not contain a double quote.
-            atCmdBuff = "AT+KEEPALIVE=" + chanParmArry[chanCtrlIndex].hearttime1 + "," + Convert.ToInt32(chanParmArry[chanCtrlIndex].heartformat1).ToString() + ",\"" + rxCmdchr + "\"," + (chanCtrlIndex + 1).ToString();
+            atCmdBuff = "AT+KEEPALIVE=" + chanParmArry[chanCtrlIndex].hearttime1 + "," + Convert.ToInt32(chanParmArry[chanCtrlIndex].heartformat1).ToString() + ",\"" + heartData + "\"," + (chanCtrlIndex + 1).ToString();
             SerialPortWrite(atCmdBuff, true);
             if (!AtCmdIsOK("OK", 1500))
             {
@@ -45,15 +45,15 @@ namespace LAN472
             // by registformat1.
             if (chanParmArry[chanCtrlIndex].registformat1 == true)
             {
-                rxCmdchr1 = chanParmArry[chanCtrlIndex].registdata1.Replace(" ", "");
+                registData = chanParmArry[chanCtrlIndex].registdata1.Replace(" ", "");
             }
             else
             {
-                rxCmdchr1 = chanParmArry[chanCtrlIndex].registdata1;
+                registData = chanParmArry[chanCtrlIndex].registdata1;
             }
 
             atCmdBuff = "AT+DTUID=" + chanParmArry[chanCtrlIndex].registmode1.ToString() + "," + chanParmArry[chanCtrlIndex].registcontent1.ToString() + "," + Convert.ToInt32(chanParmArry[chanCtrlIndex].registformat1).ToString()
-                + ",\"" + rxCmdchr1 + "\"," + (chanCtrlIndex + 1).ToString();
+                + ",\"" + registData + "\"," + (chanCtrlIndex + 1).ToString();
             SerialPortWrite(atCmdBuff, true);
             if (!AtCmdIsOK("OK", 1500))
             {
@@ -68,7 +68,7 @@ namespace LAN472
             // ID, login, two publish topics, five subscriptions, will, clean session, keepalive,
             // SSL, block flags, backup server, then topic split. Each failure is appended to
             // strError and the sequence continues.
-            int txCount;
+            int pubQos;
             try
             {
                 string atCmdBuff = "", atStr = "";
@@ -106,51 +106,51 @@ namespace LAN472
                 {
                     strError += " 通道" + (chanCtrlIndex + 1).ToString() + " Mqtt用户名密码  设置失败 \r\n";
                 }
-                int com1, com4;
+                int pubEnable, retain;
                 //发布topic，推送
-                txCount = (int)chanParmArry[chanCtrlIndex].pubSwitch1;
-                int txCount2 = (int)chanParmArry[chanCtrlIndex].secondPubSwitch1;
+                pubQos = chanParmArry[chanCtrlIndex].pubSwitch1;
+                int secondPubQos = chanParmArry[chanCtrlIndex].secondPubSwitch1;
                 // pubSwitch1 doubles as the enable switch and the QoS. Values below 3 enable the
                 // topic with that QoS, and 3 or more disables it with QoS 0. For example, 2 on
                 // channel 1 gives "AT+MQTTPUB=1,\"t\",2,k,1,1", and 3 gives
                 // "AT+MQTTPUB=0,\"t\",0,k,1,1".
-                if (txCount < 3)
+                if (pubQos < 3)
                 {
-                    com1 = 1;
+                    pubEnable = 1;
                 }
                 else
                 {
-                    com1 = 0;
-                    txCount = 0;
+                    pubEnable = 0;
+                    pubQos = 0;
                 }
-                // The Keepdialog1 flag is shared by both publish topics. The same com4 value goes
+                // The Keepdialog1 flag is shared by both publish topics. The same retain value goes
                 // into both MQTTPUB commands.
                 if (chanParmArry[chanCtrlIndex].Keepdialog1 == true)
                 {
-                    com4 = 1;
+                    retain = 1;
                 }
                 else
                 {
-                    com4 = 0;
+                    retain = 0;
                 }
                 // The 1 before the channel number selects the first publish topic slot. The second
                 // command below uses 2.
-                atCmdBuff = "AT+MQTTPUB=" + com1.ToString() + ",\"" + chanParmArry[chanCtrlIndex].pubtxt1 + "\"," + (txCount).ToString() + "," + com4.ToString() + "," + 1.ToString() + "," + (chanCtrlIndex + 1).ToString();
+                atCmdBuff = "AT+MQTTPUB=" + pubEnable.ToString() + ",\"" + chanParmArry[chanCtrlIndex].pubtxt1 + "\"," + (pubQos).ToString() + "," + retain.ToString() + "," + 1.ToString() + "," + (chanCtrlIndex + 1).ToString();
                 SerialPortWrite(atCmdBuff, true);
                 if (!AtCmdIsOK("OK", 1500))
                 {
                     strError += " 通道" + (chanCtrlIndex + 1).ToString() + " Mqtt推送  设置失败 \r\n";
                 }
-                if (txCount2 < 3)
+                if (secondPubQos < 3)
                 {
-                    com1 = 1;
+                    pubEnable = 1;
                 }
                 else
                 {
-                    com1 = 0;
-                    txCount2 = 0;
+                    pubEnable = 0;
+                    secondPubQos = 0;
                 }
-                atCmdBuff = "AT+MQTTPUB=" + com1.ToString() + ",\"" + chanParmArry[chanCtrlIndex].secondePubTopic1 + "\"," + (txCount2).ToString() + "," + com4.ToString() + "," + 2.ToString() + "," + (chanCtrlIndex + 1).ToString();
+                atCmdBuff = "AT+MQTTPUB=" + pubEnable.ToString() + ",\"" + chanParmArry[chanCtrlIndex].secondePubTopic1 + "\"," + (secondPubQos).ToString() + "," + retain.ToString() + "," + 2.ToString() + "," + (chanCtrlIndex + 1).ToString();
                 SerialPortWrite(atCmdBuff, true);
                 if (!AtCmdIsOK("OK", 1500))
                 {
@@ -160,26 +160,26 @@ namespace LAN472
 
 
                 ////订阅topic，订阅
-                int SubQos1 = (int)chanParmArry[chanCtrlIndex].SubQos1;
-                int SubQos2 = (int)chanParmArry[chanCtrlIndex].SubQos2;
-                int SubQos3 = (int)chanParmArry[chanCtrlIndex].SubQos3;
-                int SubQos4 = (int)chanParmArry[chanCtrlIndex].SubQos4;
-                int SubQos5 = (int)chanParmArry[chanCtrlIndex].SubQos5;
-                int com2 = 1;
+                int SubQos1 = chanParmArry[chanCtrlIndex].SubQos1;
+                int SubQos2 = chanParmArry[chanCtrlIndex].SubQos2;
+                int SubQos3 = chanParmArry[chanCtrlIndex].SubQos3;
+                int SubQos4 = chanParmArry[chanCtrlIndex].SubQos4;
+                int SubQos5 = chanParmArry[chanCtrlIndex].SubQos5;
+                int subEnable = 1;
                 // Each subscribe slot follows the publish rule: a QoS below 3 is sent enabled, and
                 // 3 or more is sent disabled with QoS 0. The slot number, 1 to 5, is the field
-                // before the channel. com2 is reassigned for every slot, so the initial 1 is never
+                // before the channel. subEnable is reassigned for every slot, so the initial 1 is never
                 // sent unchanged.
                 if (SubQos1 < 3)
                 {
-                    com2 = 1;
+                    subEnable = 1;
                 }
                 else
                 {
-                    com2 = 0;
+                    subEnable = 0;
                     SubQos1 = 0;
                 }
-                atCmdBuff = "AT+MQTTSUB=" + com2.ToString() + ",\"" + chanParmArry[chanCtrlIndex].Subtxt1 + "\"," + (SubQos1).ToString() + "," + 1.ToString() + "," + (chanCtrlIndex + 1).ToString();
+                atCmdBuff = "AT+MQTTSUB=" + subEnable.ToString() + ",\"" + chanParmArry[chanCtrlIndex].Subtxt1 + "\"," + (SubQos1).ToString() + "," + 1.ToString() + "," + (chanCtrlIndex + 1).ToString();
                 SerialPortWrite(atCmdBuff, true);
                 if (!AtCmdIsOK("OK", 1500))
                 {
@@ -187,14 +187,14 @@ namespace LAN472
                 }
                 if (SubQos2 < 3)
                 {
-                    com2 = 1;
+                    subEnable = 1;
                 }
                 else
                 {
-                    com2 = 0;
+                    subEnable = 0;
                     SubQos2 = 0;
                 }
-                atCmdBuff = "AT+MQTTSUB=" + com2.ToString() + ",\"" + chanParmArry[chanCtrlIndex].Subtxt2 + "\"," + (SubQos2).ToString() + "," + 2.ToString() + "," + (chanCtrlIndex + 1).ToString();
+                atCmdBuff = "AT+MQTTSUB=" + subEnable.ToString() + ",\"" + chanParmArry[chanCtrlIndex].Subtxt2 + "\"," + (SubQos2).ToString() + "," + 2.ToString() + "," + (chanCtrlIndex + 1).ToString();
                 SerialPortWrite(atCmdBuff, true);
                 if (!AtCmdIsOK("OK", 1500))
                 {
@@ -202,14 +202,14 @@ namespace LAN472
                 }
                 if (SubQos3 < 3)
                 {
-                    com2 = 1;
+                    subEnable = 1;
                 }
                 else
                 {
-                    com2 = 0;
+                    subEnable = 0;
                     SubQos3 = 0;
                 }
-                atCmdBuff = "AT+MQTTSUB=" + com2.ToString() + ",\"" + chanParmArry[chanCtrlIndex].Subtxt3 + "\"," + (SubQos3).ToString() + "," + 3.ToString() + "," + (chanCtrlIndex + 1).ToString();
+                atCmdBuff = "AT+MQTTSUB=" + subEnable.ToString() + ",\"" + chanParmArry[chanCtrlIndex].Subtxt3 + "\"," + (SubQos3).ToString() + "," + 3.ToString() + "," + (chanCtrlIndex + 1).ToString();
                 SerialPortWrite(atCmdBuff, true);
                 if (!AtCmdIsOK("OK", 1500))
                 {
@@ -217,14 +217,14 @@ namespace LAN472
                 }
                 if (SubQos4 < 3)
                 {
-                    com2 = 1;
+                    subEnable = 1;
                 }
                 else
                 {
-                    com2 = 0;
+                    subEnable = 0;
                     SubQos4 = 0;
                 }
-                atCmdBuff = "AT+MQTTSUB=" + com2.ToString() + ",\"" + chanParmArry[chanCtrlIndex].Subtxt4 + "\"," + (SubQos4).ToString() + "," + 4.ToString() + "," + (chanCtrlIndex + 1).ToString();
+                atCmdBuff = "AT+MQTTSUB=" + subEnable.ToString() + ",\"" + chanParmArry[chanCtrlIndex].Subtxt4 + "\"," + (SubQos4).ToString() + "," + 4.ToString() + "," + (chanCtrlIndex + 1).ToString();
                 SerialPortWrite(atCmdBuff, true);
                 if (!AtCmdIsOK("OK", 1500))
                 {
@@ -232,14 +232,14 @@ namespace LAN472
                 }
                 if (SubQos5 < 3)
                 {
-                    com2 = 1;
+                    subEnable = 1;
                 }
                 else
                 {
-                    com2 = 0;
+                    subEnable = 0;
                     SubQos5 = 0;
                 }
-                atCmdBuff = "AT+MQTTSUB=" + com2.ToString() + ",\"" + chanParmArry[chanCtrlIndex].Subtxt5 + "\"," + (SubQos5).ToString() + "," + 5.ToString() + "," + (chanCtrlIndex + 1).ToString();
+                atCmdBuff = "AT+MQTTSUB=" + subEnable.ToString() + ",\"" + chanParmArry[chanCtrlIndex].Subtxt5 + "\"," + (SubQos5).ToString() + "," + 5.ToString() + "," + (chanCtrlIndex + 1).ToString();
                 SerialPortWrite(atCmdBuff, true);
                 if (!AtCmdIsOK("OK", 1500))
                 {
@@ -349,43 +349,43 @@ namespace LAN472
             // region, server address and block flags. This path sends no client ID, user login,
             // will or keepalive.
             string atCmdBuff = "";
-            int com1, com4;
+            int pubEnable, retain;
             //发布topic，推送
-            int txCount = (int)chanParmArry[chanCtrlIndex].pubSwitch1;
-            int txCount2 = (int)chanParmArry[chanCtrlIndex].secondPubSwitch1;
-            if (txCount < 3)
+            int pubQos = chanParmArry[chanCtrlIndex].pubSwitch1;
+            int secondPubQos = chanParmArry[chanCtrlIndex].secondPubSwitch1;
+            if (pubQos < 3)
             {
-                com1 = 1;
+                pubEnable = 1;
             }
             else
             {
-                com1 = 0;
-                txCount = 0;
+                pubEnable = 0;
+                pubQos = 0;
             }
             if (chanParmArry[chanCtrlIndex].Keepdialog1 == true)
             {
-                com4 = 1;
+                retain = 1;
             }
             else
             {
-                com4 = 0;
+                retain = 0;
             }
-            atCmdBuff = "AT+MQTTPUB=" + com1.ToString() + ",\"" + chanParmArry[chanCtrlIndex].pubtxt1 + "\"," + (txCount).ToString() + "," + com4.ToString() + "," + 1.ToString() + "," + (chanCtrlIndex + 1).ToString();
+            atCmdBuff = "AT+MQTTPUB=" + pubEnable.ToString() + ",\"" + chanParmArry[chanCtrlIndex].pubtxt1 + "\"," + (pubQos).ToString() + "," + retain.ToString() + "," + 1.ToString() + "," + (chanCtrlIndex + 1).ToString();
             SerialPortWrite(atCmdBuff, true);
             if (!AtCmdIsOK("OK", 1500))
             {
                 strError += " 通道" + (chanCtrlIndex + 1).ToString() + " Mqtt推送  设置失败 \r\n";
             }
-            if (txCount2 < 3)
+            if (secondPubQos < 3)
             {
-                com1 = 1;
+                pubEnable = 1;
             }
             else
             {
-                com1 = 0;
-                txCount2 = 0;
+                pubEnable = 0;
+                secondPubQos = 0;
             }
-            atCmdBuff = "AT+MQTTPUB=" + com1.ToString() + ",\"" + chanParmArry[chanCtrlIndex].secondePubTopic1 + "\"," + (txCount2).ToString() + "," + com4.ToString() + "," + 2.ToString() + "," + (chanCtrlIndex + 1).ToString();
+            atCmdBuff = "AT+MQTTPUB=" + pubEnable.ToString() + ",\"" + chanParmArry[chanCtrlIndex].secondePubTopic1 + "\"," + (secondPubQos).ToString() + "," + retain.ToString() + "," + 2.ToString() + "," + (chanCtrlIndex + 1).ToString();
             SerialPortWrite(atCmdBuff, true);
             if (!AtCmdIsOK("OK", 1500))
             {
@@ -393,22 +393,22 @@ namespace LAN472
             }
 
             ////订阅topic，订阅
-            int SubQos1 = (int)chanParmArry[chanCtrlIndex].SubQos1;
-            int SubQos2 = (int)chanParmArry[chanCtrlIndex].SubQos2;
-            int SubQos3 = (int)chanParmArry[chanCtrlIndex].SubQos3;
-            int SubQos4 = (int)chanParmArry[chanCtrlIndex].SubQos4;
-            int SubQos5 = (int)chanParmArry[chanCtrlIndex].SubQos5;
-            int com2 = 1;
+            int SubQos1 = chanParmArry[chanCtrlIndex].SubQos1;
+            int SubQos2 = chanParmArry[chanCtrlIndex].SubQos2;
+            int SubQos3 = chanParmArry[chanCtrlIndex].SubQos3;
+            int SubQos4 = chanParmArry[chanCtrlIndex].SubQos4;
+            int SubQos5 = chanParmArry[chanCtrlIndex].SubQos5;
+            int subEnable = 1;
             if (SubQos1 < 3)
             {
-                com2 = 1;
+                subEnable = 1;
             }
             else
             {
-                com2 = 0;
+                subEnable = 0;
                 SubQos1 = 0;
             }
-            atCmdBuff = "AT+MQTTSUB=" + com2.ToString() + ",\"" + chanParmArry[chanCtrlIndex].Subtxt1 + "\"," + (SubQos1).ToString() + "," + 1.ToString() + "," + (chanCtrlIndex + 1).ToString();
+            atCmdBuff = "AT+MQTTSUB=" + subEnable.ToString() + ",\"" + chanParmArry[chanCtrlIndex].Subtxt1 + "\"," + (SubQos1).ToString() + "," + 1.ToString() + "," + (chanCtrlIndex + 1).ToString();
             SerialPortWrite(atCmdBuff, true);
             if (!AtCmdIsOK("OK", 1500))
             {
@@ -416,14 +416,14 @@ namespace LAN472
             }
             if (SubQos2 < 3)
             {
-                com2 = 1;
+                subEnable = 1;
             }
             else
             {
-                com2 = 0;
+                subEnable = 0;
                 SubQos2 = 0;
             }
-            atCmdBuff = "AT+MQTTSUB=" + com2.ToString() + ",\"" + chanParmArry[chanCtrlIndex].Subtxt2 + "\"," + (SubQos2).ToString() + "," + 2.ToString() + "," + (chanCtrlIndex + 1).ToString();
+            atCmdBuff = "AT+MQTTSUB=" + subEnable.ToString() + ",\"" + chanParmArry[chanCtrlIndex].Subtxt2 + "\"," + (SubQos2).ToString() + "," + 2.ToString() + "," + (chanCtrlIndex + 1).ToString();
             SerialPortWrite(atCmdBuff, true);
             if (!AtCmdIsOK("OK", 1500))
             {
@@ -431,14 +431,14 @@ namespace LAN472
             }
             if (SubQos3 < 3)
             {
-                com2 = 1;
+                subEnable = 1;
             }
             else
             {
-                com2 = 0;
+                subEnable = 0;
                 SubQos3 = 0;
             }
-            atCmdBuff = "AT+MQTTSUB=" + com2.ToString() + ",\"" + chanParmArry[chanCtrlIndex].Subtxt3 + "\"," + (SubQos3).ToString() + "," + 3.ToString() + "," + (chanCtrlIndex + 1).ToString();
+            atCmdBuff = "AT+MQTTSUB=" + subEnable.ToString() + ",\"" + chanParmArry[chanCtrlIndex].Subtxt3 + "\"," + (SubQos3).ToString() + "," + 3.ToString() + "," + (chanCtrlIndex + 1).ToString();
             SerialPortWrite(atCmdBuff, true);
             if (!AtCmdIsOK("OK", 1500))
             {
@@ -446,14 +446,14 @@ namespace LAN472
             }
             if (SubQos4 < 3)
             {
-                com2 = 1;
+                subEnable = 1;
             }
             else
             {
-                com2 = 0;
+                subEnable = 0;
                 SubQos4 = 0;
             }
-            atCmdBuff = "AT+MQTTSUB=" + com2.ToString() + ",\"" + chanParmArry[chanCtrlIndex].Subtxt4 + "\"," + (SubQos4).ToString() + "," + 4.ToString() + "," + (chanCtrlIndex + 1).ToString();
+            atCmdBuff = "AT+MQTTSUB=" + subEnable.ToString() + ",\"" + chanParmArry[chanCtrlIndex].Subtxt4 + "\"," + (SubQos4).ToString() + "," + 4.ToString() + "," + (chanCtrlIndex + 1).ToString();
             SerialPortWrite(atCmdBuff, true);
             if (!AtCmdIsOK("OK", 1500))
             {
@@ -461,14 +461,14 @@ namespace LAN472
             }
             if (SubQos5 < 3)
             {
-                com2 = 1;
+                subEnable = 1;
             }
             else
             {
-                com2 = 0;
+                subEnable = 0;
                 SubQos5 = 0;
             }
-            atCmdBuff = "AT+MQTTSUB=" + com2.ToString() + ",\"" + chanParmArry[chanCtrlIndex].Subtxt5 + "\"," + (SubQos5).ToString() + "," + 5.ToString() + "," + (chanCtrlIndex + 1).ToString();
+            atCmdBuff = "AT+MQTTSUB=" + subEnable.ToString() + ",\"" + chanParmArry[chanCtrlIndex].Subtxt5 + "\"," + (SubQos5).ToString() + "," + 5.ToString() + "," + (chanCtrlIndex + 1).ToString();
             SerialPortWrite(atCmdBuff, true);
             if (!AtCmdIsOK("OK", 1500))
             {
@@ -528,44 +528,44 @@ namespace LAN472
             // Same publish and subscribe sequence as the MQTT setup, followed by the ONENET login,
             // server address and block flags. The first field of ONENETMQTT is always 0.
             string atCmdBuff = "";
-            int com1, com4;
+            int pubEnable, retain;
             //发布topic，推送
-            int txCount = (int)chanParmArry[chanCtrlIndex].pubSwitch1;
-            int txCount2 = (int)chanParmArry[chanCtrlIndex].secondPubSwitch1;
-            if (txCount < 3)
+            int pubQos = chanParmArry[chanCtrlIndex].pubSwitch1;
+            int secondPubQos = chanParmArry[chanCtrlIndex].secondPubSwitch1;
+            if (pubQos < 3)
             {
-                com1 = 1;
+                pubEnable = 1;
             }
             else
             {
-                com1 = 0;
-                txCount = 0;
+                pubEnable = 0;
+                pubQos = 0;
             }
             if (chanParmArry[chanCtrlIndex].Keepdialog1 == true)
             {
-                com4 = 1;
+                retain = 1;
             }
             else
             {
-                com4 = 0;
+                retain = 0;
             }
-            atCmdBuff = "AT+MQTTPUB=" + com1.ToString() + ",\"" + chanParmArry[chanCtrlIndex].pubtxt1 + "\"," + (txCount).ToString() + "," + com4.ToString() + "," + 1.ToString() + "," + (chanCtrlIndex + 1).ToString();
+            atCmdBuff = "AT+MQTTPUB=" + pubEnable.ToString() + ",\"" + chanParmArry[chanCtrlIndex].pubtxt1 + "\"," + (pubQos).ToString() + "," + retain.ToString() + "," + 1.ToString() + "," + (chanCtrlIndex + 1).ToString();
             SerialPortWrite(atCmdBuff, true);
             if (!AtCmdIsOK("OK", 1500))
             {
                 strError += " 通道" + (chanCtrlIndex + 1).ToString() + " Mqtt推送  设置失败 \r\n";
             }
-            if (txCount2 < 3)
+            if (secondPubQos < 3)
             {
-                com1 = 1;
+                pubEnable = 1;
             }
             else
             {
-                com1 = 0;
-                txCount2 = 0;
+                pubEnable = 0;
+                secondPubQos = 0;
             }
-            atCmdBuff = "AT+MQTTPUB=" + com1.ToString() + ",\"" + chanParmArry[chanCtrlIndex].secondePubTopic1 + "\","
-                + (txCount2).ToString() + "," + com4.ToString() + "," + 2.ToString() + "," + (chanCtrlIndex + 1).ToString();
+            atCmdBuff = "AT+MQTTPUB=" + pubEnable.ToString() + ",\"" + chanParmArry[chanCtrlIndex].secondePubTopic1 + "\","
+                + (secondPubQos).ToString() + "," + retain.ToString() + "," + 2.ToString() + "," + (chanCtrlIndex + 1).ToString();
             SerialPortWrite(atCmdBuff, true);
             if (!AtCmdIsOK("OK", 1500))
             {
@@ -573,22 +573,22 @@ namespace LAN472
             }
 
             ////订阅topic，订阅
-            int SubQos1 = (int)chanParmArry[chanCtrlIndex].SubQos1;
-            int SubQos2 = (int)chanParmArry[chanCtrlIndex].SubQos2;
-            int SubQos3 = (int)chanParmArry[chanCtrlIndex].SubQos3;
-            int SubQos4 = (int)chanParmArry[chanCtrlIndex].SubQos4;
-            int SubQos5 = (int)chanParmArry[chanCtrlIndex].SubQos5;
-            int com2 = 1;
+            int SubQos1 = chanParmArry[chanCtrlIndex].SubQos1;
+            int SubQos2 = chanParmArry[chanCtrlIndex].SubQos2;
+            int SubQos3 = chanParmArry[chanCtrlIndex].SubQos3;
+            int SubQos4 = chanParmArry[chanCtrlIndex].SubQos4;
+            int SubQos5 = chanParmArry[chanCtrlIndex].SubQos5;
+            int subEnable = 1;
             if (SubQos1 < 3)
             {
-                com2 = 1;
+                subEnable = 1;
             }
             else
             {
-                com2 = 0;
+                subEnable = 0;
                 SubQos1 = 0;
             }
-            atCmdBuff = "AT+MQTTSUB=" + com2.ToString() + ",\"" + chanParmArry[chanCtrlIndex].Subtxt1 + "\"," + (SubQos1).ToString() + "," + 1.ToString() + "," + (chanCtrlIndex + 1).ToString();
+            atCmdBuff = "AT+MQTTSUB=" + subEnable.ToString() + ",\"" + chanParmArry[chanCtrlIndex].Subtxt1 + "\"," + (SubQos1).ToString() + "," + 1.ToString() + "," + (chanCtrlIndex + 1).ToString();
             SerialPortWrite(atCmdBuff, true);
             if (!AtCmdIsOK("OK", 1500))
             {
@@ -596,14 +596,14 @@ namespace LAN472
             }
             if (SubQos2 < 3)
             {
-                com2 = 1;
+                subEnable = 1;
             }
             else
             {
-                com2 = 0;
+                subEnable = 0;
                 SubQos2 = 0;
             }
-            atCmdBuff = "AT+MQTTSUB=" + com2.ToString() + ",\"" + chanParmArry[chanCtrlIndex].Subtxt2 + "\"," + (SubQos2).ToString() + "," + 2.ToString() + "," + (chanCtrlIndex + 1).ToString();
+            atCmdBuff = "AT+MQTTSUB=" + subEnable.ToString() + ",\"" + chanParmArry[chanCtrlIndex].Subtxt2 + "\"," + (SubQos2).ToString() + "," + 2.ToString() + "," + (chanCtrlIndex + 1).ToString();
             SerialPortWrite(atCmdBuff, true);
             if (!AtCmdIsOK("OK", 1500))
             {
@@ -611,14 +611,14 @@ namespace LAN472
             }
             if (SubQos3 < 3)
             {
-                com2 = 1;
+                subEnable = 1;
             }
             else
             {
-                com2 = 0;
+                subEnable = 0;
                 SubQos3 = 0;
             }
-            atCmdBuff = "AT+MQTTSUB=" + com2.ToString() + ",\"" + chanParmArry[chanCtrlIndex].Subtxt3 + "\","
+            atCmdBuff = "AT+MQTTSUB=" + subEnable.ToString() + ",\"" + chanParmArry[chanCtrlIndex].Subtxt3 + "\","
                 + (SubQos3).ToString() + "," + 3.ToString() + "," + (chanCtrlIndex + 1).ToString();
             SerialPortWrite(atCmdBuff, true);
             if (!AtCmdIsOK("OK", 1500))
@@ -627,14 +627,14 @@ namespace LAN472
             }
             if (SubQos4 < 3)
             {
-                com2 = 1;
+                subEnable = 1;
             }
             else
             {
-                com2 = 0;
+                subEnable = 0;
                 SubQos4 = 0;
             }
-            atCmdBuff = "AT+MQTTSUB=" + com2.ToString() + ",\"" + chanParmArry[chanCtrlIndex].Subtxt4 + "\"," + (SubQos4).ToString() + "," + 4.ToString() + "," + (chanCtrlIndex + 1).ToString();
+            atCmdBuff = "AT+MQTTSUB=" + subEnable.ToString() + ",\"" + chanParmArry[chanCtrlIndex].Subtxt4 + "\"," + (SubQos4).ToString() + "," + 4.ToString() + "," + (chanCtrlIndex + 1).ToString();
             SerialPortWrite(atCmdBuff, true);
             if (!AtCmdIsOK("OK", 1500))
             {
@@ -642,14 +642,14 @@ namespace LAN472
             }
             if (SubQos5 < 3)
             {
-                com2 = 1;
+                subEnable = 1;
             }
             else
             {
-                com2 = 0;
+                subEnable = 0;
                 SubQos5 = 0;
             }
-            atCmdBuff = "AT+MQTTSUB=" + com2.ToString() + ",\"" + chanParmArry[chanCtrlIndex].Subtxt5 + "\",";
+            atCmdBuff = "AT+MQTTSUB=" + subEnable.ToString() + ",\"" + chanParmArry[chanCtrlIndex].Subtxt5 + "\",";
             atCmdBuff += (SubQos5).ToString() + "," + 5.ToString() + "," + (chanCtrlIndex + 1).ToString();
             SerialPortWrite(atCmdBuff, true);
             if (!AtCmdIsOK("OK", 1500))
