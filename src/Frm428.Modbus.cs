@@ -211,21 +211,21 @@ namespace LAN472
                     // character.
                     if (checkBox2.Checked)
                     {
-                        byte[] temby = new byte[HeartDataLen];
+                        byte[] heartBytes = new byte[HeartDataLen];
                         // Array.Copy throws if HeartDataLen runs past the end of response. The
                         // catch below then logs it and returns false.
-                        Array.Copy(response, 3, temby, 0, HeartDataLen);//把response中3开始HeartDataLen长度放到Hex的0开始位置
-                        hex_str_temp = MySelfConvert.HexValueConvertHexString(temby, HeartDataLen);
+                        Array.Copy(response, 3, heartBytes, 0, HeartDataLen);//把response中3开始HeartDataLen长度放到Hex的0开始位置
+                        hex_str_temp = MySelfConvert.HexValueConvertHexString(heartBytes, HeartDataLen);
                     }
                     else
                     {
-                        byte[] temby = new byte[HeartDataLen];
-                        Array.Copy(response, 3, temby, 0, HeartDataLen);
+                        byte[] heartBytes = new byte[HeartDataLen];
+                        Array.Copy(response, 3, heartBytes, 0, HeartDataLen);
                         for (int i=0; i<HeartDataLen; i++)
                         {
                             // Convert.ToChar gives the character whose code equals the byte
                             // (0–255), with no code-page conversion.
-                            hex_str_temp += Convert.ToChar(temby[i]).ToString(); //把 自数组3开始 HeartDataLen长度放到 Hex的0开始，然后处理
+                            hex_str_temp += Convert.ToChar(heartBytes[i]).ToString(); //把 自数组3开始 HeartDataLen长度放到 Hex的0开始，然后处理
                         }
                     }
                     HeartData.Text = hex_str_temp;

@@ -352,8 +352,7 @@ namespace LAN472
 				Match m;
 				String tmp;
 				int i;
-				int max = 10;
-				max = 128;
+				int max = 128;
 				for (i = 0; i < max; i++)
 				{
 					// Data points in the reply are numbered from 1 while dP is indexed from 0, so
@@ -955,9 +954,9 @@ namespace LAN472
 					ChooseProductHandle();
 				}
 			}
-			catch (Exception okz)
+			catch (Exception ex)
 			{
-				MessageBox.Show("\r\n ChooseProduct " + okz.Message.ToString());
+				MessageBox.Show("\r\n ChooseProduct " + ex.Message.ToString());
 
 			}
 		}

@@ -720,28 +720,26 @@ namespace LAN472
 		private void Read_AT_POLLSTR_Parmeter(string strComRecv)
 		{
 			strComRecv = strComRecv.Replace(" ", "");
-			int num = 0;
-			int num2 = 0;
 			// Versions above 389 that are not EC600 report 20 poll strings, and all others report
 			// 10. The dataCollect arrays must hold at least 20 entries for the larger count.
-			num2 = ((versionNumber <= 389 || isEc600) ? 10 : 20);
-			num = 0;
-			while (num < num2)
+			int slotCount = ((versionNumber <= 389 || isEc600) ? 10 : 20);
+			int slot = 0;
+			while (slot < slotCount)
 			{
 				// The colon right after the number keeps slot 1 from matching a "+POLLSTR10:"
 				// line. For example, "+POLLSTR3:1,0,\"ab\"\r" fills index 2.
-				string pattern = "\\+POLLSTR" + (num + 1).ToString() + ":(\\d),(\\d),\\\"([^\\\"]*)\\\"\r";
+				string pattern = "\\+POLLSTR" + (slot + 1).ToString() + ":(\\d),(\\d),\\\"([^\\\"]*)\\\"\r";
 				Regex regex = new Regex(pattern);
 				Match match = regex.Match(strComRecv);
 				if (match.Groups.Count == 4)
 				{
 					// The first field is the enable flag and the second is the CRC flag, though
 					// pollCrc is assigned after pollStr.
-					dataCollect.pollEn[num] = MyConvert.StringToBool(match.Groups[1].Value.ToString());
-					dataCollect.pollStr[num] = match.Groups[3].Value.ToString();
-					dataCollect.pollCrc[num] = MyConvert.StringToBool(match.Groups[2].Value.ToString());
+					dataCollect.pollEn[slot] = MyConvert.StringToBool(match.Groups[1].Value.ToString());
+					dataCollect.pollStr[slot] = match.Groups[3].Value.ToString();
+					dataCollect.pollCrc[slot] = MyConvert.StringToBool(match.Groups[2].Value.ToString());
 				}
-				num++;
+				slot++;
 			}
 		}
 	}

@@ -675,8 +675,8 @@ namespace LAN472
             }
 
             // 短信透传
-            string MessageTH = "AT+WORKMODE=" + pFunction.MessageTransprant.ToString();
-            SerialPortWrite(MessageTH, true);
+            string SmsTransparent = "AT+WORKMODE=" + pFunction.MessageTransprant.ToString();
+            SerialPortWrite(SmsTransparent, true);
             if (AtCmdIsOK("OK", 1500)) {
             }
             else {
@@ -718,8 +718,8 @@ namespace LAN472
             }
 
             //串口连接协议
-            string SerialPortCT = "AT+SENDID=" + pFunction.ChannelProcotol.ToString();
-            SerialPortWrite(SerialPortCT, true);
+            string ChannelProtocol = "AT+SENDID=" + pFunction.ChannelProcotol.ToString();
+            SerialPortWrite(ChannelProtocol, true);
             if (AtCmdIsOK("OK", 1500)) {
             }
             else {
@@ -741,8 +741,8 @@ namespace LAN472
             else {
             }
 
-            string zdsb = "AT+RESTIME=" + pFunction.RestarTime;
-            SerialPortWrite(zdsb, true);
+            string RestartTime = "AT+RESTIME=" + pFunction.RestarTime;
+            SerialPortWrite(RestartTime, true);
             if (AtCmdIsOK("OK", 1500)) {
             }
             else {
