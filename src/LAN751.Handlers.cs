@@ -93,19 +93,19 @@ namespace LAN472
 
         private void label23_Click(object sender, EventArgs e) { ReversePanel(label23, panel6); }
 
-        private void label39_Click(object sender, EventArgs e) { ReversePanel(labelLocalNet, panelLocalNet); }
+        private void labelLocalNet_Click(object sender, EventArgs e) { ReversePanel(labelLocalNet, panelLocalNet); }
 
-        private void label40_Click(object sender, EventArgs e) { ReversePanel(labelClient, panelClient); }
+        private void labelClient_Click(object sender, EventArgs e) { ReversePanel(labelClient, panelClient); }
 
-        private void label2_Click(object sender, EventArgs e) { ReversePanel(labelServer, panelServer); }
+        private void labelServer_Click(object sender, EventArgs e) { ReversePanel(labelServer, panelServer); }
 
-        private void label48_Click(object sender, EventArgs e) { ReversePanel(labelDoubleServer, panelDoubleServer); }
+        private void labelDoubleServer_Click(object sender, EventArgs e) { ReversePanel(labelDoubleServer, panelDoubleServer); }
 
-        private void label14_Click(object sender, EventArgs e) { ReversePanel(labelCloud, panelCloud); }
+        private void labelCloud_Click(object sender, EventArgs e) { ReversePanel(labelCloud, panelCloud); }
 
         private void mqttlabel_Click(object sender, EventArgs e) { ReversePanel(mqttlabel, MQTTPanel1); }
 
-        private void label27_Click(object sender, EventArgs e) { ReversePanel(labelHttp, panelHttp); }
+        private void labelHttp_Click(object sender, EventArgs e) { ReversePanel(labelHttp, panelHttp); }
 
         private void label28_Click(object sender, EventArgs e) { ReversePanel(label28, panel28); }
 

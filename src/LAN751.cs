@@ -1271,7 +1271,7 @@ namespace LAN472
             this.labelLocalNet.Size = new System.Drawing.Size(123, 19);
             this.labelLocalNet.TabIndex = 369;
             this.labelLocalNet.Text = "- 设备本地网络参数";
-            this.labelLocalNet.Click += new System.EventHandler(this.label39_Click);
+            this.labelLocalNet.Click += new System.EventHandler(this.labelLocalNet_Click);
             // 
             // panelLocalNet
             // 
@@ -1442,7 +1442,7 @@ namespace LAN472
             this.labelClient.Size = new System.Drawing.Size(84, 19);
             this.labelClient.TabIndex = 369;
             this.labelClient.Text = "- 客户端参数";
-            this.labelClient.Click += new System.EventHandler(this.label40_Click);
+            this.labelClient.Click += new System.EventHandler(this.labelClient_Click);
             // 
             // panelClient
             // 
@@ -1593,7 +1593,7 @@ namespace LAN472
             this.labelServer.Size = new System.Drawing.Size(84, 19);
             this.labelServer.TabIndex = 369;
             this.labelServer.Text = "- 服务器参数";
-            this.labelServer.Click += new System.EventHandler(this.label2_Click);
+            this.labelServer.Click += new System.EventHandler(this.labelServer_Click);
             // 
             // panelServer
             // 
@@ -1687,7 +1687,7 @@ namespace LAN472
             this.labelDoubleServer.Size = new System.Drawing.Size(97, 19);
             this.labelDoubleServer.TabIndex = 369;
             this.labelDoubleServer.Text = "- 双服务器参数";
-            this.labelDoubleServer.Click += new System.EventHandler(this.label48_Click);
+            this.labelDoubleServer.Click += new System.EventHandler(this.labelDoubleServer_Click);
             // 
             // panelDoubleServer
             // 
@@ -1901,7 +1901,7 @@ namespace LAN472
             this.labelCloud.Size = new System.Drawing.Size(58, 19);
             this.labelCloud.TabIndex = 369;
             this.labelCloud.Text = "- 云参数";
-            this.labelCloud.Click += new System.EventHandler(this.label14_Click);
+            this.labelCloud.Click += new System.EventHandler(this.labelCloud_Click);
             // 
             // panelCloud
             // 
@@ -2325,7 +2325,7 @@ namespace LAN472
             this.labelHttp.Size = new System.Drawing.Size(77, 19);
             this.labelHttp.TabIndex = 369;
             this.labelHttp.Text = "- HTTP参数";
-            this.labelHttp.Click += new System.EventHandler(this.label27_Click);
+            this.labelHttp.Click += new System.EventHandler(this.labelHttp_Click);
             // 
             // panelHttp
             // 

@@ -333,7 +333,7 @@ namespace LAN472 {
             this.GPS0.TabIndex = 0;
             this.GPS0.Text = "GPS 总开关";
             this.GPS0.UseVisualStyleBackColor = true;
-            this.GPS0.CheckedChanged += new System.EventHandler(this.GPS1_CheckedChanged);
+            this.GPS0.CheckedChanged += new System.EventHandler(this.GPS0_CheckedChanged);
             // 
             // panel81
             // 

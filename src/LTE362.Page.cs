@@ -418,7 +418,7 @@ namespace LAN472
         /// <summary>
         /// Wired on GPS0, the master switch ("GPS 总开关"): the GPS items follow it.
         /// </summary>
-        private void GPS1_CheckedChanged(object sender, EventArgs e)
+        private void GPS0_CheckedChanged(object sender, EventArgs e)
         {
             foreach (Control item in new Control[] { GPS1, GPS2, GPS3, GPS4, GPS5, GPS6, GPS7, GPS8 })
             {
