@@ -76,7 +76,7 @@ namespace LAN472
             }
             catch (Exception exp)
             {
-                Printf("\r\n APN密码 异常：" + exp.Message.ToString());
+                Printf("\r\n APN密码 异常：" + exp.Message);
                 return false;
             }
 
@@ -122,7 +122,7 @@ namespace LAN472
             }
             catch (Exception exp)
             {
-                Printf("\r\n APN类型 异常：" + exp.Message.ToString());
+                Printf("\r\n APN类型 异常：" + exp.Message);
                 return false;
             }
 
@@ -150,7 +150,7 @@ namespace LAN472
             }
             catch (Exception exp)
             {
-                Printf("\r\n 读取心跳时间 异常：" + exp.Message.ToString());
+                Printf("\r\n 读取心跳时间 异常：" + exp.Message);
                 return false;
             }
         }
@@ -179,7 +179,7 @@ namespace LAN472
             }
             catch (Exception exp)
             {
-                Printf("\r\n 心跳长度 异常：" + exp.Message.ToString());
+                Printf("\r\n 心跳长度 异常：" + exp.Message);
                 return false;
             }
         }
@@ -236,7 +236,7 @@ namespace LAN472
             }
             catch (Exception exp)
             {
-                Printf("\r\n 心跳内容 异常：" + exp.Message.ToString());
+                Printf("\r\n 心跳内容 异常：" + exp.Message);
                 return false;
             }
         }
@@ -395,7 +395,7 @@ namespace LAN472
             }
             catch (System.Exception exp)
             {
-                Printf(exp.Message.ToString());
+                Printf(exp.Message);
             }
         }
 
@@ -579,7 +579,7 @@ namespace LAN472
             }
             catch (Exception exp)
             {
-                Printf(exp.Message.ToString());
+                Printf(exp.Message);
                 return false;
             }
         }
@@ -614,7 +614,7 @@ namespace LAN472
             }
             catch (Exception exp)
             {
-                Printf("\r\n 读取云模式 异常" + exp.Message.ToString());
+                Printf("\r\n 读取云模式 异常" + exp.Message);
                 return false;
             }
         }
@@ -655,7 +655,7 @@ namespace LAN472
             }
             catch (Exception exp)
             {
-                Printf("\r\n 读取 云账户 异常" + exp.Message.ToString());
+                Printf("\r\n 读取 云账户 异常" + exp.Message);
                 return false;
             }
 
@@ -696,7 +696,7 @@ namespace LAN472
             }
             catch (Exception exp)
             {
-                Printf("\r\n 读取 云密码 异常：" + exp.Message.ToString());
+                Printf("\r\n 读取 云密码 异常：" + exp.Message);
                 return false;
             }
 
@@ -711,14 +711,14 @@ namespace LAN472
             i = i - 1;
             switch (Index)
             {
-                case (int)0x81://本地联动
-                case (int)0x82:
-                case (int)0x83:
-                case (int)0x84:
-                case (int)0x85:
-                case (int)0x86:
-                case (int)0x87:
-                case (int)0x88:
+                case 0x81://本地联动
+                case 0x82:
+                case 0x83:
+                case 0x84:
+                case 0x85:
+                case 0x86:
+                case 0x87:
+                case 0x88:
                     LocalConditionArry[i].Text = "";
                     LocalConditionInputArry[i].Text = "";
                     LocalConditionOutputArry[i].Text = "";
@@ -771,7 +771,7 @@ namespace LAN472
                         }
                         else
                         {
-                            comboBox_Conditional_1.SelectedIndex = (int)(Hex[3]);
+                            comboBox_Conditional_1.SelectedIndex = Hex[3];
                         }
 
                         if (Hex[0] != 0)
@@ -822,11 +822,11 @@ namespace LAN472
                         // Values 0x01 to 0x1F are used directly as the index.
                         if ((Hex[1] != 0) && (Hex[1] < 0x20))//输出选择   数字量输出1，2(只有这两个可以选择)  19
                         {
-                            comboBox_Conditional_1_output.SelectedIndex = (int)(Hex[1]);
+                            comboBox_Conditional_1_output.SelectedIndex = Hex[1];
                         }
                         else if ((Hex[1] >= 0xD0) && ((Hex[1] & 0x0F) < 2))//数字输出变
                         {
-                            comboBox_Conditional_1_output.SelectedIndex = (int)(Hex[1] & 0x0F);
+                            comboBox_Conditional_1_output.SelectedIndex = Hex[1] & 0x0F;
                         }
                         else//无
                         {
@@ -837,7 +837,7 @@ namespace LAN472
                         // index 0.
                         if (Hex[2] != 0)//输出动作选择         01,  00，FF，11
                         {
-                            comboBox_Conditional_1_act.SelectedIndex = (int)(Hex[2] - 1);
+                            comboBox_Conditional_1_act.SelectedIndex = Hex[2] - 1;
                         }
                         else
                         {
@@ -876,7 +876,7 @@ namespace LAN472
                 // that follow can still send.
                 if (!serialPort1.IsOpen)
                     serialPort1.Open();
-                Printf(exp.Message.ToString());
+                Printf(exp.Message);
                 return false;
             }
         }
@@ -910,15 +910,15 @@ namespace LAN472
                         }
                         else
                         {
-                            comboBox_Conditional_2.SelectedIndex = (int)(Hex[3]);
+                            comboBox_Conditional_2.SelectedIndex = Hex[3];
                         }
                         if (Hex[0] != 0)
                         {
                             Conditional_set2_input_change();
                             switch (comboBox_Conditional_2.SelectedIndex)
                             {
-                                case (int)3:
-                                case (int)4:
+                                case 3:
+                                case 4:
                                     if (Hex[0] >= 0xC0)// 192 -208
                                     {
                                         comboBox_Conditional_2_input.SelectedIndex = Hex[0] - 0xC0 + 8;
@@ -928,13 +928,13 @@ namespace LAN472
                                         comboBox_Conditional_2_input.SelectedIndex = (Hex[0] - 0x80);
                                     }
                                     break;
-                                case (int)5://如果是按键的话 0x85
+                                case 5://如果是按键的话 0x85
                                     comboBox_Conditional_2_input.SelectedIndex = (Hex[0] - 0x40);
                                     break;
-                                case (int)7: //如果是电压的话 0x87
+                                case 7: //如果是电压的话 0x87
                                     comboBox_Conditional_2_input.SelectedIndex = (Hex[0] - 0x80);
                                     break;
-                                case (int)8://如果是电流的话 0x88
+                                case 8://如果是电流的话 0x88
                                     comboBox_Conditional_2_input.SelectedIndex = (Hex[0] - 0xc0);
                                     break;
                                 default:
@@ -949,11 +949,11 @@ namespace LAN472
 
                         if ((Hex[1] != 0) && (Hex[1] < 0x20))//输出选择   数字量输出1，2(只有这两个可以选择)       xx是数字输出位 指示只能选择数字输出1，2
                         {
-                            comboBox_Conditional_2_output.SelectedIndex = (int)(Hex[1]);
+                            comboBox_Conditional_2_output.SelectedIndex = Hex[1];
                         }
                         else if ((Hex[1] >= 0xD0) && ((Hex[1] & 0x0F) < 2))//yy是数字输出位，而纯数字1234序列xx 才 继电器输出
                         {
-                            comboBox_Conditional_2_output.SelectedIndex = (int)(Hex[1] & 0x0F);
+                            comboBox_Conditional_2_output.SelectedIndex = Hex[1] & 0x0F;
                         }
                         else//无
                         {
@@ -962,7 +962,7 @@ namespace LAN472
 
                         if (Hex[2] != 0)//输出动作选择         01,  00，FF，11
                         {
-                            comboBox_Conditional_2_act.SelectedIndex = (int)(Hex[2] - 1);
+                            comboBox_Conditional_2_act.SelectedIndex = Hex[2] - 1;
                         }
                         else
                         {
@@ -995,7 +995,7 @@ namespace LAN472
             {
                 if (!serialPort1.IsOpen)
                     serialPort1.Open();
-                Printf(exp.Message.ToString());
+                Printf(exp.Message);
                 return false;
             }
         }
@@ -1032,15 +1032,15 @@ namespace LAN472
                         }
                         else
                         {
-                            comboBox_Conditional_3.SelectedIndex = (int)(Hex[3]);
+                            comboBox_Conditional_3.SelectedIndex = Hex[3];
                         }
                         if (Hex[0] != 0)
                         {
                             Conditional_set3_input_change();
                             switch (comboBox_Conditional_3.SelectedIndex)
                             {
-                                case (int)3:
-                                case (int)4:
+                                case 3:
+                                case 4:
                                     if (Hex[0] >= 0xC0)// 192 -208
                                     {
                                         comboBox_Conditional_3_input.SelectedIndex = Hex[0] - 0xC0 + 8;
@@ -1050,13 +1050,13 @@ namespace LAN472
                                         comboBox_Conditional_3_input.SelectedIndex = (Hex[0] - 0x80);
                                     }
                                     break;
-                                case (int)5://如果是按键的话 0x85
+                                case 5://如果是按键的话 0x85
                                     comboBox_Conditional_3_input.SelectedIndex = (Hex[0] - 0x40);
                                     break;
-                                case (int)7://如果是电压的话 0x87
+                                case 7://如果是电压的话 0x87
                                     comboBox_Conditional_3_input.SelectedIndex = (Hex[0] - 0x80);
                                     break;
-                                case (int)8://如果是电流的话 0x88
+                                case 8://如果是电流的话 0x88
                                     comboBox_Conditional_3_input.SelectedIndex = (Hex[0] - 0xc0);
                                     break;
                                 default:
@@ -1071,11 +1071,11 @@ namespace LAN472
 
                         if ((Hex[1] != 0) && (Hex[1] < 0x20))//输出选择   数字量输出1，2(只有这两个可以选择)
                         {
-                            comboBox_Conditional_3_output.SelectedIndex = (int)(Hex[1]);
+                            comboBox_Conditional_3_output.SelectedIndex = Hex[1];
                         }
                         else if ((Hex[1] >= 0xD0) && ((Hex[1] & 0x0F) < 2))//数字输出变
                         {
-                            comboBox_Conditional_3_output.SelectedIndex = (int)(Hex[1] & 0x0F);
+                            comboBox_Conditional_3_output.SelectedIndex = Hex[1] & 0x0F;
                         }
                         else//无
                         {
@@ -1084,7 +1084,7 @@ namespace LAN472
 
                         if (Hex[2] != 0)//输出动作选择         01,  00，FF，11
                         {
-                            comboBox_Conditional_3_act.SelectedIndex = (int)(Hex[2] - 1);
+                            comboBox_Conditional_3_act.SelectedIndex = Hex[2] - 1;
                         }
                         else
                         {
@@ -1117,7 +1117,7 @@ namespace LAN472
             {
                 if (!serialPort1.IsOpen)
                     serialPort1.Open();
-                Printf(exp.Message.ToString());
+                Printf(exp.Message);
                 return false;
             }
         }

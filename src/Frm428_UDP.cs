@@ -54,7 +54,7 @@ namespace LAN472
             {
                 // This catch only covers creating and starting the thread. Exceptions thrown
                 // inside the delegate are not caught here.
-                Printf("\r\n 设置定时上报参数异常：" + ex.Message.ToString());
+                Printf("\r\n 设置定时上报参数异常：" + ex.Message);
                 Frm428.isThreadAlive = false;
             }
         }
@@ -97,7 +97,7 @@ namespace LAN472
             }
             catch (Exception ex)
             {
-                Printf("\r\n 设置MCU参数异常：" + ex.Message.ToString());
+                Printf("\r\n 设置MCU参数异常：" + ex.Message);
                 Frm428.isThreadAlive = false;
             }
         }
@@ -139,7 +139,7 @@ namespace LAN472
             }
             catch (Exception ex)
             {
-                Printf("\r\n 设置远程条件控制参数异常：" + ex.Message.ToString());
+                Printf("\r\n 设置远程条件控制参数异常：" + ex.Message);
                 Frm428.isThreadAlive = false;
             }
         }
@@ -182,7 +182,7 @@ namespace LAN472
             }
             catch (Exception ex)
             {
-                Printf("\r\n 设置主动上班参数异常：" + ex.Message.ToString());
+                Printf("\r\n 设置主动上班参数异常：" + ex.Message);
                 Frm428.isThreadAlive = false;
             }
         }
@@ -217,7 +217,7 @@ namespace LAN472
             }
             catch (Exception ex)
             {
-                Printf("\r\n 保存DI同步时间异常：" + ex.Message.ToString());
+                Printf("\r\n 保存DI同步时间异常：" + ex.Message);
                 Frm428.isThreadAlive = false;
             }
         }
@@ -250,7 +250,7 @@ namespace LAN472
             }
             catch (Exception ex)
             {
-                Printf("\r\n 设置定时上报参数异常：" + ex.Message.ToString());
+                Printf("\r\n 设置定时上报参数异常：" + ex.Message);
                 Frm428.isThreadAlive = false;
             }
         }
@@ -275,7 +275,7 @@ namespace LAN472
             catch (Exception ex)
             {
                 isThreadAlive = false;
-                Printf("\r\n 读取Json上报 异常" + ex.Message.ToString());
+                Printf("\r\n 读取Json上报 异常" + ex.Message);
             }
         }
         private void cEquipList_Click(object sender, EventArgs e)
@@ -332,7 +332,7 @@ namespace LAN472
             {
                 // A failure here is shown in a message box rather than through Printf, so a
                 // logging problem cannot recurse into the log.
-                MessageBox.Show("\r\nPrintLogFunction" + ex.Message.ToString());
+                MessageBox.Show("\r\nPrintLogFunction" + ex.Message);
             }
         }
         /// <summary>
@@ -373,7 +373,7 @@ namespace LAN472
             }
             catch (Exception ex)
             {
-                MessageBox.Show("\r\n ChooseProduct" + ex.Message.ToString());
+                MessageBox.Show("\r\n ChooseProduct" + ex.Message);
             }
             finally
             {
@@ -483,7 +483,7 @@ namespace LAN472
                 }
                 catch (Exception ex)
                 {
-                    Printf("\r\n 设置上报参数异常：" + ex.Message.ToString());
+                    Printf("\r\n 设置上报参数异常：" + ex.Message);
                     Frm428.isThreadAlive = false;
                 }
             }
@@ -557,7 +557,7 @@ namespace LAN472
                 }
                 catch (Exception ex)
                 {
-                    Printf("\r\n 设置其他网络信息异常：" + ex.Message.ToString());
+                    Printf("\r\n 设置其他网络信息异常：" + ex.Message);
                     Frm428.isThreadAlive = false;
                 }
             }
@@ -625,7 +625,7 @@ namespace LAN472
                 }
                 catch (Exception ex)
                 {
-                    Printf("\r\n 设置Lora通讯参数异常：" + ex.Message.ToString());
+                    Printf("\r\n 设置Lora通讯参数异常：" + ex.Message);
                     Frm428.isThreadAlive = false;
                 }
             }
@@ -747,7 +747,7 @@ namespace LAN472
                 }
                 catch (Exception ex)
                 {
-                    Printf("\r\n 设置MCU参数异常：" + ex.Message.ToString());
+                    Printf("\r\n 设置MCU参数异常：" + ex.Message);
                     Frm428.isThreadAlive = false;
                 }
             }
@@ -816,7 +816,7 @@ namespace LAN472
                 }
                 catch (Exception ex)
                 {
-                    Printf("\r\n 设置Socket参数异常：" + ex.Message.ToString());
+                    Printf("\r\n 设置Socket参数异常：" + ex.Message);
                     Frm428.isThreadAlive = false;
                 }
             }

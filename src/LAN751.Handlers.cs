@@ -69,7 +69,7 @@ namespace LAN472
             }
             catch (Exception ex)
             {
-                Printf("\r\n Form1_Load" + ex.Message.ToString());
+                Printf("\r\n Form1_Load" + ex.Message);
             }
         }
 
@@ -255,7 +255,7 @@ namespace LAN472
             }
             catch (Exception exp)
             {
-                Printf("\r\n buttonMacMulCast_Click " + exp.Message.ToString());
+                Printf("\r\n buttonMacMulCast_Click " + exp.Message);
             }
         }
 
@@ -302,7 +302,7 @@ namespace LAN472
             }
             catch (Exception ex)
             {
-                Printf(ex.Message.ToString() + "\r\n");
+                Printf(ex.Message + "\r\n");
             }
             finally
             {
@@ -413,7 +413,7 @@ namespace LAN472
             }
             catch (Exception ex)
             {
-                Printf("\r\n AsynchrousRefreshPort" + ex.Message.ToString());
+                Printf("\r\n AsynchrousRefreshPort" + ex.Message);
             }
         }
 
@@ -440,7 +440,7 @@ namespace LAN472
             }
             catch (Exception exp)
             {
-                MessageBox.Show("\r\n ChooseProductHanlde" + exp.Message.ToString());
+                MessageBox.Show("\r\n ChooseProductHanlde" + exp.Message);
             }
         }
 
@@ -470,7 +470,7 @@ namespace LAN472
             }
             catch (Exception exp)
             {
-                Printf("\r\n ButtonSendClick" + exp.Message.ToString());
+                Printf("\r\n ButtonSendClick" + exp.Message);
             }
         }
 
@@ -533,7 +533,7 @@ namespace LAN472
             }
             catch (Exception exp)
             {
-                Printf("\r\n UserGuide_Click" + exp.Message.ToString());
+                Printf("\r\n UserGuide_Click" + exp.Message);
             }
         }
 

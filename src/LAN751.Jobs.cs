@@ -43,7 +43,7 @@ namespace LAN472
             }
             catch (Exception exp)
             {
-                Printf("\r\n SerialPortWrite error" + exp.Message.ToString());
+                Printf("\r\n SerialPortWrite error" + exp.Message);
                 return false;
             }
         }
@@ -198,7 +198,7 @@ namespace LAN472
                 }
                 catch (Exception exp)
                 {
-                    Printf("\r\n " + exp.Message.ToString() + "\r\n");
+                    Printf("\r\n " + exp.Message + "\r\n");
                 }
                 finally
                 {

@@ -321,7 +321,7 @@ namespace LAN472
                 // Any exception ends the method here and skips every remaining command, including
                 // the backup settings and MQTTPUBID. The skipped commands add nothing to strError;
                 // only the message is printed.
-                Printf("\r\n " + ex.Message.ToString());
+                Printf("\r\n " + ex.Message);
             }
 
         }

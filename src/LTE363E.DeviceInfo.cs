@@ -90,7 +90,7 @@ namespace LAN472
             }
             catch (Exception err)
             {
-                Printf("\r\n ButtonSendClick" + err.Message.ToString());
+                Printf("\r\n ButtonSendClick" + err.Message);
             }
         }
         /// <summary>
@@ -162,7 +162,7 @@ namespace LAN472
             }
             catch (Exception err)
             {
-                Printf("\r\nButtonSendHexData" + err.Message.ToString());
+                Printf("\r\nButtonSendHexData" + err.Message);
             }
         }
 
@@ -224,7 +224,7 @@ namespace LAN472
             }
             catch (Exception err)
             {
-                Printf("\r\n 读取 DEVICEID error " + err.Message.ToString());
+                Printf("\r\n 读取 DEVICEID error " + err.Message);
             }
 
         }
@@ -282,7 +282,7 @@ namespace LAN472
             }
             catch (Exception err)
             {
-                Printf("\r\n 读取 IMEI error " + err.Message.ToString());
+                Printf("\r\n 读取 IMEI error " + err.Message);
             }
 
         }
@@ -336,7 +336,7 @@ namespace LAN472
             }
             catch (Exception err)
             {
-                Printf("\r\n 读取 ICCID error " + err.Message.ToString());
+                Printf("\r\n 读取 ICCID error " + err.Message);
             }
 
         }
@@ -392,7 +392,7 @@ namespace LAN472
             }
             catch (Exception err)
             {
-                Printf("\r\n 读取 IMSI error " + err.Message.ToString());
+                Printf("\r\n 读取 IMSI error " + err.Message);
             }
 
         }
@@ -451,7 +451,7 @@ namespace LAN472
             }
             catch (Exception err)
             {
-                Printf("\r\n 读取 CSQ error " + err.Message.ToString());
+                Printf("\r\n 读取 CSQ error " + err.Message);
             }
         }
         #endregion
@@ -528,7 +528,7 @@ namespace LAN472
             }
             catch (Exception err)
             {
-                Printf("\r\n AskVersion " + err.Message.ToString());
+                Printf("\r\n AskVersion " + err.Message);
             }
             finally
             {
@@ -564,7 +564,7 @@ namespace LAN472
             }
             catch (System.Threading.ThreadAbortException err)
             {
-                Printf("\r\n SYSTEMLOG " + err.Message.ToString());
+                Printf("\r\n SYSTEMLOG " + err.Message);
             }
         }
         //处理串口进入AT以及读取DEBUG数据的LOG
@@ -592,7 +592,7 @@ namespace LAN472
             }
             catch (Exception err)
             {
-                Printf("\r\n SYSTEMLOG " + err.Message.ToString());
+                Printf("\r\n SYSTEMLOG " + err.Message);
             }
             finally { isThreadAlive = false; }
         }
@@ -614,7 +614,7 @@ namespace LAN472
             catch (Exception err)
             {
                 isThreadAlive = false;
-                Printf("\r\n Output parameter error" + err.Message.ToString());
+                Printf("\r\n Output parameter error" + err.Message);
             }
         }
 
@@ -703,7 +703,7 @@ namespace LAN472
 
             catch (Exception err)
             {
-                Printf("\r\n ConvertStringToControl" + err.Message.ToString());
+                Printf("\r\n ConvertStringToControl" + err.Message);
             }
             finally { isThreadAlive = false;}
         }
@@ -846,7 +846,7 @@ namespace LAN472
             catch (Exception err)
             {
                 isThreadAlive = false;
-                Printf("\r\n Output parameter error" + err.Message.ToString());
+                Printf("\r\n Output parameter error" + err.Message);
             }
         }
 
@@ -894,7 +894,7 @@ namespace LAN472
             catch (Exception err)
             {
                 isThreadAlive = false;
-                Printf("\r\n OutPutParmeterFunction" + err.Message.ToString());
+                Printf("\r\n OutPutParmeterFunction" + err.Message);
             }
             finally { isThreadAlive = false; }
         }

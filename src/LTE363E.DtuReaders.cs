@@ -29,7 +29,7 @@ namespace LAN472
                 // Reply fields are in channel order, so group i+1 belongs to chanParmArry[i].
                 for (int i = 0; i < 4; i++)
                 {
-                    chanParmArry[i].workmode1 = Convert.ToInt32(match.Groups[i + 1].Value.ToString());
+                    chanParmArry[i].workmode1 = Convert.ToInt32(match.Groups[i + 1].Value);
                 }
             }
             else
@@ -72,10 +72,10 @@ namespace LAN472
             {
                 // The raw baud digits are passed on as text; how they map to a combo entry is left
                 // to ReturnBaudRateNum.
-                pFunction.comboBox_baud = ReturnBaudRateNum(match.Groups[1].Value.ToString());
-                pFunction.comboBox_data_len = Convert.ToInt32(match.Groups[2].Value.ToString());
-                pFunction.comboBox_parity = Convert.ToInt32(match.Groups[3].Value.ToString());
-                pFunction.comboBox_stop_bit = Convert.ToInt32(match.Groups[4].Value.ToString());
+                pFunction.comboBox_baud = ReturnBaudRateNum(match.Groups[1].Value);
+                pFunction.comboBox_data_len = Convert.ToInt32(match.Groups[2].Value);
+                pFunction.comboBox_parity = Convert.ToInt32(match.Groups[3].Value);
+                pFunction.comboBox_stop_bit = Convert.ToInt32(match.Groups[4].Value);
             }
             else
             {
@@ -91,7 +91,7 @@ OK
             match = regex.Match(strComRecv);
             if (match.Groups.Count == 2)
             {
-                pFunction.MessageTransprant = Convert.ToInt32(match.Groups[1].Value.ToString());
+                pFunction.MessageTransprant = Convert.ToInt32(match.Groups[1].Value);
             }
             else
             {
@@ -106,7 +106,7 @@ OK
             match = regex.Match(strComRecv);
             if (match.Groups.Count == 4)
             {
-                pFunction.PhoneNumber = match.Groups[1].Value.ToString().Replace("\"", "");
+                pFunction.PhoneNumber = match.Groups[1].Value.Replace("\"", "");
             }
             else
             {
@@ -117,10 +117,10 @@ OK
             match = regex.Match(strComRecv);
             if (match.Groups.Count == 5)
             {
-                pFunction.APNpoint = match.Groups[1].Value.ToString().Replace("\"", "");
-                pFunction.APNaccount = match.Groups[2].Value.ToString().Replace("\"", "");
-                pFunction.APNPassword = match.Groups[3].Value.ToString().Replace("\"", "");
-                pFunction.APNEncryptionMode = Convert.ToInt32(match.Groups[4].Value.ToString());
+                pFunction.APNpoint = match.Groups[1].Value.Replace("\"", "");
+                pFunction.APNaccount = match.Groups[2].Value.Replace("\"", "");
+                pFunction.APNPassword = match.Groups[3].Value.Replace("\"", "");
+                pFunction.APNEncryptionMode = Convert.ToInt32(match.Groups[4].Value);
             }
             else
             {
@@ -136,7 +136,7 @@ OK
             if (match.Groups.Count == 2)
             {
                 // Timeouts are kept as digit strings, so no overflow can occur on these items.
-                pFunction.RelinkTime = match.Groups[1].Value.ToString();
+                pFunction.RelinkTime = match.Groups[1].Value;
             }
             else
             {
@@ -147,7 +147,7 @@ OK
             match = regex.Match(strComRecv);
             if (match.Groups.Count == 2)
             {
-                pFunction.textBox_Dsctime = match.Groups[1].Value.ToString();
+                pFunction.textBox_Dsctime = match.Groups[1].Value;
             }
             else
             {
@@ -158,7 +158,7 @@ OK
             match = regex.Match(strComRecv);
             if (match.Groups.Count == 2)
             {
-                pFunction.AckTime = match.Groups[1].Value.ToString();
+                pFunction.AckTime = match.Groups[1].Value;
             }
             else
             {
@@ -169,7 +169,7 @@ OK
             match = regex.Match(strComRecv);
             if (match.Groups.Count == 2)
             {
-                pFunction.PortTime = match.Groups[1].Value.ToString();
+                pFunction.PortTime = match.Groups[1].Value;
             }
             else
             {
@@ -182,9 +182,9 @@ OK
             {
                 // Only "tcp" in any letter case gives 0. Every other protocol string, including an
                 // empty one, gives 1.
-                chanParmArry[0].dtulinkmode1 = match.Groups[1].Value.ToString().ToLower() == "tcp" ? 0 : 1;
-                chanParmArry[0].targetip1 = match.Groups[2].Value.ToString();
-                chanParmArry[0].targetport1 = match.Groups[3].Value.ToString();
+                chanParmArry[0].dtulinkmode1 = match.Groups[1].Value.ToLower() == "tcp" ? 0 : 1;
+                chanParmArry[0].targetip1 = match.Groups[2].Value;
+                chanParmArry[0].targetport1 = match.Groups[3].Value;
             }
             else
             {
@@ -194,9 +194,9 @@ OK
             match = regex.Match(strComRecv);
             if (match.Groups.Count == 4)
             {
-                chanParmArry[1].dtulinkmode1 = match.Groups[1].Value.ToString().ToLower() == "tcp" ? 0 : 1;
-                chanParmArry[1].targetip1 = match.Groups[2].Value.ToString();
-                chanParmArry[1].targetport1 = match.Groups[3].Value.ToString();
+                chanParmArry[1].dtulinkmode1 = match.Groups[1].Value.ToLower() == "tcp" ? 0 : 1;
+                chanParmArry[1].targetip1 = match.Groups[2].Value;
+                chanParmArry[1].targetport1 = match.Groups[3].Value;
             }
             else
             {
@@ -206,9 +206,9 @@ OK
             match = regex.Match(strComRecv);
             if (match.Groups.Count == 4)
             {
-                chanParmArry[2].dtulinkmode1 = match.Groups[1].Value.ToString().ToLower() == "tcp" ? 0 : 1;
-                chanParmArry[2].targetip1 = match.Groups[2].Value.ToString();
-                chanParmArry[2].targetport1 = match.Groups[3].Value.ToString();
+                chanParmArry[2].dtulinkmode1 = match.Groups[1].Value.ToLower() == "tcp" ? 0 : 1;
+                chanParmArry[2].targetip1 = match.Groups[2].Value;
+                chanParmArry[2].targetport1 = match.Groups[3].Value;
             }
             else
             {
@@ -218,9 +218,9 @@ OK
             match = regex.Match(strComRecv);
             if (match.Groups.Count == 4)
             {
-                chanParmArry[3].dtulinkmode1 = match.Groups[1].Value.ToString().ToLower() == "tcp" ? 0 : 1;
-                chanParmArry[3].targetip1 = match.Groups[2].Value.ToString();
-                chanParmArry[3].targetport1 = match.Groups[3].Value.ToString();
+                chanParmArry[3].dtulinkmode1 = match.Groups[1].Value.ToLower() == "tcp" ? 0 : 1;
+                chanParmArry[3].targetip1 = match.Groups[2].Value;
+                chanParmArry[3].targetport1 = match.Groups[3].Value;
             }
             else
             {
@@ -231,11 +231,11 @@ OK
             match = regex.Match(strComRecv);
             if (match.Groups.Count == 4)
             {
-                chanParmArry[0].hearttime1 = match.Groups[1].Value.ToString();
+                chanParmArry[0].hearttime1 = match.Groups[1].Value;
                 // The single format digit is handed to MyConvert.StringToBool; the heartbeat text
                 // itself is stored unchanged.
-                chanParmArry[0].heartformat1 = MyConvert.StringToBool(match.Groups[2].Value.ToString());
-                chanParmArry[0].heart1 = match.Groups[3].Value.ToString();
+                chanParmArry[0].heartformat1 = MyConvert.StringToBool(match.Groups[2].Value);
+                chanParmArry[0].heart1 = match.Groups[3].Value;
             }
             else
             {
@@ -245,9 +245,9 @@ OK
             match = regex.Match(strComRecv);
             if (match.Groups.Count == 4)
             {
-                chanParmArry[1].hearttime1 = match.Groups[1].Value.ToString();
-                chanParmArry[1].heartformat1 = MyConvert.StringToBool(match.Groups[2].Value.ToString());
-                chanParmArry[1].heart1 = match.Groups[3].Value.ToString();
+                chanParmArry[1].hearttime1 = match.Groups[1].Value;
+                chanParmArry[1].heartformat1 = MyConvert.StringToBool(match.Groups[2].Value);
+                chanParmArry[1].heart1 = match.Groups[3].Value;
             }
             else
             {
@@ -257,9 +257,9 @@ OK
             match = regex.Match(strComRecv);
             if (match.Groups.Count == 4)
             {
-                chanParmArry[2].hearttime1 = match.Groups[1].Value.ToString();
-                chanParmArry[2].heartformat1 = MyConvert.StringToBool(match.Groups[2].Value.ToString());
-                chanParmArry[2].heart1 = match.Groups[3].Value.ToString();
+                chanParmArry[2].hearttime1 = match.Groups[1].Value;
+                chanParmArry[2].heartformat1 = MyConvert.StringToBool(match.Groups[2].Value);
+                chanParmArry[2].heart1 = match.Groups[3].Value;
             }
             else
             {
@@ -269,9 +269,9 @@ OK
             match = regex.Match(strComRecv);
             if (match.Groups.Count == 4)
             {
-                chanParmArry[3].hearttime1 = match.Groups[1].Value.ToString();
-                chanParmArry[3].heartformat1 = MyConvert.StringToBool(match.Groups[2].Value.ToString());
-                chanParmArry[3].heart1 = match.Groups[3].Value.ToString();
+                chanParmArry[3].hearttime1 = match.Groups[1].Value;
+                chanParmArry[3].heartformat1 = MyConvert.StringToBool(match.Groups[2].Value);
+                chanParmArry[3].heart1 = match.Groups[3].Value;
             }
             else
             {
@@ -282,10 +282,10 @@ OK
             match = regex.Match(strComRecv);
             if (match.Groups.Count == 5)
             {
-                chanParmArry[0].registmode1 = Convert.ToInt32(match.Groups[1].Value.ToString());
-                chanParmArry[0].registcontent1 = Convert.ToInt32(match.Groups[2].Value.ToString());
-                chanParmArry[0].registformat1 = MyConvert.StringToBool(match.Groups[3].Value.ToString());
-                chanParmArry[0].registdata1 = match.Groups[4].Value.ToString();
+                chanParmArry[0].registmode1 = Convert.ToInt32(match.Groups[1].Value);
+                chanParmArry[0].registcontent1 = Convert.ToInt32(match.Groups[2].Value);
+                chanParmArry[0].registformat1 = MyConvert.StringToBool(match.Groups[3].Value);
+                chanParmArry[0].registdata1 = match.Groups[4].Value;
             }
             else
             {
@@ -295,10 +295,10 @@ OK
             match = regex.Match(strComRecv);
             if (match.Groups.Count == 5)
             {
-                chanParmArry[1].registmode1 = Convert.ToInt32(match.Groups[1].Value.ToString());
-                chanParmArry[1].registcontent1 = Convert.ToInt32(match.Groups[2].Value.ToString());
-                chanParmArry[1].registformat1 = MyConvert.StringToBool(match.Groups[3].Value.ToString());
-                chanParmArry[1].registdata1 = match.Groups[4].Value.ToString();
+                chanParmArry[1].registmode1 = Convert.ToInt32(match.Groups[1].Value);
+                chanParmArry[1].registcontent1 = Convert.ToInt32(match.Groups[2].Value);
+                chanParmArry[1].registformat1 = MyConvert.StringToBool(match.Groups[3].Value);
+                chanParmArry[1].registdata1 = match.Groups[4].Value;
             }
             else
             {
@@ -308,10 +308,10 @@ OK
             match = regex.Match(strComRecv);
             if (match.Groups.Count == 5)
             {
-                chanParmArry[2].registmode1 = Convert.ToInt32(match.Groups[1].Value.ToString());
-                chanParmArry[2].registcontent1 = Convert.ToInt32(match.Groups[2].Value.ToString());
-                chanParmArry[2].registformat1 = MyConvert.StringToBool(match.Groups[3].Value.ToString());
-                chanParmArry[2].registdata1 = match.Groups[4].Value.ToString();
+                chanParmArry[2].registmode1 = Convert.ToInt32(match.Groups[1].Value);
+                chanParmArry[2].registcontent1 = Convert.ToInt32(match.Groups[2].Value);
+                chanParmArry[2].registformat1 = MyConvert.StringToBool(match.Groups[3].Value);
+                chanParmArry[2].registdata1 = match.Groups[4].Value;
             }
             else
             {
@@ -321,10 +321,10 @@ OK
             match = regex.Match(strComRecv);
             if (match.Groups.Count == 5)
             {
-                chanParmArry[3].registmode1 = Convert.ToInt32(match.Groups[1].Value.ToString());
-                chanParmArry[3].registcontent1 = Convert.ToInt32(match.Groups[2].Value.ToString());
-                chanParmArry[3].registformat1 = MyConvert.StringToBool(match.Groups[3].Value.ToString());
-                chanParmArry[3].registdata1 = match.Groups[4].Value.ToString();
+                chanParmArry[3].registmode1 = Convert.ToInt32(match.Groups[1].Value);
+                chanParmArry[3].registcontent1 = Convert.ToInt32(match.Groups[2].Value);
+                chanParmArry[3].registformat1 = MyConvert.StringToBool(match.Groups[3].Value);
+                chanParmArry[3].registdata1 = match.Groups[4].Value;
             }
             else
             {
@@ -341,9 +341,9 @@ OK
             match = regex.Match(strComRecv);
             if (match.Groups.Count == 4)
             {
-                chanParmArry[0].Dtucloud1 = Convert.ToInt32(match.Groups[1].Value.ToString());
-                chanParmArry[0].DtuCloudaccount1 = match.Groups[2].Value.ToString();
-                chanParmArry[0].DtuCloudPassword1 = match.Groups[3].Value.ToString();
+                chanParmArry[0].Dtucloud1 = Convert.ToInt32(match.Groups[1].Value);
+                chanParmArry[0].DtuCloudaccount1 = match.Groups[2].Value;
+                chanParmArry[0].DtuCloudPassword1 = match.Groups[3].Value;
             }
             else
             {
@@ -353,9 +353,9 @@ OK
             match = regex.Match(strComRecv);
             if (match.Groups.Count == 4)
             {
-                chanParmArry[1].Dtucloud1 = Convert.ToInt32(match.Groups[1].Value.ToString());
-                chanParmArry[1].DtuCloudaccount1 = match.Groups[2].Value.ToString();
-                chanParmArry[1].DtuCloudPassword1 = match.Groups[3].Value.ToString();
+                chanParmArry[1].Dtucloud1 = Convert.ToInt32(match.Groups[1].Value);
+                chanParmArry[1].DtuCloudaccount1 = match.Groups[2].Value;
+                chanParmArry[1].DtuCloudPassword1 = match.Groups[3].Value;
             }
             else
             {
@@ -365,9 +365,9 @@ OK
             match = regex.Match(strComRecv);
             if (match.Groups.Count == 4)
             {
-                chanParmArry[2].Dtucloud1 = Convert.ToInt32(match.Groups[1].Value.ToString());
-                chanParmArry[2].DtuCloudaccount1 = match.Groups[2].Value.ToString();
-                chanParmArry[2].DtuCloudPassword1 = match.Groups[3].Value.ToString();
+                chanParmArry[2].Dtucloud1 = Convert.ToInt32(match.Groups[1].Value);
+                chanParmArry[2].DtuCloudaccount1 = match.Groups[2].Value;
+                chanParmArry[2].DtuCloudPassword1 = match.Groups[3].Value;
             }
             else
             {
@@ -377,9 +377,9 @@ OK
             match = regex.Match(strComRecv);
             if (match.Groups.Count == 4)
             {
-                chanParmArry[3].Dtucloud1 = Convert.ToInt32(match.Groups[1].Value.ToString());
-                chanParmArry[3].DtuCloudaccount1 = match.Groups[2].Value.ToString();
-                chanParmArry[3].DtuCloudPassword1 = match.Groups[3].Value.ToString();
+                chanParmArry[3].Dtucloud1 = Convert.ToInt32(match.Groups[1].Value);
+                chanParmArry[3].DtuCloudaccount1 = match.Groups[2].Value;
+                chanParmArry[3].DtuCloudPassword1 = match.Groups[3].Value;
             }
             else
             {
@@ -427,7 +427,7 @@ OK
             match = regex.Match(strComRecv);
             if (match.Groups.Count == 4)
             {
-                chanParmArry[0].ReserveLinkMode1 = match.Groups[1].Value.ToString().ToLower() == "tcp" ? 0 : 1;
+                chanParmArry[0].ReserveLinkMode1 = match.Groups[1].Value.ToLower() == "tcp" ? 0 : 1;
                 chanParmArry[0].ReserveIP1 = match.Groups[2].Value;
                 chanParmArry[0].ReservePort1 = match.Groups[3].Value;
             }
@@ -439,7 +439,7 @@ OK
             match = regex.Match(strComRecv);
             if (match.Groups.Count == 4)
             {
-                chanParmArry[1].ReserveLinkMode1 = match.Groups[1].Value.ToString().ToLower() == "tcp" ? 0 : 1;
+                chanParmArry[1].ReserveLinkMode1 = match.Groups[1].Value.ToLower() == "tcp" ? 0 : 1;
                 chanParmArry[1].ReserveIP1 = match.Groups[2].Value;
                 chanParmArry[1].ReservePort1 = match.Groups[3].Value;
             }
@@ -451,7 +451,7 @@ OK
             match = regex.Match(strComRecv);
             if (match.Groups.Count == 4)
             {
-                chanParmArry[2].ReserveLinkMode1 = match.Groups[1].Value.ToString().ToLower() == "tcp" ? 0 : 1;
+                chanParmArry[2].ReserveLinkMode1 = match.Groups[1].Value.ToLower() == "tcp" ? 0 : 1;
                 chanParmArry[2].ReserveIP1 = match.Groups[2].Value;
                 chanParmArry[2].ReservePort1 = match.Groups[3].Value;
             }
@@ -463,7 +463,7 @@ OK
             match = regex.Match(strComRecv);
             if (match.Groups.Count == 4)
             {
-                chanParmArry[3].ReserveLinkMode1 = match.Groups[1].Value.ToString().ToLower() == "tcp" ? 0 : 1;
+                chanParmArry[3].ReserveLinkMode1 = match.Groups[1].Value.ToLower() == "tcp" ? 0 : 1;
                 chanParmArry[3].ReserveIP1 = match.Groups[2].Value;
                 chanParmArry[3].ReservePort1 = match.Groups[3].Value;
             }
@@ -640,7 +640,7 @@ OK
                     match = regex.Match(strComRecv);
                     if (match.Groups.Count == 3)
                     {
-                        chanParmArry[0].HTTPURL2 = match.Groups[2].Value.ToString();
+                        chanParmArry[0].HTTPURL2 = match.Groups[2].Value;
                     }
                     else
                     {
@@ -665,7 +665,7 @@ OK
                     match = regex.Match(strComRecv);
                     if (match.Groups.Count == 3)
                     {
-                        chanParmArry[1].HTTPURL2 = match.Groups[2].Value.ToString();
+                        chanParmArry[1].HTTPURL2 = match.Groups[2].Value;
                     }
                     else
                     {
@@ -685,7 +685,7 @@ OK
                     match = regex.Match(strComRecv);
                     if (match.Groups.Count == 3)
                     {
-                        chanParmArry[2].HTTPURL2 = match.Groups[2].Value.ToString();
+                        chanParmArry[2].HTTPURL2 = match.Groups[2].Value;
                     }
                     else
                     {
@@ -705,7 +705,7 @@ OK
                     match = regex.Match(strComRecv);
                     if (match.Groups.Count == 3)
                     {
-                        chanParmArry[3].HTTPURL2 = match.Groups[2].Value.ToString();
+                        chanParmArry[3].HTTPURL2 = match.Groups[2].Value;
                     }
                     else
                     {

@@ -108,7 +108,7 @@ namespace LAN472
 				m = r.Match(strComRecv);
 				if (m.Groups.Count == 3)
 				{
-					chanParmArry[0].HTTPURL1 = m.Groups[2].Value.ToString();
+					chanParmArry[0].HTTPURL1 = m.Groups[2].Value;
 				}
 				else
 				{
@@ -129,7 +129,7 @@ namespace LAN472
 				m = r.Match(strComRecv);
 				if (m.Groups.Count == 3)
 				{
-					chanParmArry[1].HTTPURL1 = m.Groups[2].Value.ToString();
+					chanParmArry[1].HTTPURL1 = m.Groups[2].Value;
 				}
 				else
 				{
@@ -150,7 +150,7 @@ namespace LAN472
 				m = r.Match(strComRecv);
 				if (m.Groups.Count == 3)
 				{
-					chanParmArry[2].HTTPURL1 = m.Groups[2].Value.ToString();
+					chanParmArry[2].HTTPURL1 = m.Groups[2].Value;
 				}
 				else
 				{
@@ -171,7 +171,7 @@ namespace LAN472
 				m = r.Match(strComRecv);
 				if (m.Groups.Count == 3)
 				{
-					chanParmArry[3].HTTPURL1 = m.Groups[2].Value.ToString();
+					chanParmArry[3].HTTPURL1 = m.Groups[2].Value;
 				}
 				else
 				{
@@ -198,7 +198,7 @@ namespace LAN472
 				m = r.Match(strComRecv);
 				if (m.Groups.Count == 3)
 				{
-					chanParmArry[0].HTTPHeadInformation1 = m.Groups[2].Value.ToString();
+					chanParmArry[0].HTTPHeadInformation1 = m.Groups[2].Value;
 				}
 				else
 				{
@@ -219,7 +219,7 @@ namespace LAN472
 				m = r.Match(strComRecv);
 				if (m.Groups.Count == 3)
 				{
-					chanParmArry[1].HTTPHeadInformation1 = m.Groups[2].Value.ToString();
+					chanParmArry[1].HTTPHeadInformation1 = m.Groups[2].Value;
 				}
 				else
 				{
@@ -240,7 +240,7 @@ namespace LAN472
 				m = r.Match(strComRecv);
 				if (m.Groups.Count == 3)
 				{
-					chanParmArry[2].HTTPHeadInformation1 = m.Groups[2].Value.ToString();
+					chanParmArry[2].HTTPHeadInformation1 = m.Groups[2].Value;
 				}
 				else
 				{
@@ -261,7 +261,7 @@ namespace LAN472
 				m = r.Match(strComRecv);
 				if (m.Groups.Count == 3)
 				{
-					chanParmArry[3].HTTPHeadInformation1 = m.Groups[2].Value.ToString();
+					chanParmArry[3].HTTPHeadInformation1 = m.Groups[2].Value;
 				}
 				else
 				{
@@ -332,7 +332,7 @@ namespace LAN472
 			}
 			catch (Exception ex)
 			{
-				Printf("\r\n ReadGPSInformation" + ex.Message.ToString());
+				Printf("\r\n ReadGPSInformation" + ex.Message);
 			}
 		}
 
@@ -363,9 +363,9 @@ namespace LAN472
 					m = r.Match(strComRecv);
 					if (m.Groups.Count == 5)
 					{
-						dataCollect.dP[i].CboEn = Convert.ToInt32(m.Groups[1].Value.ToString());
-						dataCollect.dP[i].TxtKeyStr = m.Groups[2].Value.ToString();
-						dataCollect.dP[i].CboDFrom = Convert.ToInt32(m.Groups[3].Value.ToString());
+						dataCollect.dP[i].CboEn = Convert.ToInt32(m.Groups[1].Value);
+						dataCollect.dP[i].TxtKeyStr = m.Groups[2].Value;
+						dataCollect.dP[i].CboDFrom = Convert.ToInt32(m.Groups[3].Value);
 
 					}
 					else
@@ -385,21 +385,21 @@ namespace LAN472
 					m = r.Match(strComRecv);
 					if (m.Groups.Count == 12)
 					{
-						dataCollect.dP[i].TxtSAddr = m.Groups[1].Value.ToString();
+						dataCollect.dP[i].TxtSAddr = m.Groups[1].Value;
 						// The device numbers function codes from 1, but the combo index starts at
 						// 0. For example, 3 becomes 2, so the default 2 below stands for device
 						// value 3.
-						dataCollect.dP[i].CboFNum = Convert.ToInt32(m.Groups[2].Value.ToString()) -1;
-						dataCollect.dP[i].TxtRAddr = m.Groups[3].Value.ToString();
-						dataCollect.dP[i].CboDFormat = Convert.ToInt32(m.Groups[5].Value.ToString());
-						dataCollect.dP[i].CboDOrder = Convert.ToInt32(m.Groups[7].Value.ToString());
+						dataCollect.dP[i].CboFNum = Convert.ToInt32(m.Groups[2].Value) -1;
+						dataCollect.dP[i].TxtRAddr = m.Groups[3].Value;
+						dataCollect.dP[i].CboDFormat = Convert.ToInt32(m.Groups[5].Value);
+						dataCollect.dP[i].CboDOrder = Convert.ToInt32(m.Groups[7].Value);
 						// The device sends the multiplier as a signed exponent, and the combo
 						// index is that value plus 9. So -2 becomes index 7, 0 becomes 9 (the
 						// default below), and 3 becomes 12.
-						dataCollect.dP[i].CboMult = Convert.ToInt32(m.Groups[8].Value.ToString())+9;
-						dataCollect.dP[i].TxtUinit = m.Groups[9].Value.ToString();
-						dataCollect.dP[i].CboIsQuoto = Convert.ToInt32(m.Groups[10].Value.ToString());
-						dataCollect.dP[i].TxtNextDelay = m.Groups[11].Value.ToString();
+						dataCollect.dP[i].CboMult = Convert.ToInt32(m.Groups[8].Value)+9;
+						dataCollect.dP[i].TxtUinit = m.Groups[9].Value;
+						dataCollect.dP[i].CboIsQuoto = Convert.ToInt32(m.Groups[10].Value);
+						dataCollect.dP[i].TxtNextDelay = m.Groups[11].Value;
 					}
 					else
 					{
@@ -424,7 +424,7 @@ namespace LAN472
 					m = r.Match(strComRecv);
 					if (m.Groups.Count == 2)
 					{
-						dataCollect.dP[i].uIputStr = m.Groups[1].Value.ToString();
+						dataCollect.dP[i].uIputStr = m.Groups[1].Value;
 
 					}
 					else
@@ -438,7 +438,7 @@ namespace LAN472
 				m = r.Match(strComRecv);
 				if (m.Groups.Count == 2)
 				{
-					dataCollect.jsonPacketFormat = Convert.ToInt32(m.Groups[1].Value.ToString());
+					dataCollect.jsonPacketFormat = Convert.ToInt32(m.Groups[1].Value);
 
 				}
 				else
@@ -450,7 +450,7 @@ namespace LAN472
 				m = r.Match(strComRecv);
 				if (m.Groups.Count == 2)
 				{
-					dataCollect.TxtJsonPubTime = m.Groups[1].Value.ToString();
+					dataCollect.TxtJsonPubTime = m.Groups[1].Value;
 
 				}
 				else
@@ -464,7 +464,7 @@ namespace LAN472
 				m = r.Match(strComRecv);
 				if (m.Groups.Count == 2)
 				{
-					dataCollect.jsonInterval = m.Groups[1].Value.ToString();
+					dataCollect.jsonInterval = m.Groups[1].Value;
 
 				}
 				else
@@ -689,7 +689,7 @@ namespace LAN472
 			}
 			catch (Exception ex)
 			{
-				Printf("\r\n ReadReserveMQTTParmeter" + ex.Message.ToString());
+				Printf("\r\n ReadReserveMQTTParmeter" + ex.Message);
 			}
 		}
 
@@ -926,7 +926,7 @@ namespace LAN472
 			}
 			catch (Exception ex)
 			{
-				Printf(ex.Message.ToString() + "\r\n");
+				Printf(ex.Message + "\r\n");
 			}
 			finally
 			{
@@ -956,7 +956,7 @@ namespace LAN472
 			}
 			catch (Exception ex)
 			{
-				MessageBox.Show("\r\n ChooseProduct " + ex.Message.ToString());
+				MessageBox.Show("\r\n ChooseProduct " + ex.Message);
 
 			}
 		}
@@ -971,7 +971,7 @@ namespace LAN472
 			}
 			catch (Exception ex)
 			{
-				Printf("\r\n RefreshPortButton_Click" + ex.Message.ToString());
+				Printf("\r\n RefreshPortButton_Click" + ex.Message);
 			}
 		}
 
@@ -990,7 +990,7 @@ namespace LAN472
 			}
 			catch (Exception ex)
 			{
-				Printf("\r\n AsynchrousRefreshPort" + ex.Message.ToString());
+				Printf("\r\n AsynchrousRefreshPort" + ex.Message);
 			}
 		}
 

@@ -136,7 +136,7 @@ namespace LAN472
             {
                 // Errors in this step open a message box, while most other steps only print to the
                 // receive box.
-                MessageBox.Show("\r\n SetPollPanelHandle" + exp.Message.ToString());
+                MessageBox.Show("\r\n SetPollPanelHandle" + exp.Message);
             }
         }
         #endregion
@@ -252,7 +252,7 @@ namespace LAN472
             }
             catch (Exception exp)
             {
-                Printf("\r\n SetJsonPanelHandle" + exp.Message.ToString());
+                Printf("\r\n SetJsonPanelHandle" + exp.Message);
             }
         }
 
@@ -319,7 +319,7 @@ namespace LAN472
             }
             catch (Exception exp)
             {
-                Printf("\r\n Socket1_SetReserveMqtt_Parmeter" + exp.Message.ToString());
+                Printf("\r\n Socket1_SetReserveMqtt_Parmeter" + exp.Message);
             }
         }
         #endregion
@@ -381,7 +381,7 @@ namespace LAN472
             }
             catch (Exception exp)
             {
-                Printf("\r\n AskVersion " + exp.Message.ToString());
+                Printf("\r\n AskVersion " + exp.Message);
                 return false;
             }
         }
@@ -526,7 +526,7 @@ namespace LAN472
             }
             catch (Exception exp)
             {
-                Printf("\r\n SerialPortWrite error" + exp.Message.ToString());
+                Printf("\r\n SerialPortWrite error" + exp.Message);
                 return false;
             }
         }
@@ -571,7 +571,7 @@ namespace LAN472
             }
             catch (Exception exp)
             {
-                Printf("\r\n SerialPortWrite error" + exp.Message.ToString());
+                Printf("\r\n SerialPortWrite error" + exp.Message);
                 return false;
             }
         }
@@ -651,7 +651,7 @@ namespace LAN472
             }
             catch (Exception exp)
             {
-                MessageBox.Show("\r\n ChooseProductHanlde" + exp.Message.ToString());
+                MessageBox.Show("\r\n ChooseProductHanlde" + exp.Message);
             }
 
         }
@@ -668,7 +668,7 @@ namespace LAN472
             }
             catch (Exception exp)
             {
-                Printf(exp.Message.ToString());
+                Printf(exp.Message);
             }
         }
         #endregion
@@ -687,7 +687,7 @@ namespace LAN472
                 isSerialPortOpen = false;
                 LoadLabelImage(OPenPort, Resources.软件图标01_16);
                 SerialSelecteEnabledChange(true);
-                Printf("\r\n OPenPort_Click" + exp.Message.ToString());
+                Printf("\r\n OPenPort_Click" + exp.Message);
             }
         }
 
@@ -995,7 +995,7 @@ namespace LAN472
             }
             catch (Exception exp)
             {
-                Printf("\r\n Enter_Config_Click error " + exp.Message.ToString());
+                Printf("\r\n Enter_Config_Click error " + exp.Message);
             }
         }
         private void GetIntoAtModeFunction()
@@ -1039,7 +1039,7 @@ namespace LAN472
             }
             catch (Exception exp)
             {
-                Printf("\r\n Button_comselect_Click" + exp.Message.ToString());
+                Printf("\r\n Button_comselect_Click" + exp.Message);
                 isThreadAlive = false;
             }
         }
@@ -1051,7 +1051,7 @@ namespace LAN472
             }
             catch (Exception exp)
             {
-                Printf("\r\n FAE_Click" + exp.Message.ToString());
+                Printf("\r\n FAE_Click" + exp.Message);
             }
         }
         private void Taobao_Click(object sender, EventArgs e)
@@ -1062,7 +1062,7 @@ namespace LAN472
             }
             catch (Exception exp)
             {
-                Printf("\r\n Taobao_Click" + exp.Message.ToString());
+                Printf("\r\n Taobao_Click" + exp.Message);
             }
         }
 
@@ -1109,7 +1109,7 @@ namespace LAN472
             }
             catch (Exception exp)
             {
-                Printf("\r\n ButtonSendClick" + exp.Message.ToString());
+                Printf("\r\n ButtonSendClick" + exp.Message);
             }
         }
 
@@ -1187,7 +1187,7 @@ namespace LAN472
             }
             catch (Exception exp)
             {
-                Printf("\r\nButtonSendHexData" + exp.Message.ToString());
+                Printf("\r\nButtonSendHexData" + exp.Message);
             }
         }
 
@@ -1199,7 +1199,7 @@ namespace LAN472
             }
             catch (Exception exp)
             {
-                MessageBox.Show("\r\n ClearButton" + exp.Message.ToString());
+                MessageBox.Show("\r\n ClearButton" + exp.Message);
             }
         }
 
@@ -1211,7 +1211,7 @@ namespace LAN472
             }
             catch (Exception exp)
             {
-                Printf("\r\n CRC16Enable_CheckedChanged " + exp.Message.ToString());
+                Printf("\r\n CRC16Enable_CheckedChanged " + exp.Message);
             }
 
         }
@@ -1224,7 +1224,7 @@ namespace LAN472
             }
             catch (Exception exp)
             {
-                Printf("\r\n HEXDisplay_CheckedChanged" + exp.Message.ToString());
+                Printf("\r\n HEXDisplay_CheckedChanged" + exp.Message);
             }
         }
 
@@ -1236,7 +1236,7 @@ namespace LAN472
             }
             catch (Exception exp)
             {
-                Printf("\r\n CRC16Enable_CheckedChanged " + exp.Message.ToString());
+                Printf("\r\n CRC16Enable_CheckedChanged " + exp.Message);
             }
         }
 
@@ -1248,7 +1248,7 @@ namespace LAN472
             }
             catch (Exception exp)
             {
-                Printf("\r\n AddNewLine" + exp.Message.ToString());
+                Printf("\r\n AddNewLine" + exp.Message);
             }
         }
 
@@ -1260,7 +1260,7 @@ namespace LAN472
             }
             catch (Exception exp)
             {
-                Printf("\r\n DataSource " + exp.Message.ToString());
+                Printf("\r\n DataSource " + exp.Message);
             }
         }
         #endregion

@@ -678,7 +678,7 @@ namespace LAN472
 				// the parse at that point. Settings read before the throw keep their new values,
 				// later ones stay as they were, and only Printf reports it: strError is not
 				// touched.
-				Printf("\r\n ReadMqttAllParameter" + ex.Message.ToString());
+				Printf("\r\n ReadMqttAllParameter" + ex.Message);
 			}
 		}
 		
@@ -709,7 +709,7 @@ namespace LAN472
 			}
 			catch (Exception ex)
 			{
-				Printf("\r\n ReadPollParameter " + ex.Message.ToString());
+				Printf("\r\n ReadPollParameter " + ex.Message);
 			}
 		}
 		
@@ -735,9 +735,9 @@ namespace LAN472
 				{
 					// The first field is the enable flag and the second is the CRC flag, though
 					// pollCrc is assigned after pollStr.
-					dataCollect.pollEn[slot] = MyConvert.StringToBool(match.Groups[1].Value.ToString());
-					dataCollect.pollStr[slot] = match.Groups[3].Value.ToString();
-					dataCollect.pollCrc[slot] = MyConvert.StringToBool(match.Groups[2].Value.ToString());
+					dataCollect.pollEn[slot] = MyConvert.StringToBool(match.Groups[1].Value);
+					dataCollect.pollStr[slot] = match.Groups[3].Value;
+					dataCollect.pollCrc[slot] = MyConvert.StringToBool(match.Groups[2].Value);
 				}
 				slot++;
 			}

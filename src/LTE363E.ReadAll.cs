@@ -499,7 +499,7 @@ namespace LAN472
             }
             catch (Exception Excption)
             {
-                Printf("\r\n Read_All_Click error" + Excption.Message.ToString());
+                Printf("\r\n Read_All_Click error" + Excption.Message);
                 isThreadAlive = false;
                 LoadLabelEnabled(button1, true);
             }
@@ -605,7 +605,7 @@ namespace LAN472
             }
             catch (Exception Excption)
             {
-                strError += "操作异常：" + Excption.Message.ToString();
+                strError += "操作异常：" + Excption.Message;
             }
             finally
             {
@@ -664,8 +664,8 @@ namespace LAN472
             Match mat = reg.Match(strComRecv);
             if (mat.Success)
             {
-                pFunction.ConnectReport = Convert.ToInt32(mat.Groups[1].Value.ToString());
-                pFunction.ATReadyReport = Convert.ToInt32(mat.Groups[2].Value.ToString());
+                pFunction.ConnectReport = Convert.ToInt32(mat.Groups[1].Value);
+                pFunction.ATReadyReport = Convert.ToInt32(mat.Groups[2].Value);
             }
             else
             {
@@ -680,8 +680,8 @@ namespace LAN472
             mat = reg.Match(strComRecv);
             if (mat.Success)
             {
-                pFunction.packetTime = mat.Groups[1].Value.ToString();
-                pFunction.packetLen = mat.Groups[2].Value.ToString();
+                pFunction.packetTime = mat.Groups[1].Value;
+                pFunction.packetLen = mat.Groups[2].Value;
             }
 
             //偏远控制
@@ -694,7 +694,7 @@ namespace LAN472
                 mat = reg.Match(strComRecv);
                 if (mat.Success)
                 {
-                    pFunction.UARTCONTROL = Convert.ToInt32(mat.Groups[1].Value.ToString());
+                    pFunction.UARTCONTROL = Convert.ToInt32(mat.Groups[1].Value);
                 }
             }
             //重新实例化正则表达式对象
@@ -703,7 +703,7 @@ namespace LAN472
             mat = reg.Match(strComRecv);
             if (mat.Success)
             {
-                pFunction.CboRCmdCloudEn = Convert.ToInt32(mat.Groups[1].Value.ToString());
+                pFunction.CboRCmdCloudEn = Convert.ToInt32(mat.Groups[1].Value);
             }
         }
 

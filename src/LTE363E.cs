@@ -217,7 +217,7 @@ namespace LAN472
                 }
             }
             catch (Exception ex) {
-                MessageBox.Show("\r\nParmLoad" + ex.Message.ToString());
+                MessageBox.Show("\r\nParmLoad" + ex.Message);
                 Environment.Exit(0);
             }
         }

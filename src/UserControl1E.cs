@@ -285,7 +285,7 @@ namespace LAN472
             catch (Exception ex)
             {
                 // This message box runs on the UI thread and blocks it until dismissed.
-                MessageBox.Show("\r\nLoadControlParameterFucntion" + ex.Message.ToString());
+                MessageBox.Show("\r\nLoadControlParameterFucntion" + ex.Message);
             }
 
         }
@@ -375,7 +375,7 @@ namespace LAN472
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show("\r\n LoadControlEnabled" + ex.Message.ToString());
+                    MessageBox.Show("\r\n LoadControlEnabled" + ex.Message);
                 }
 
             
@@ -583,7 +583,7 @@ namespace LAN472
             }
             catch (Exception ex)
             {
-                MessageBox.Show("\r\nLoadControlParameter" + ex.Message.ToString());
+                MessageBox.Show("\r\nLoadControlParameter" + ex.Message);
             }
 
 
@@ -637,7 +637,7 @@ namespace LAN472
             }
             catch (Exception ex)
             {
-                MessageBox.Show("\r\n LoadLabelText" + ex.Message.ToString());
+                MessageBox.Show("\r\n LoadLabelText" + ex.Message);
             }
         }
 
@@ -663,7 +663,7 @@ namespace LAN472
             }
             catch (Exception ex)
             {
-                MessageBox.Show("\r\n SetPanelSize" + ex.Message.ToString());
+                MessageBox.Show("\r\n SetPanelSize" + ex.Message);
             }
         }
 
@@ -822,7 +822,7 @@ namespace LAN472
             }
             catch (Exception ex)
             {
-                MessageBox.Show("\r\nRefreshControlSequence" + ex.Message.ToString());
+                MessageBox.Show("\r\nRefreshControlSequence" + ex.Message);
             }
         }
 
@@ -1098,7 +1098,7 @@ namespace LAN472
             }
             catch (Exception ex)
             {
-                MessageBox.Show("\r\n LoadControlEnabled" + ex.Message.ToString());
+                MessageBox.Show("\r\n LoadControlEnabled" + ex.Message);
             }
 
 

@@ -101,8 +101,8 @@ namespace LAN472
                     match = regex.Match(strComRecv);
                     if (match.Groups.Count == 3)
                     {
-                        LoadComboBoxSelectedIndex(ConnectReport, Convert.ToInt32(match.Groups[1].Value.ToString()), 3);
-                        LoadComboBoxSelectedIndex(ATReadyReport, Convert.ToInt32(match.Groups[2].Value.ToString()), 1);
+                        LoadComboBoxSelectedIndex(ConnectReport, Convert.ToInt32(match.Groups[1].Value), 3);
+                        LoadComboBoxSelectedIndex(ATReadyReport, Convert.ToInt32(match.Groups[2].Value), 1);
                     }
                     else
                     {
@@ -113,7 +113,7 @@ namespace LAN472
                     match = regex.Match(strComRecv);
                     if (match.Groups.Count == 2)
                     {
-                        LoadComboBoxText(RelinkTime, match.Groups[1].Value.ToString());
+                        LoadComboBoxText(RelinkTime, match.Groups[1].Value);
                     }
                     else
                     {
@@ -137,8 +137,8 @@ namespace LAN472
                     match = regex.Match(strComRecv);
                     if (match.Groups.Count == 3)
                     {
-                        LoadComboBoxText(packetTime, match.Groups[1].Value.ToString());
-                        LoadComboBoxText(packetLen, match.Groups[2].Value.ToString());
+                        LoadComboBoxText(packetTime, match.Groups[1].Value);
+                        LoadComboBoxText(packetLen, match.Groups[2].Value);
                     }
                     else
                     {

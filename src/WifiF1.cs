@@ -105,7 +105,7 @@ namespace LAN472
                 isSerialPortOpen = false;
                 LoadButtonImage(OPenPort, Resources.软件图标01_16);
                 SerialSelecteEnabledChange(true);
-                Printf("\r\n OpenPortHandle" + ee.Message.ToString());
+                Printf("\r\n OpenPortHandle" + ee.Message);
             }
         }
 
@@ -1150,7 +1150,7 @@ namespace LAN472
             }
             catch (Exception ex)
             {
-                Printf("\r\n AskVersion " + ex.Message.ToString());
+                Printf("\r\n AskVersion " + ex.Message);
                 return false;
             }
         }
