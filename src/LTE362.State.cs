@@ -5,11 +5,6 @@ using System.Web.Script.Serialization;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using System.Collections.Concurrent;
-using Chart = System.Windows.Forms.DataVisualization.Charting;
-using ImageSource = System.Collections.Generic.List<string>;
-using TestParaSource = System.Collections.Generic.List<string>;
-using ResultParaSource = System.Collections.Generic.List<System.Collections.Generic.List<string>>;
-using LableLinkageAct = LAN472.LableLinkageAct1_Class1E;
 
 
 namespace LAN472

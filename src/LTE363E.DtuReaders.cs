@@ -3,7 +3,6 @@ using System.Timers;
 using System.Windows.Forms;
 namespace LAN472
 {
-    using ST = System.Timers;
     using System.Text.RegularExpressions;
     public partial class LTE363E : NormalFromClass
     {
