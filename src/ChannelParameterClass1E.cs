@@ -189,30 +189,30 @@ namespace LAN472
         /// </summary>
         public void LogicLinkageFucntion(ChannelParameterClass1E cParameter)
         {
-            int mode = cParameter.workmode1;
+            WorkMode mode = (WorkMode)cParameter.workmode1;
             cParameter.WorkModeLable1 = true;
             cParameter.WorkModePanel1 = cParameter.WorkModePanel1 && cParameter.WorkModeLable1;
-            cParameter.ReserveTargetLabel1 = mode == 1 || mode == 2;
+            cParameter.ReserveTargetLabel1 = mode == WorkMode.DTUProtolType || mode == WorkMode.MQTTType;
             cParameter.ReserveTargetpanel1 = cParameter.ReserveTargetpanel1 && cParameter.ReserveTargetLabel1;
-            cParameter.TargetLabele1 = mode == 1;
+            cParameter.TargetLabele1 = mode == WorkMode.DTUProtolType;
             cParameter.TargetPanel1 = cParameter.TargetPanel1 && cParameter.TargetLabele1;
-            cParameter.ReserveServerLabel1 = mode == 1 && cParameter.ReserveMode1 == 1;
+            cParameter.ReserveServerLabel1 = mode == WorkMode.DTUProtolType && cParameter.ReserveMode1 == 1;
             cParameter.SecipLableTpanel1 = cParameter.SecipLableTpanel1 && cParameter.ReserveServerLabel1;
-            cParameter.CloudLable1 = mode == 3 || mode == 4;
+            cParameter.CloudLable1 = mode == WorkMode.RestfullMsgType || mode == WorkMode.RestfullMsgJsonType;
             cParameter.CloudPanel1 = cParameter.CloudPanel1 && cParameter.CloudLable1;
-            cParameter.MQTTLinkLable1 = mode == 2;
+            cParameter.MQTTLinkLable1 = mode == WorkMode.MQTTType;
             cParameter.MQTTPanel1 = cParameter.MQTTPanel1 && cParameter.MQTTLinkLable1;
-            cParameter.MQTTSUBPUBLable1 = mode == 2 || mode == 6 || mode == 7;
+            cParameter.MQTTSUBPUBLable1 = mode == WorkMode.MQTTType || mode == WorkMode.ALYIOTType || mode == WorkMode.ONENETType;
             cParameter.SubscribePanel1 = cParameter.SubscribePanel1 && cParameter.MQTTSUBPUBLable1;
-            cParameter.MqttPubLabel1 = mode == 2 || mode == 6 || mode == 7;
+            cParameter.MqttPubLabel1 = mode == WorkMode.MQTTType || mode == WorkMode.ALYIOTType || mode == WorkMode.ONENETType;
             cParameter.PubParameterPanel1 = cParameter.PubParameterPanel1 && cParameter.MqttPubLabel1;
-            cParameter.MQTTWillLable1 = mode == 2;
+            cParameter.MQTTWillLable1 = mode == WorkMode.MQTTType;
             cParameter.WillPanel1 = cParameter.WillPanel1 && cParameter.MQTTWillLable1;
-            cParameter.C1RL3 = mode == 2 && cParameter.ReserveMode1 == 1;
+            cParameter.C1RL3 = mode == WorkMode.MQTTType && cParameter.ReserveMode1 == 1;
             cParameter.ReserveMqttPanel1 = cParameter.ReserveMqttPanel1 && cParameter.C1RL3;
-            cParameter.ALYConnectLable1 = mode == 6;
+            cParameter.ALYConnectLable1 = mode == WorkMode.ALYIOTType;
             cParameter.ALYParmeterPanle1 = cParameter.ALYParmeterPanle1 && cParameter.ALYConnectLable1;
-            cParameter.HTTPLable1 = mode == 5;
+            cParameter.HTTPLable1 = mode == WorkMode.HttpDnType;
             cParameter.HTTPParmeterPanle1 = cParameter.HTTPParmeterPanle1 && cParameter.HTTPLable1;
             cParameter.RegisterLeable1 = true;
             cParameter.RegisterPannel1 = cParameter.RegisterPannel1 && cParameter.RegisterLeable1;
@@ -220,9 +220,9 @@ namespace LAN472
             cParameter.HeartPanel1 = cParameter.HeartPanel1 && cParameter.HeartLable1;
             cParameter.DataConvertLable1 = true;
             cParameter.DataConvertPanle1 = cParameter.DataConvertPanle1 && cParameter.DataConvertLable1;
-            cParameter.ONENETConnectLable1 = mode == 7;
+            cParameter.ONENETConnectLable1 = mode == WorkMode.ONENETType;
             cParameter.ONENETParmeterPanle1 = cParameter.ONENETParmeterPanle1 && cParameter.ONENETConnectLable1;
-            cParameter.WebsocketLable = mode == 8;
+            cParameter.WebsocketLable = mode == WorkMode.WEBSOCKET;
             cParameter.WebsocketPanel = cParameter.WebsocketPanel && cParameter.WebsocketLable;
         }
     }

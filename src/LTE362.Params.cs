@@ -259,7 +259,7 @@ namespace LAN472
                     case "DTUID": c.registmode1 = Int(f[0]); c.registcontent1 = Int(f[1]); c.registformat1 = f[2] == "1"; c.registdata1 = f[3]; break;
                     case "DTUCLOUD": c.Dtucloud1 = Int(f[0]); c.DtuCloudaccount1 = f[1]; c.DtuCloudPassword1 = f[2]; break;
                     case "IPPORT":
-                        if (c.workmode1 == 6) { c.MqttIP1_1 = f[0]; c.MqttPort1_1 = f[1]; }
+                        if (c.workmode1 == (int)WorkMode.ALYIOTType) { c.MqttIP1_1 = f[0]; c.MqttPort1_1 = f[1]; }
                         else { c.MqttIP1 = f[0]; c.MqttPort1 = f[1]; }
                         break;
                     case "CLIENTID": c.ClientID1 = f[0]; break;
@@ -452,18 +452,18 @@ namespace LAN472
             Set("AT+DTUID=" + c.registmode1 + "," + c.registcontent1 + "," + B(c.registformat1) + "," + Q(regist) + "," + k, "注册包");
             switch (c.workmode1)
             {
-                case 1:
+                case (int)WorkMode.DTUProtolType:
                     Set("AT+DSCADDR=" + k + "," + Q(c.dtulinkmode1 == 0 ? "tcp" : "udp") + "," + Q(c.targetip1) + "," + c.targetport1, "目标服务器");
                     if (c.ReserveMode1 == 1)
                         Set("AT+DSC2ADDR=" + k + "," + Q(c.ReserveLinkMode1 == 0 ? "tcp" : "udp") + "," + Q(c.ReserveIP1) + "," + c.ReservePort1, "备用服务器");
                     Set("AT+SECSERVER=" + reserves, "SECSERVER");
                     Set("AT+MQTTSSL=" + c.SSLConnect1 + "," + k, "MQTTSSL");
                     break;
-                case 2:
-                case 6:
+                case (int)WorkMode.MQTTType:
+                case (int)WorkMode.ALYIOTType:
                     Set("AT+SECSERVER=" + reserves, "SECSERVER");
                     SetMqttTopics(c, k);
-                    if (c.workmode1 == 2)
+                    if (c.workmode1 == (int)WorkMode.MQTTType)
                     {
                         Set("AT+IPPORT=" + Q(c.MqttIP1) + "," + c.MqttPort1 + "," + k, "IPPORT");
                         Set("AT+CLIENTID=" + Q(c.ClientID1) + "," + k, "CLIENTID");
@@ -492,11 +492,11 @@ namespace LAN472
                     }
                     Set("AT+BLOCKINFO=" + chanParmArry[0].CloseSubtopic1 + "," + chanParmArry[1].CloseSubtopic1 + "," + chanParmArry[2].CloseSubtopic1 + "," + chanParmArry[3].CloseSubtopic1, "BLOCKINFO");
                     break;
-                case 3:
-                case 4:
+                case (int)WorkMode.RestfullMsgType:
+                case (int)WorkMode.RestfullMsgJsonType:
                     Set("AT+DTUCLOUD=" + c.Dtucloud1 + "," + Q(c.DtuCloudaccount1) + "," + Q(c.DtuCloudPassword1) + "," + k, "DTUCLOUD");
                     break;
-                case 5:
+                case (int)WorkMode.HttpDnType:
                     Set("AT+HTTPEN=" + k + "," + c.HTTPMode1 + "," + c.HTTPHeadMode1 + "," + c.HTTPReconnectMode1, "HTTPEN");
                     Set("AT+HTTPURL=" + k + "," + c.HTTPURL1, "HTTPURL");
                     Set("AT+HTTPHEAD=" + k + "," + c.HTTPHeadInformation1, "HTTPHEAD");

@@ -642,7 +642,7 @@ namespace LAN472
                         aFile.Seek(0, System.IO.SeekOrigin.Begin);
                         // At most 50000 bytes are read. For a shorter file, the rest of the buffer
                         // stays zero and decodes as trailing NUL characters.
-                        aFile.Read(readBuffer, 0, 50000);//读取50000个字符
+                        aFile.Read(readBuffer, 0, readBuffer.Length);//读取50000个字符
                         aFile.Close();
 
                         // Encoding.Default (the system ANSI code page) matches the encoding used

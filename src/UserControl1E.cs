@@ -538,7 +538,7 @@ namespace LAN472
 
                 // Index 2 of workmode1 is "MQTT透传". In that mode the backup MQTT header is shown
                 // only when a backup server is enabled, and its panel always starts closed.
-                if (workmode1.SelectedIndex == 2)
+                if (workmode1.SelectedIndex == (int)WorkMode.MQTTType)
                 {
                     // Index 0 of ReserveMode1 is "不启用备用服务器".
                     if (ReserveMode1.SelectedIndex == 0)
@@ -1041,7 +1041,7 @@ namespace LAN472
 
             // Index 2 of workmode1 is "MQTT透传". In that mode the backup choice controls the backup
             // MQTT header. In every other mode it controls the backup server header.
-            if (workmode1.SelectedIndex == 2)
+            if (workmode1.SelectedIndex == (int)WorkMode.MQTTType)
             {
                 if (ReserveMode1.SelectedIndex == 0)
                 {
