@@ -37,7 +37,7 @@ namespace LAN472
 
                 // 15 * 2 = 30 registers, which the device answers with 60 data bytes. This matches
                 // the 60 passed to WaitRespondData below.
-                byte[] Value = SendTrainCyclostyle(dev_addr, null, APN_PASSWORD, (ushort)(15 * 2), funcc);//decimal 30 个寄存器 30*2=60 个字节
+                byte[] Value = BuildModbusFrame(dev_addr, null, APN_PASSWORD, (ushort)(15 * 2), funcc);//decimal 30 个寄存器 30*2=60 个字节
                 SendDataToSerialPort(Value);
 
                 // A timeout does not end the read. After the 300 ms sleep the CRC check still runs
@@ -93,7 +93,7 @@ namespace LAN472
 
 
                 // Reads one register at 0x5210. Its low byte selects the access-point type.
-                byte[] arry1 = SendTrainCyclostyle(dev_addr, null, 0x5210, 1, funcc); ////本机地址 功能码 起始地址 数量（指寄存器）
+                byte[] arry1 = BuildModbusFrame(dev_addr, null, 0x5210, 1, funcc); ////本机地址 功能码 起始地址 数量（指寄存器）
                 SendDataToSerialPort(arry1);
                 // No CRC check here. Success depends only on WaitRespondData returning true.
                 if (WaitRespondData(dev_addr, 3, 2, 600)) //按设定的波特率等待数据回传   指出了w数据长度是多少
@@ -197,7 +197,7 @@ namespace LAN472
 
                 // 30 registers (60 bytes) are requested however long the heartbeat is. Only
                 // HeartDataLen of those bytes are used.
-                byte[] Value = SendTrainCyclostyle(dev_addr, null, DTU_HEARTDATA, (ushort)(15 * 2), funcc);//decimal 30 个寄存器 30*2=60 个字节
+                byte[] Value = BuildModbusFrame(dev_addr, null, DTU_HEARTDATA, (ushort)(15 * 2), funcc);//decimal 30 个寄存器 30*2=60 个字节
                 SendDataToSerialPort(Value);
                 
 
@@ -253,7 +253,7 @@ namespace LAN472
 
 
                 string hex_str_temp = "";
-                byte[] Value = SendTrainCyclostyle(dev_addr, null, TCP_ADDRESS, (ushort)(15 * 2), funcc);
+                byte[] Value = BuildModbusFrame(dev_addr, null, TCP_ADDRESS, (ushort)(15 * 2), funcc);
                 SendDataToSerialPort(Value);//还可以传回数值
                 
 
@@ -295,7 +295,7 @@ namespace LAN472
                 int func = 0x3;
                 byte funcc = (byte)func;
                 // One register returns two bytes, the remote port.
-                byte[] Value = SendTrainCyclostyle(dev_addr, null, TCP_PORT, (ushort)(1), funcc);
+                byte[] Value = BuildModbusFrame(dev_addr, null, TCP_PORT, (ushort)(1), funcc);
                 SendDataToSerialPort(Value);
 
                 WaitRespondData(dev_addr, 3, 2, WatiTime);
@@ -334,7 +334,7 @@ namespace LAN472
                 int func = 0x3;
                 byte funcc = (byte)func;
                 // Register 0x1182 holds the local port of the first server connection.
-                byte[] Value = SendTrainCyclostyle(dev_addr, null, (0x1182), (ushort)(1), funcc);
+                byte[] Value = BuildModbusFrame(dev_addr, null, (0x1182), (ushort)(1), funcc);
                 SendDataToSerialPort(Value);
 
                 WaitRespondData(dev_addr, 3, 2, WatiTime);
@@ -382,7 +382,7 @@ namespace LAN472
                 // The register is written big-endian, so the high byte is always 0.
                 CmdData[0] = (byte)0;
                 CmdData[1] =  (byte)(comboNoWheel19.SelectedIndex);
-                byte[] Value = SendTrainCyclostyle(dev_addr, CmdData, (0x4200), (ushort)(1), funcc);     // GPRS第2组 服务器地址使能
+                byte[] Value = BuildModbusFrame(dev_addr, CmdData, (0x4200), (ushort)(1), funcc);     // GPRS第2组 服务器地址使能
                 SendDataToSerialPort(Value);
                 
                 // This overload takes no byte count because a function 16 reply only echoes the
@@ -410,7 +410,7 @@ namespace LAN472
                 int m = 0; 
                 int func = 0x3;
                 byte funcc = (byte)func;
-                byte[] Value = SendTrainCyclostyle(dev_addr, null, (0x4200), 1, funcc);  // GPRS使能 第2组 服务器地址
+                byte[] Value = BuildModbusFrame(dev_addr, null, (0x4200), 1, funcc);  // GPRS使能 第2组 服务器地址
                 SendDataToSerialPort(Value);
 
                 if (WaitRespondData(dev_addr, 3, 2, WatiTime) != true)
@@ -449,7 +449,7 @@ namespace LAN472
                 byte funcc = (byte)func;
                 // 30 registers from 0x4210 hold the second server address as text. Zero bytes are
                 // dropped below, as for the first address.
-                byte[] Value = SendTrainCyclostyle(dev_addr, null, (0x4210), (ushort)30, funcc);      // GPRS 第2组 服务器地址          
+                byte[] Value = BuildModbusFrame(dev_addr, null, (0x4210), (ushort)30, funcc);      // GPRS 第2组 服务器地址          
                 SendDataToSerialPort(Value);
 
                 if (WaitRespondData(dev_addr, 3, 60, WatiTime) != true)
@@ -488,7 +488,7 @@ namespace LAN472
                 int func = 0x3;
                 byte funcc = (byte)func;
                 // 0x4202 holds the remote port of the second server, and 0x4204 the local port.
-                byte[] Value = SendTrainCyclostyle(dev_addr, null, (0x4202), 1, funcc);    // GPRS 第2组 端口
+                byte[] Value = BuildModbusFrame(dev_addr, null, (0x4202), 1, funcc);    // GPRS 第2组 端口
                 SendDataToSerialPort(Value);
 
                 WaitRespondData(dev_addr, 3, 2, WatiTime);
@@ -519,7 +519,7 @@ namespace LAN472
                 int m = 0;
                 int func = 0x3;
                 byte funcc = (byte)func;
-                byte[] Value = SendTrainCyclostyle(dev_addr, null, (0x4204), 1, funcc);     // GPRS 第2组 本地端口
+                byte[] Value = BuildModbusFrame(dev_addr, null, (0x4204), 1, funcc);     // GPRS 第2组 本地端口
                 SendDataToSerialPort(Value);
 
                 WaitRespondData(dev_addr, 3, 2, WatiTime);
@@ -551,7 +551,7 @@ namespace LAN472
                 int m = 0;
                 int func = 0x3;
                 byte funcc = (byte)func;
-                byte[] Value = SendTrainCyclostyle(dev_addr, null, UDP_en, 1, funcc);
+                byte[] Value = BuildModbusFrame(dev_addr, null, UDP_en, 1, funcc);
                 SendDataToSerialPort(Value);
 
                 WaitRespondData(dev_addr, 3, 2, WatiTime);
@@ -592,7 +592,7 @@ namespace LAN472
                 int ip_port = 0;
                 int func = 0x3;
                 byte funcc = (byte)func;
-                byte[] Value = SendTrainCyclostyle(dev_addr, null, DTU_CLOUD_MODE, 1, funcc);     // DTU云运维平台开关：开/关
+                byte[] Value = BuildModbusFrame(dev_addr, null, DTU_CLOUD_MODE, 1, funcc);     // DTU云运维平台开关：开/关
                 SendDataToSerialPort(Value);
 
                 WaitRespondData(dev_addr, 3, 2, WatiTime);
@@ -629,7 +629,7 @@ namespace LAN472
                 int func = 0x3;
                 byte funcc = (byte)func;
                 // 30 registers, or 60 bytes, of account text. Zero bytes are dropped.
-                byte[] Value = SendTrainCyclostyle(dev_addr, null, DTU_CLOUD_ID, (ushort)30, funcc);//30个寄存器
+                byte[] Value = BuildModbusFrame(dev_addr, null, DTU_CLOUD_ID, (ushort)30, funcc);//30个寄存器
                 SendDataToSerialPort(Value);
 
                 if (WaitRespondData(dev_addr, 3, 60, WatiTime) != true)
@@ -669,7 +669,7 @@ namespace LAN472
                 int func = 0x3;
                 byte funcc = (byte)func;
                 // Same layout as the account: 30 registers of text with zero bytes dropped.
-                byte[] Value = SendTrainCyclostyle(dev_addr, null, DTU_CLOUD_PASSWORD, (ushort)30, funcc);
+                byte[] Value = BuildModbusFrame(dev_addr, null, DTU_CLOUD_PASSWORD, (ushort)30, funcc);
                 SendDataToSerialPort(Value);
 
                 if (WaitRespondData(dev_addr, 3, 60, WatiTime) != true)
@@ -746,7 +746,7 @@ namespace LAN472
                 // Four registers give eight bytes, Hex[0] to Hex[7]. Hex[0] is the input, Hex[1]
                 // the output, Hex[2] the action, Hex[3] the condition code and Hex[4..5] the
                 // threshold.
-                byte[] Value = SendTrainCyclostyle(dev_addr, null, CONDITION_CTL1, 4, funcc);     // 读取条件控制1 4个寄存器
+                byte[] Value = BuildModbusFrame(dev_addr, null, CONDITION_CTL1, 4, funcc);     // 读取条件控制1 4个寄存器
                 SendDataToSerialPort(Value);
 
                 WaitRespondData(dev_addr, 3, 8, WatiTime);
@@ -888,7 +888,7 @@ namespace LAN472
                 int m = 0;
                 int func = 0x3;
                 byte funcc = (byte)func;
-                byte[] Value = SendTrainCyclostyle(dev_addr, null, CONDITION_CTL2, 4, funcc);     // 读取条件控制2 4个寄存器
+                byte[] Value = BuildModbusFrame(dev_addr, null, CONDITION_CTL2, 4, funcc);     // 读取条件控制2 4个寄存器
                 SendDataToSerialPort(Value);
 
                 WaitRespondData(dev_addr, 3, 8, WatiTime);
@@ -1009,7 +1009,7 @@ namespace LAN472
                 int func = 0x3;
                 byte funcc = (byte)func;
                 //读取条件控制3 4个寄存器
-                byte[] Value = SendTrainCyclostyle(dev_addr, null, CONDITION_CTL3, 4, funcc);    
+                byte[] Value = BuildModbusFrame(dev_addr, null, CONDITION_CTL3, 4, funcc);    
                 SendDataToSerialPort(Value);
 
                 // Unlike rules 1 and 2, a timeout here returns false without checking the CRC.

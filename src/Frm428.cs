@@ -178,7 +178,7 @@ namespace LAN472
         /// A request frame: node, func, address, count, for 0x10 the byte count and data, then the
         /// CRC low byte first.
         /// </summary>
-        byte[] SendTrainCyclostyle(int node, byte[] data, int addr, int count, byte func)
+        byte[] BuildModbusFrame(int node, byte[] data, int addr, int count, byte func)
         {
             int dataLen = (func == 0x10 && data != null) ? data.Length + 1 : 0;
             byte[] frame = new byte[8 + dataLen];
@@ -201,7 +201,7 @@ namespace LAN472
 
         byte[] AskParmeterFucntion(int node, int func, int addr, int count)
         {
-            return SendTrainCyclostyle(node, null, addr, count, (byte)func);
+            return BuildModbusFrame(node, null, addr, count, (byte)func);
         }
 
         /// <summary>

@@ -44,22 +44,22 @@ namespace LAN472
                     }
                     else
                     {
-                        byte[] bUnicodeArray;
+                        byte[] gbBytes;
                         // Text typed in the box is converted from UTF-8 to GB2312 bytes before it
                         // goes out on the port, so Chinese text arrives at the device in GB2312.
-                        Encoding srcEncoding = Encoding.GetEncoding("GB2312");
+                        Encoding gb2312 = Encoding.GetEncoding("GB2312");
 
                         if (addNewLine == false)
                         {
-                            bUnicodeArray = Encoding.Convert(Encoding.UTF8, srcEncoding, Encoding.UTF8.GetBytes(strSend));
+                            gbBytes = Encoding.Convert(Encoding.UTF8, gb2312, Encoding.UTF8.GetBytes(strSend));
                         }
                         else
                         {
                             // With addNewLine set, CRLF is added to the payload before the
                             // conversion, so the device sees a terminated line.
-                            bUnicodeArray = Encoding.Convert(Encoding.UTF8, srcEncoding, Encoding.UTF8.GetBytes(strSend + "\r\n"));
+                            gbBytes = Encoding.Convert(Encoding.UTF8, gb2312, Encoding.UTF8.GetBytes(strSend + "\r\n"));
                         }
-                        serialPort1.Write(bUnicodeArray, 0, bUnicodeArray.Length);
+                        serialPort1.Write(gbBytes, 0, gbBytes.Length);
                         if (needDataSource == true)
                         {
                             // The echo reads the box again, so it still shows the trailing line
@@ -102,19 +102,19 @@ namespace LAN472
 
             try
             {
-                Encoding srcEncoding = Encoding.GetEncoding("GB2312");
+                Encoding gb2312 = Encoding.GetEncoding("GB2312");
                 // Spaces are allowed between byte pairs, so "0A 1B" and "0A1B" send the same
                 // bytes.
                 string hexStr = str.Replace(" ", "");
                 if (hexStr.EndsWith("\r\n")) hexStr = hexStr.Substring(0, hexStr.Length - 2);
-                byte[] bUnicodeHex = Encoding.Convert(Encoding.UTF8, srcEncoding, Encoding.UTF8.GetBytes(hexStr));
+                byte[] gbHex = Encoding.Convert(Encoding.UTF8, gb2312, Encoding.UTF8.GetBytes(hexStr));
                 //长度检测
-                if (bUnicodeHex.Length % 2 != 0)
+                if (gbHex.Length % 2 != 0)
                 {
                     Printf("请输入偶数位16进制字符！\r\n");
                     return;
                 }
-                foreach (int i in bUnicodeHex)
+                foreach (int i in gbHex)
                 {
                     // Every character must be 0-9, A-F or a-f. A wrong character shows the same
                     // message as an odd length.
@@ -126,7 +126,7 @@ namespace LAN472
                     }
                 }
                 // Each pair of digits becomes one byte, for example "0A1B" becomes 0x0A, 0x1B.
-                byte[] bHex = MyConvert.StringToHex(bUnicodeHex, bUnicodeHex.Length);
+                byte[] bHex = MyConvert.StringToHex(gbHex, gbHex.Length);
                 if (needCrc16Check)
                 {
                     // Two extra bytes hold the CRC16 of the payload, which is written after the

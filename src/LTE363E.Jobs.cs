@@ -60,12 +60,12 @@ namespace LAN472
                             strError = strError + "\r\n 字串" + (i + 1).ToString() + " 设置失败\r\n";
                             string[] strTemp;
                             // Failed strings are counted by splitting strError on the 字串 marker.
-                            // Two failures give three pieces, so headcount is 2. At that point the
+                            // Two failures give three pieces, so failCount is 2. At that point the
                             // collected errors are discarded and no further strings are sent.
                             // Only this step writes 字串, so only failures from this call count.
                             strTemp = strError.Split(new string[] { "字串" }, StringSplitOptions.None);
-                            int headcount = strTemp.Length - 1;
-                            if (headcount == 2)
+                            int failCount = strTemp.Length - 1;
+                            if (failCount == 2)
                             {
                                 strError = "";
                                 break;
@@ -183,11 +183,11 @@ namespace LAN472
                                 // earlier steps counts too. The split is case-sensitive, so the
                                 // "JSON ..." messages from the poll step do not match "Json", but
                                 // "JsonSpeed" does. If JsonSpeed failed earlier, a single failure
-                                // here already gives headcount 2, and the method returns without
+                                // here already gives failCount 2, and the method returns without
                                 // sending the remaining points.
                                 strTemp = strError.Split(new string[] { "Json" }, StringSplitOptions.None);
-                                int headcount = strTemp.Length - 1;
-                                if (headcount == 2)
+                                int failCount = strTemp.Length - 1;
+                                if (failCount == 2)
                                 {
                                     strError = "";
                                     return;
@@ -210,8 +210,8 @@ namespace LAN472
                                 // single REGCFG failure does not skip the custom-value step for
                                 // the same point.
                                 strTemp = strError.Split(new string[] { "REGCFG" }, StringSplitOptions.None);
-                                int headcount = strTemp.Length - 1;
-                                if (headcount == 2)
+                                int failCount = strTemp.Length - 1;
+                                if (failCount == 2)
                                 {
                                     strError = "";
                                     return;
@@ -229,8 +229,8 @@ namespace LAN472
                                     // This uses the same stop-after-two rule, keyed on
                                     // JSONCUSTOMVALUE.
                                     strTemp = strError.Split(new string[] { "JSONCUSTOMVALUE" }, StringSplitOptions.None);
-                                    int headcount = strTemp.Length - 1;
-                                    if (headcount == 2)
+                                    int failCount = strTemp.Length - 1;
+                                    if (failCount == 2)
                                     {
                                         strError = "";
                                         return;

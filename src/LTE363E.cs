@@ -787,15 +787,15 @@ namespace LAN472
 
                 // Packs the six GPS flags into one number, GPS0 in bit 0 through GPS5 in bit 5.
                 // With GPS0 and GPS2 set to 1 and the rest 0, the value is 1 | 4 = 5.
-                int gpsCount = 0;
-                gpsCount |= System.Convert.ToInt32(pFunction.GPS0);
-                gpsCount |= System.Convert.ToInt32(pFunction.GPS1) << 1;
-                gpsCount |= System.Convert.ToInt32(pFunction.GPS2) << 2;
-                gpsCount |= System.Convert.ToInt32(pFunction.GPS3) << 3;
-                gpsCount |= System.Convert.ToInt32(pFunction.GPS4) << 4;
-                gpsCount |= System.Convert.ToInt32(pFunction.GPS5) << 5;
+                int gpsMask = 0;
+                gpsMask |= System.Convert.ToInt32(pFunction.GPS0);
+                gpsMask |= System.Convert.ToInt32(pFunction.GPS1) << 1;
+                gpsMask |= System.Convert.ToInt32(pFunction.GPS2) << 2;
+                gpsMask |= System.Convert.ToInt32(pFunction.GPS3) << 3;
+                gpsMask |= System.Convert.ToInt32(pFunction.GPS4) << 4;
+                gpsMask |= System.Convert.ToInt32(pFunction.GPS5) << 5;
                 // GPS配置指令
-                string GPSCMD = "AT+GPSCFG=" + gpsCount.ToString() + "," + pFunction.GPS7 + ","
+                string GPSCMD = "AT+GPSCFG=" + gpsMask.ToString() + "," + pFunction.GPS7 + ","
                                               + pFunction.GPS6 + "," + pFunction.GPS8.ToString();
                 // The field order in the command is GPS7 first, then GPS6, then GPS8.
                 SerialPortWrite(GPSCMD, true);

@@ -434,9 +434,9 @@ namespace LAN472
         {
             try
             {
-                int IsTimerOut = 0;
+                int waited = 0;
                 DateTime datetime = DateTime.Now;
-                while (IsTimerOut < 60000)
+                while (waited < 60000)
                 {
                     if (serialPort1.BytesToRead > 0)
                     {
@@ -457,7 +457,7 @@ namespace LAN472
                     }
 
                     Thread.Sleep(100);
-                    IsTimerOut += 100;
+                    waited += 100;
                 }
 
 
