@@ -211,8 +211,8 @@ namespace LAN472
             }
             foreach (string spaced in reply.Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries))
             {
-                // Spaces are dropped, but HTTP URL and header text keep theirs, since its length prefix counts them.
-                string raw = spaced.Replace(" ", "");
+                // Spaces outside quotes are dropped, and HTTP URL and header text keep theirs, since its length prefix counts them.
+                string raw = Regex.Replace(spaced, "(\"[^\"]*\")| ", "$1");
                 if (raw.StartsWith("Revision:"))
                 {
                     pFunction.Version = raw.Substring(9);

@@ -15,9 +15,8 @@ namespace LAN472
         private void Read_AT_DTUALL_Parmeter(string strComRecv)
         {
             // Spaces are removed before any pattern runs, so the patterns never allow for them.
-            // Quoted values such as APN names, heartbeat data or passwords also lose any spaces
-            // they contained.
-            strComRecv = strComRecv.Replace(" ", "");
+            // Quoted values such as APN names, heartbeat data or passwords keep theirs.
+            strComRecv = Regex.Replace(strComRecv, "(\"[^\"\\r\\n]*\")| ", "$1");
             //设备模式
             regex = new Regex(@"\+DTUMODE:(\d),(\d),(\d),(\d)\r");
             match = regex.Match(strComRecv);

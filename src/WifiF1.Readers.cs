@@ -19,11 +19,11 @@ namespace LAN472
             int[] Format = new int[5];
 
             strError = "";
-            // All spaces are stripped from the whole reply before any field is read, so every
-            // value below, including SSIDs, passwords, MQTT topics and quoted strings, reaches
-            // the screen without spaces. The HTTP URL and header keep theirs.
+            // Spaces are stripped from the whole reply before any field is read, except inside
+            // double quotes, so quoted SSIDs, passwords and MQTT topics keep theirs. The HTTP URL
+            // and header keep theirs too.
             string strWithSpaces = Regex.Replace(strComRecv, "\\+(HTTPURL|HTTPHEAD): *(\\d+) *,", "+$1:$2,");
-            strComRecv = strComRecv.Replace(" ", "");
+            strComRecv = Regex.Replace(strComRecv, "(\"[^\"\\r\\n]*\")| ", "$1");
 
             try
             {

@@ -349,7 +349,7 @@ namespace LAN472.Tests
             {
                 Get<TabControl>("TableControl").SelectedIndex = 2;
                 Get<TextBox>("MqttIP2").Text = "broker.example";
-                Get<TextBox>("pubtxt2").Text = "up/2";
+                Get<TextBox>("pubtxt2").Text = "up 2";
             });
             Clear();
             Press("Save_Config");
@@ -377,7 +377,7 @@ namespace LAN472.Tests
             Assert.Equal("LTE362-A", Get<TextBox>("DeviceID").Text);
             Assert.Equal("private.apn", Get<TextBox>("APNpoint").Text);
             Assert.Equal("broker.example", Get<TextBox>("MqttIP2").Text);
-            Assert.Equal("up/2", Get<TextBox>("pubtxt2").Text);
+            Assert.Equal("up 2", Get<TextBox>("pubtxt2").Text);
             Assert.Equal("01030000000C", Get<TextBox>("str3").Text);
             Assert.True(Get<CheckBox>("CrcEn3").Checked);
             // The header's spaces count in its length prefix and come back.

@@ -167,7 +167,7 @@ namespace LAN472.Tests
             EnterConfig();
             ReadAll();
             Click(Find<Control>("labelchannel1"));
-            Ui.Run(() => Ui.Find<TextBox>(form, "targetip1").Text = "10.1.2.3");
+            Ui.Run(() => { Ui.Find<TextBox>(form, "targetip1").Text = "10.1.2.3"; Ui.Find<TextBox>(form, "heart1").Text = "hb 1"; });
             ClearReceived();
             ClickAndWait("Save_Config", "保存参数 成功", 60000);
             Assert.DoesNotContain("失败", Received);
@@ -175,6 +175,8 @@ namespace LAN472.Tests
             Ui.Run(() => Ui.Find<TextBox>(form, "targetip1").Text = "");
             ReadAll();
             Assert.Equal("10.1.2.3", Ui.Get(() => Find<TextBox>("targetip1").Text));
+            // A quoted value keeps its spaces.
+            Assert.Equal("hb 1", Ui.Get(() => Find<TextBox>("heart1").Text));
 
             // The header's spaces count in its length prefix and come back.
             Click(Find<Control>("labelchannel3"));

@@ -250,7 +250,7 @@ namespace LAN472.Tests
                 Assert.True(Ui.WaitFor(() => C<ComboBox>(form, "DTUCloudPassword").Text == "password"));
                 Ui.Run(() =>
                 {
-                    C<ComboBox>(form, "WIFISSID").Text = "new-net";
+                    C<ComboBox>(form, "WIFISSID").Text = "new net";
                     C<ComboBox>(form, "DHCP").SelectedIndex = 0;
                     C<ComboBox>(form, "LocalIp").Text = "192.168.1.50";
                     C<ComboBox>(form, "TargetIp").Text = "data.example.com";
@@ -281,7 +281,7 @@ namespace LAN472.Tests
                 Assert.True(Ui.WaitFor(() => text("DTUCloudPassword") == "password"), Log(form));
                 Ui.Run(() =>
                 {
-                    Assert.Equal(new[] { "new-net", "192.168.1.50", "data.example.com", "t/1", "AABB", "REG9", "300", "20" },
+                    Assert.Equal(new[] { "new net", "192.168.1.50", "data.example.com", "t/1", "AABB", "REG9", "300", "20" },
                         new[] { text("WIFISSID"), text("LocalIp"), text("TargetIp"), text("Subtxt1"), text("S2PollStr2"), text("RegistInformation1"), text("HeartTime1"), text("RelinkTime") });
                     Assert.Equal(new[] { 0, 7, 1, 0 }, new[] { "DHCP", "NetWorkMode", "S2PollEn", "DataBit1" }.Select(n => C<ComboBox>(form, n).SelectedIndex).ToArray());
                     Assert.True(C<CheckBox>(form, "S2PollStrEn2").Checked);
