@@ -212,7 +212,7 @@ namespace LAN472
             foreach (string spaced in reply.Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries))
             {
                 // Spaces outside quotes are dropped, and HTTP URL and header text keep theirs, since its length prefix counts them.
-                string raw = Regex.Replace(spaced, "(\"[^\"]*\")| ", "$1");
+                string raw = MyConvert.RemoveSpacesOutsideQuotes(spaced);
                 if (raw.StartsWith("Revision:"))
                 {
                     pFunction.Version = raw.Substring(9);

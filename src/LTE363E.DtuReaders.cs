@@ -16,7 +16,7 @@ namespace LAN472
         {
             // Spaces are removed before any pattern runs, so the patterns never allow for them.
             // Quoted values such as APN names, heartbeat data or passwords keep theirs.
-            strComRecv = Regex.Replace(strComRecv, "(\"[^\"\\r\\n]*\")| ", "$1");
+            strComRecv = MyConvert.RemoveSpacesOutsideQuotes(strComRecv);
             //设备模式
             regex = new Regex(@"\+DTUMODE:(\d),(\d),(\d),(\d)\r");
             match = regex.Match(strComRecv);

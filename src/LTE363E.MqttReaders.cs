@@ -20,7 +20,7 @@ namespace LAN472
 			{
 				// Every space outside quoted values is removed, so none of the patterns below allow
 				// for spaces there. Tabs are kept, which the labelled +BLOCKINFO pattern relies on.
-				strComRecv = Regex.Replace(strComRecv, "(\"[^\"\\r\\n]*\")| ", "$1");
+				strComRecv = MyConvert.RemoveSpacesOutsideQuotes(strComRecv);
 				// One +MQTTSSL line carries all four channels, one digit each, in channel order 1
 				// to 4.
 				Regex regex = new Regex("\\+MQTTSSL:(\\d),(\\d),(\\d),(\\d)\\r");

@@ -1,9 +1,11 @@
 using System;
+using System.Text.RegularExpressions;
 
 namespace LAN472
 {
     /// <summary>
-    /// Conversions the forms share: hex text to bytes, "0"/"1" to bool, and the Modbus CRC-16.
+    /// Conversions the forms share: hex text to bytes, "0"/"1" to bool, the Modbus CRC-16, and a
+    /// device reply without its spaces.
     /// </summary>
     public static class MyConvert
     {
@@ -46,6 +48,15 @@ namespace LAN472
         public static bool IntToBool(int value)
         {
             return value != 0;
+        }
+
+        /// <summary>
+        /// A device reply with every space removed except inside double quotes on one line, so
+        /// "+SSID: 0, \"my net\"" gives "+SSID:0,\"my net\"".
+        /// </summary>
+        public static string RemoveSpacesOutsideQuotes(string reply)
+        {
+            return Regex.Replace(reply, "(\"[^\"\\r\\n]*\")| ", "$1");
         }
     }
 }

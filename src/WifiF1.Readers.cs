@@ -23,7 +23,7 @@ namespace LAN472
             // double quotes, so quoted SSIDs, passwords and MQTT topics keep theirs. The HTTP URL
             // and header keep theirs too.
             string strWithSpaces = Regex.Replace(strComRecv, "\\+(HTTPURL|HTTPHEAD): *(\\d+) *,", "+$1:$2,");
-            strComRecv = Regex.Replace(strComRecv, "(\"[^\"\\r\\n]*\")| ", "$1");
+            strComRecv = MyConvert.RemoveSpacesOutsideQuotes(strComRecv);
 
             try
             {
